@@ -1,0 +1,30 @@
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Ionic.Zip;
+using SWCharGenLib;
+using SWCharGenCtlLib;
+namespace SWCharGen
+{
+    public partial class frmSWDataEditMain : DpiForm
+    {
+        private sealed class ZipEntryMatcher
+        {
+            /// <summary>
+            /// Holds the match from the last IsMatch call.
+            /// </summary>
+            public Match m;
+            public string pattern;
+
+            public ZipEntryMatcher()
+            {
+            }
+
+            internal bool IsMatch(ZipEntry zz)
+            {
+                // Overwrites m on every call, even on failure, so read m's groups right after a
+                // true result and before testing another entry.
+                return (m = Regex.Match(zz.FileName, pattern)).Success;
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace SWCharGen.Rules.Enums
+{
+    /// <summary>
+    /// Operation Enums
+    /// </summary>
+    public enum MDASOperationEnum
+    {
+        Add,
+        Subtract,
+        Multiply,
+        Divide
+    }
+}
