@@ -34,7 +34,15 @@ namespace SWCharGen
             /// <summary>
             /// Load core and all custom data
             /// </summary>
-            LoadAllCustom
+            LoadAllCustom,
+            // The data editor's names for the same behaviours
+            Base = LoadBase,
+            NoThread = LoadBase,
+            Custom = LoadCustom,
+            CustomOnly = LoadCustom,
+            User = LoadCustom,
+            NoCustom = LoadCustom,
+            All = LoadAllCustom
         };
 
         /// <summary>

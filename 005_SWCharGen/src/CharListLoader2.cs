@@ -178,7 +178,7 @@ namespace SWCharGen
 
         public DummyCharacter()
         {
-            this.Portrait = Resource1.DefaultPortrait;
+            this.Portrait = Properties.Resources.DefaultPortrait;
             this.Description = new DummyDescription();
             this.Species = new DummySpecies();
             this.Career = new DummyCareer();

@@ -203,7 +203,7 @@ namespace SWCharGen
                 string WeapName = LinkName.Length > 0 ? MySettings.CurrentTranslate.Translate("CharVehicle", "LinkedWeap", "{0} {1}", LinkName, Weap.Name) : Weap.Name;
                 var Locs = MySettings.GetEnumComboBox<VehicleWeaponProperties.VehicleWeaponLocationEnum>(false);
                 string Loc = "";
-                if (this.Properties.Location != VehicleWeaponProperties.VehicleWeaponLocationEnum.vEmpty)
+                if (this.Properties.Location != VehicleWeaponProperties.VehicleWeaponLocationEnum.Unspecified)
                 {
                     // Find returns null when Location has no combo entry, and .Display would then
                     // throw.

@@ -686,7 +686,7 @@ namespace SWCharGen
                 {
                     if (!cc.CanContribute)
                         continue;
-                    GetItemDescriptorForceAbility(cc.refItem.BaseMods, cc.Name);
+                    GetItemDescriptorForceAbility(cc.refItem.BaseMods, cc.Name, null, "");
                     GetItemAttachmentsForceAbilities(cc.UsableAttachments);
                 }
             }

@@ -536,7 +536,7 @@ namespace SWCharGen
                     def.strain += idi.Count;
                 // These effects write directly to the character rather than to def, so they apply
                 // once per matching descriptor each time this runs.
-                if ((idi.Key == "DEMONMASK") && (this.Attributes.ForceRating.FinalRank > 0) && (this.Morality.TitleType == CharMorality.CharMoralityTitleType.DarkAcolyte))
+                if ((idi.Key == "DEMONMASK") && (this.Attributes.ForceRating.FinalRank > 0) && (this.Morality.TitleType == CharMorality.CharMoralityTitleType.DarkSide))
                     this.Attributes.WoundThreshold.ItemRanks += 2;
                 if ((idi.Key == "MEDFOCUS") && (this.Attributes.ForceRating.FinalRank > 0) && (this.Morality.TitleType == CharMorality.CharMoralityTitleType.LightParagon))
                     this.Attributes.StrainThreshold.ItemRanks += 2;

@@ -43,7 +43,19 @@ namespace SWCharGen
             Ability,
             Vehicle,
             Morality,
-            Reward
+            Reward,
+            All,
+            AllEquipment,
+            Adversary,
+            Equipment,
+            GroupUpdate,
+            HPItems,
+            ItemHPs,
+            Mutation,
+            Race,
+            SkillsChanged,
+            StatBase,
+            ceOptionalChange
         }
         public delegate void CharacterChangedEventHandler(object sender, CharEventArgs e);
         public delegate void SigVehicleRemovedEventHandler(object sender);

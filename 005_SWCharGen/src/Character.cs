@@ -141,7 +141,7 @@ namespace SWCharGen
 				try
 				{
 					int found = 0;
-					if (Morality.Options.Option != OptionEnum.None)
+					if (Morality.Options.Option != CharMoralityOptions.CharMoralityOptionType.None)
 						++found;
 					if (Obligations.Options.HasOptions)
 						++found;
@@ -829,7 +829,7 @@ namespace SWCharGen
 		/// </summary>
 		public Character() // need this for serialization
 		{
-			Portrait = new Bitmap(Resource1.DefaultPortrait);
+			Portrait = new Bitmap(Properties.Resources.DefaultPortrait);
 			Characteristics = new DataCollection<CharCharacteristic>();
 			Motivations = new DataCollection<CharMotivation>();
 			Specializations = new DataCollection<CharSpecialization>();
@@ -871,7 +871,7 @@ namespace SWCharGen
 		[System.Runtime.Serialization.OnDeserializing]
 		void OnDeserializing(System.Runtime.Serialization.StreamingContext c)
 		{
-			Portrait = new Bitmap(Resource1.DefaultPortrait);
+			Portrait = new Bitmap(Properties.Resources.DefaultPortrait);
 			Characteristics = new DataCollection<CharCharacteristic>();
 			Motivations = new DataCollection<CharMotivation>();
 			Specializations = new DataCollection<CharSpecialization>();

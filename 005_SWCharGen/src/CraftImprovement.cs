@@ -233,5 +233,10 @@ namespace SWCharGen
         {
             return Name + " - " + TempType.DisplayName();
         }
+
+        public new CraftImprovement Clone()
+        {
+            return base.Clone() as CraftImprovement;
+        }
     }
 }

@@ -1562,7 +1562,7 @@ namespace SWCharGen
             Reward reward = crew.refReward;
             if (reward != null)
             {
-                if (reward.RewardTitle != RewardTitleInputEnum.rtNone)
+                if (reward.RewardTitle != RewardTitleEnum.rteNone)
                 {
                     brief += "[B]" + reward.RewardTitleText + "[b]: ";
                     if (String.IsNullOrEmpty(crew.TitleText))
@@ -3112,7 +3112,7 @@ namespace SWCharGen
             string desc = "";
             // A key carrying a defense-zone suffix has the suffix stripped here. This changes the
             // entry passed in.
-            if (idi.DefZoneValue != DefenseZoneEnum.dzNone && idi.Key.EndsWith(idi.DefZone))
+            if (idi.DefZoneValue != DefenseZones.None && idi.Key.EndsWith(idi.DefZone))
             {
                 idi.Key = idi.Key.Substring(0, idi.Key.Length - idi.DefZone.Length);
             }
@@ -3329,7 +3329,7 @@ namespace SWCharGen
                 || item.ChooseItemsForStorage)
             {
                 string stdWS = "";
-                if (item.ChooseDefZone && idi.DefZoneValue != DefenseZoneEnum.dzNone)
+                if (item.ChooseDefZone && idi.DefZoneValue != DefenseZones.None)
                 {
                     stdWS += " ([B]" + tr("ItZone", "Zone") + ":[b] " + 
                         idi.DefZone + "), ";
@@ -4183,7 +4183,7 @@ namespace SWCharGen
                     {
                         desc += "<li>[B]" + tr("ItDamMod", "Damage Mod") + ":[b] " + wep.DamageAdd.ToString("+#;-#") + "</li>";
                     }
-                    if (cwep.RangeValueAFterAttachments != WeaponRangeValue.rvNone)
+                    if (cwep.RangeValueAFterAttachments != WeaponRange.wrNoRange)
                     {
                         desc += "<li>[B]" + stdRange + ":[b] " + cwep.RangeAfterAttachments + "</li>";
                     }
@@ -4347,7 +4347,7 @@ namespace SWCharGen
                     {
                         desc += "<li>[B]" + tr("ItDamMod", "Damage Mod") + ":[b] " + wep.DamageAdd.ToString("+#;-#") + "</li>";
                     }
-                    if (wep.RangeValue != WeaponRangeValue.rvNone)
+                    if (wep.RangeValue != WeaponRange.wrNoRange)
                     {
                         desc += "<li>[B]" + stdRange + ":[b] " + wep.RangeValue.DisplayName() + "</li>";
                     }

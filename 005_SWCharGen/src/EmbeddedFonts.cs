@@ -36,7 +36,7 @@ namespace SWCharGen
             }
         }
 
-        private static List<FontFamily> fontFamilies = null;
+        private static List<FontFamily> fontFamilies = new List<FontFamily>();
         public static List<FontFamily> FontFamilies
         {
             get
@@ -178,7 +178,8 @@ namespace SWCharGen
             // collection here.
             if (myFonts == null) myFonts = new PrivateFontCollection();
             uint dummy;
-            IntPtr res = AddFontMemResourceEx(font, font.Length, IntPtr.Zero, out dummy);
+            // gdi32's AddFontMemResourceEx is missing outside Windows; the font collection below still gets the font.
+            try { AddFontMemResourceEx(font, font.Length, IntPtr.Zero, out dummy); } catch (Exception) { }
             try
             {
                 InitializeFontBuffer();
@@ -271,8 +272,8 @@ namespace SWCharGen
         }
 
         /// <summary>
-        /// The name must match a published family; if none matches, Find returns null and no family
-        /// is found for the Font.
+        /// The name must match a published family; if none matches, the generic sans-serif family
+        /// is used.
         /// </summary>
         private static Font GetFont(string name, float Size, bool Bold = false, bool Italics = false)
         {
@@ -281,7 +282,7 @@ namespace SWCharGen
             if (Bold) fs |= FontStyle.Bold;
             if (Italics) fs |= FontStyle.Italic;
 
-            Font res = new Font(fontFamilies.Find(ff => ff.Name == name), Size, fs);
+            Font res = new Font(fontFamilies.Find(ff => ff.Name == name) ?? FontFamily.GenericSansSerif, Size, fs);
             return res;
         }
     }

@@ -158,5 +158,10 @@ namespace SWCharGen
     {
       base.PostProcess();
     }
+
+    public new ModdableItem Clone()
+    {
+      return base.Clone() as ModdableItem;
+    }
   }
 }

@@ -286,8 +286,8 @@ namespace SWCharGen
 
 		~SWSettings()
 		{
-			StopCheckForChanges();
-			StopWatcher();
+			// The watcher and timer may already be finalized when this runs.
+			try { StopCheckForChanges(); StopWatcher(); } catch (ObjectDisposedException) { }
 		}
 
 		public void Save(string settingsPath = "")
