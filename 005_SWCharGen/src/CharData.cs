@@ -34,15 +34,7 @@ namespace SWCharGen
             /// <summary>
             /// Load core and all custom data
             /// </summary>
-            LoadAllCustom,
-            // The data editor's names for the same behaviours
-            Base = LoadBase,
-            NoThread = LoadBase,
-            Custom = LoadCustom,
-            CustomOnly = LoadCustom,
-            User = LoadCustom,
-            NoCustom = LoadCustom,
-            All = LoadAllCustom
+            LoadAllCustom
         };
 
         /// <summary>

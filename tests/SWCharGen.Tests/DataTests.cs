@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Xunit;
+
+namespace SWCharGen.Tests
+{
+    /// <summary>
+    /// The data library as the programs use it: the sample data folder beside SWCharGenLib.dll as
+    /// core data, and a fresh temporary folder per test as the user's data folder.
+    /// </summary>
+    public class DataTests
+    {
+        static readonly string Root = Setup();
+
+        static string Setup()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "SWCharGenTests_" + Guid.NewGuid().ToString("N"));
+            // The settings file lives under ApplicationData (XDG_CONFIG_HOME under Mono): point it
+            // into the temporary folder before MySettings loads, so the user's settings stay untouched.
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(root, "config"));
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => { try { Directory.Delete(root, true); } catch { } };
+            return root;
+        }
+
+        /// <summary>Core data merged with the custom data of a new, empty user data folder.</summary>
+        static CharData Load()
+        {
+            MySettings.DataFolderPath = Path.Combine(Root, Guid.NewGuid().ToString("N"));
+            return new CharData();
+        }
+
+        static Character NewCharacter(CharData data, string name)
+        {
+            Character ch = new Character(data);
+            ch.NewCharacter();
+            ch.Description.CharName = name;
+            return ch;
+        }
+
+        [Fact]
+        public void SampleDataLoadsAndItemsAreFoundByKey()
+        {
+            CharData data = Load();
+            Assert.Equal("INT", data.Skills.FindByKey("MECH").CharKey);
+            Assert.Equal(TalentActivationEnum.taManeuver, data.Talents.FindByKey("PATCHJOB").ActivationValue);
+            Assert.Equal(WeaponRange.wrMedium, data.Weapons.FindByKey("COILPISTOL").RangeValue);
+            Assert.Equal(5, data.Specializations.FindByKey("TRAIL").TalentRows.Count);
+            Assert.Equal("Deep Vessari", data.Species.FindByKey("VESSARI").SubSpeciesList[0].Key);
+            Assert.NotNull(data.Obligations.FindByKey("BASE"));
+            Assert.NotNull(data.Vehicles.FindByKey("COURIER"));
+            // Descriptors derived from talents and qualities exist only in a merged load.
+            Assert.True(data.ItemDescriptors.FindByKey("NERVES").IsTalent);
+            Assert.NotNull(data.ItemDescriptors.FindByKey("SUBQUALDISORIENT"));
+            Assert.Equal("Gearwright, Trailblazer, Deck Warden", data.FindSpecListForTalent("PATCHJOB"));
+            var bad = new List<string>();
+            Assert.True(data.ValidateData(bad), string.Join("; ", bad));
+        }
+
+        [Fact]
+        public void CustomChangesAreSavedAndReplaceCoreItemsUntilRemoved()
+        {
+            CharData core = Load();
+            CharData custom = new CharData(CharData.LoadBehavior.LoadCustom);
+            Talent nerves = (Talent)core.Talents.FindByKey("NERVES").Clone();
+            nerves.Description = "Changed";
+            nerves.Custom = DataItem.CustomType.Custom;
+            Species human = (Species)core.Species.FindByKey("HUMAN").Clone();
+            human.StartingAttrs.WoundThreshold = 12;
+            custom.Talents.Add(nerves);
+            custom.Species.Add(human);
+            custom.Save();
+
+            CharData merged = new CharData();
+            Assert.Equal("Changed", merged.Talents.FindByKey("NERVES").Description);
+            Assert.Equal(12, merged.Species.FindByKey("HUMAN").StartingAttrs.WoundThreshold);
+
+            // Saving a folder collection drops the files of the items it no longer holds.
+            custom.Species.RemoveByKey("HUMAN");
+            custom.Save();
+            Assert.Equal(10, new CharData().Species.FindByKey("HUMAN").StartingAttrs.WoundThreshold);
+        }
+
+        [Fact]
+        public void NamedDataSetsAreMergedAndMarked()
+        {
+            Load();
+            CharData set = new CharData(CharData.LoadBehavior.LoadCustom, "Extra");
+            set.Skills.Add(new Skill { Key = "SWIM", Name = "Swimming", CharKey = "BR" });
+            set.Save();
+
+            Skill swim = new CharData().Skills.FindByKey("SWIM");
+            Assert.Equal("Extra", swim.DataSet);
+        }
+
+        [Fact]
+        public void MergeRemovesRenamesReplacesAndAdds()
+        {
+            DataCollection<Skill> core = new DataCollection<Skill>
+            {
+                new Skill { Key = "A", Name = "a" },
+                new Skill { Key = "B", Name = "b", CharKey = "BR" },
+                new Skill { Key = "C", Name = "c", CharKey = "BR" },
+            };
+            core.Merge(new[]
+            {
+                new Skill { Key = "A", Custom = DataItem.CustomType.Removed },
+                new Skill { Key = "B", Name = "b2", Description = "d2", CharKey = "PR", Custom = DataItem.CustomType.DescOnly },
+                new Skill { Key = "C", Name = "c2", CharKey = "PR", Custom = DataItem.CustomType.Custom },
+                new Skill { Key = "D", Name = "d" },
+            });
+
+            Assert.Null(core.FindByKey("A"));
+            Skill b = core.FindByKey("B");
+            Assert.Equal(new[] { "b2", "d2", "BR" }, new[] { b.Name, b.Description, b.CharKey });
+            Assert.Equal("PR", core.FindByKey("C").CharKey);
+            Assert.NotNull(core.FindByKey("D"));
+        }
+
+        [Fact]
+        public void CustomMotivationWithoutSpecificsKeepsTheCoreOnes()
+        {
+            CharData data = Load();
+            CharData custom = new CharData(CharData.LoadBehavior.LoadCustom);
+            custom.Motivations.Add(new Motivation { Key = "BOND", Name = "Ties", Custom = DataItem.CustomType.CustomItem });
+            data.Merge(custom);
+
+            Motivation bond = data.Motivations.FindByKey("BOND");
+            Assert.Equal("Ties", bond.Name);
+            Assert.Equal(new[] { "BONDKIN", "BONDCREW" }, bond.SpecificMotivations);
+        }
+
+        [Fact]
+        public void SubSpeciesOverridesOnlyTheValuesItSets()
+        {
+            Species sp = Load().Species.FindByKey("VESSARI");
+            Species full = sp.CompleteSpecies(sp.SubSpeciesList[0]);
+
+            Assert.Equal(11, full.StartingAttrs.WoundThreshold);
+            Assert.Equal(100, full.StartingAttrs.Experience);
+            Assert.Equal(3, full.StartingChars.Cunning);
+            Assert.Single(full.SkillModifiers);
+        }
+
+        [Fact]
+        public void CharacterIsSavedAndLoadedBack()
+        {
+            CharData data = Load();
+            Character ch = NewCharacter(data, "Tess");
+            ch.Credits = 750;
+            string file = Path.Combine(MySettings.DataFolderPath, "tess.xml");
+            ch.Save(file);
+
+            Character back = new Character { myData = data }.Load(file);
+            Assert.Equal("Tess", back.Description.CharName);
+            Assert.Equal(750, back.Credits);
+            Assert.Equal("MACHINIST", back.Career.refCareer.Key);
+            Assert.Equal("HUMAN", back.Species.refSpecies.Key);
+            // The first upbringing option of the species grants a rank in Awareness (PERC).
+            Assert.Equal(1, back.Skills.FindByKey("PERC").Rank.FinalRank);
+        }
+
+        [Fact]
+        public void CacheListStoresCharactersAndReadsThemBack()
+        {
+            CharData data = Load();
+            Character ch = NewCharacter(data, "Cached");
+            CharListLoader list = new CharListLoader(data);
+            list.Reload();
+            list.Add(ch);
+
+            // A new list holds nothing in memory, so the item comes from the database.
+            CharListLoader again = new CharListLoader(data);
+            again.Reload();
+            Assert.Contains(again.DisplayList, dd => dd.Key == ch.Key && dd.Name == "Cached");
+            Character found = again.FindByKey(ch.Key);
+            Assert.Equal("Cached", found.Description.CharName);
+            Assert.Equal("Gearwright", found.Career.refStartingSpec.Name);
+        }
+    }
+}
