@@ -1,4 +1,3 @@
-using SWCharGenRulesLib;
 using System;
 using System.Windows.Forms;
 

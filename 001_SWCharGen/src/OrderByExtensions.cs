@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Windows;
 using System.Linq.Expressions;
 
 namespace SWCharGen {

@@ -145,7 +145,7 @@ namespace SWCharGen
             // Only Rank-titled rewards store the craft improvement picked here. For any other
             // reward, only the description is refreshed.
             if ((cmbMakersMark.SelectedIndex >= 0) &&
-                (currCrew != null) && (currCrew.refReward.RewardTitle == RewardTitleEnum.Rank))
+                (currCrew != null) && (currCrew.refReward.RewardTitle == RewardTitleEnum.rteMakersMark))
             {
                 OptionChoice oc = GetCurrentChoice();
                 Option op = cmbRewardOptions.SelectedValue as Option;
@@ -214,7 +214,7 @@ namespace SWCharGen
                 if (!currCrew.SelectedOptions.Exists(oo => oo.ChoiceKey == oc.Key && oo.OptionKey == op.Key))
                     ch.ChangeRewardOption(currCrew, oc, op, "", false);
 
-                webRewardOption.DisplayText = SWCharGenWebBrowser.GetDescription(new Rules.DataItem[] { op });
+                webRewardOption.DisplayText = SWCharGenWebBrowser.GetDescription(new DataItem[] { op });
 
                 if (op.StartingAttributes.Experience > 0)
                 {
@@ -229,7 +229,7 @@ namespace SWCharGen
 
                 // Any titled reward keeps the shorter description layout, even when the option has
                 // no XP cost.
-                if(currCrew.refReward.RewardTitle != RewardTitleEnum.None)
+                if(currCrew.refReward.RewardTitle != RewardTitleEnum.rteNone)
                     xp = true;
 
                 bool notConfigured;
@@ -460,7 +460,7 @@ namespace SWCharGen
 
                         txtRewardNotes.Visible = true;
                         webReward.Visible = true;
-                        if (rw.RewardTitle == RewardTitleEnum.None)
+                        if (rw.RewardTitle == RewardTitleEnum.rteNone)
                         {
                             lblRewardSphere.Visible = false;
                             txtRewardSphere.Visible = false;
@@ -589,7 +589,7 @@ namespace SWCharGen
             {
                 // The general reward description and the character-specific part are joined by the
                 // [P] marker.
-                webReward.DisplayText = SWCharGenWebBrowser.GetDescription(new Rules.DataItem[] { currCrew.refReward }) + "[P]" + DescriptionProcessing.GetRewardDescription(currCrew);
+                webReward.DisplayText = SWCharGenWebBrowser.GetDescription(new DataItem[] { currCrew.refReward }) + "[P]" + DescriptionProcessing.GetRewardDescription(currCrew);
             }
         }
 

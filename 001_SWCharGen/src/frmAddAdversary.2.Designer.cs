@@ -26,7 +26,7 @@ namespace SWCharGen
             this.shapeControl25.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl25.Location = new System.Drawing.Point(70, 53);
             this.shapeControl25.Name = "shapeControl25";
-            this.shapeControl25.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl25.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl25.Size = new System.Drawing.Size(49, 42);
             this.shapeControl25.TabIndex = 99;
             this.shapeControl25.Text = "shapeControl25";
@@ -41,7 +41,7 @@ namespace SWCharGen
             this.shapeControl23.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl23.Location = new System.Drawing.Point(69, 246);
             this.shapeControl23.Name = "shapeControl23";
-            this.shapeControl23.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl23.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl23.Size = new System.Drawing.Size(49, 42);
             this.shapeControl23.TabIndex = 101;
             this.shapeControl23.Text = "shapeControl23";
@@ -56,7 +56,7 @@ namespace SWCharGen
             this.shapeControl26.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl26.Location = new System.Drawing.Point(69, 181);
             this.shapeControl26.Name = "shapeControl26";
-            this.shapeControl26.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl26.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl26.Size = new System.Drawing.Size(49, 42);
             this.shapeControl26.TabIndex = 98;
             this.shapeControl26.Text = "shapeControl26";
@@ -71,7 +71,7 @@ namespace SWCharGen
             this.shapeControl27.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl27.Location = new System.Drawing.Point(69, 117);
             this.shapeControl27.Name = "shapeControl27";
-            this.shapeControl27.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl27.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl27.Size = new System.Drawing.Size(49, 42);
             this.shapeControl27.TabIndex = 97;
             this.shapeControl27.Text = "shapeControl27";
@@ -109,7 +109,7 @@ namespace SWCharGen
             this.shapeControl36.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.shapeControl36.Location = new System.Drawing.Point(283, 365);
             this.shapeControl36.Name = "shapeControl36";
-            this.shapeControl36.ShapeType = Controls.ShapeControl.Shapes.Ellipse;
+            this.shapeControl36.ShapeType = ShapeControl.Shapes.Ellipse;
             this.shapeControl36.Size = new System.Drawing.Size(54, 50);
             this.shapeControl36.TabIndex = 77;
             this.shapeControl36.Text = "shapeControl36";
@@ -136,7 +136,7 @@ namespace SWCharGen
             this.shapeControl37.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.shapeControl37.Location = new System.Drawing.Point(283, 241);
             this.shapeControl37.Name = "shapeControl37";
-            this.shapeControl37.ShapeType = Controls.ShapeControl.Shapes.Ellipse;
+            this.shapeControl37.ShapeType = ShapeControl.Shapes.Ellipse;
             this.shapeControl37.Size = new System.Drawing.Size(54, 50);
             this.shapeControl37.TabIndex = 76;
             this.shapeControl37.Text = "shapeControl37";
@@ -163,7 +163,7 @@ namespace SWCharGen
             this.shapeControl39.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.shapeControl39.Location = new System.Drawing.Point(283, 176);
             this.shapeControl39.Name = "shapeControl39";
-            this.shapeControl39.ShapeType = Controls.ShapeControl.Shapes.Ellipse;
+            this.shapeControl39.ShapeType = ShapeControl.Shapes.Ellipse;
             this.shapeControl39.Size = new System.Drawing.Size(54, 50);
             this.shapeControl39.TabIndex = 74;
             this.shapeControl39.Text = "shapeControl39";
@@ -190,7 +190,7 @@ namespace SWCharGen
             this.shapeControl40.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.shapeControl40.Location = new System.Drawing.Point(283, 112);
             this.shapeControl40.Name = "shapeControl40";
-            this.shapeControl40.ShapeType = Controls.ShapeControl.Shapes.Ellipse;
+            this.shapeControl40.ShapeType = ShapeControl.Shapes.Ellipse;
             this.shapeControl40.Size = new System.Drawing.Size(54, 50);
             this.shapeControl40.TabIndex = 73;
             this.shapeControl40.Text = "shapeControl1";
@@ -621,7 +621,7 @@ namespace SWCharGen
             this.shapeControl28.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl28.Location = new System.Drawing.Point(189, 370);
             this.shapeControl28.Name = "shapeControl28";
-            this.shapeControl28.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl28.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl28.Size = new System.Drawing.Size(49, 42);
             this.shapeControl28.TabIndex = 102;
             this.shapeControl28.Text = "shapeControl28";
@@ -636,7 +636,7 @@ namespace SWCharGen
             this.shapeControl29.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl29.Location = new System.Drawing.Point(189, 246);
             this.shapeControl29.Name = "shapeControl29";
-            this.shapeControl29.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl29.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl29.Size = new System.Drawing.Size(49, 42);
             this.shapeControl29.TabIndex = 114;
             this.shapeControl29.Text = "shapeControl29";
@@ -651,7 +651,7 @@ namespace SWCharGen
             this.shapeControl5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl5.Location = new System.Drawing.Point(130, 370);
             this.shapeControl5.Name = "shapeControl5";
-            this.shapeControl5.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl5.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl5.Size = new System.Drawing.Size(49, 42);
             this.shapeControl5.TabIndex = 36;
             this.shapeControl5.Text = "shapeControl5";
@@ -666,7 +666,7 @@ namespace SWCharGen
             this.shapeControl16.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl16.Location = new System.Drawing.Point(130, 246);
             this.shapeControl16.Name = "shapeControl16";
-            this.shapeControl16.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl16.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl16.Size = new System.Drawing.Size(49, 42);
             this.shapeControl16.TabIndex = 88;
             this.shapeControl16.Text = "shapeControl16";
@@ -681,7 +681,7 @@ namespace SWCharGen
             this.shapeControl32.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl32.Location = new System.Drawing.Point(189, 181);
             this.shapeControl32.Name = "shapeControl32";
-            this.shapeControl32.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl32.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl32.Size = new System.Drawing.Size(49, 42);
             this.shapeControl32.TabIndex = 111;
             this.shapeControl32.Text = "shapeControl32";
@@ -696,7 +696,7 @@ namespace SWCharGen
             this.shapeControl33.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl33.Location = new System.Drawing.Point(189, 117);
             this.shapeControl33.Name = "shapeControl33";
-            this.shapeControl33.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl33.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl33.Size = new System.Drawing.Size(49, 42);
             this.shapeControl33.TabIndex = 110;
             this.shapeControl33.Text = "shapeControl33";
@@ -711,7 +711,7 @@ namespace SWCharGen
             this.shapeControl13.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl13.Location = new System.Drawing.Point(130, 181);
             this.shapeControl13.Name = "shapeControl13";
-            this.shapeControl13.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl13.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl13.Size = new System.Drawing.Size(49, 42);
             this.shapeControl13.TabIndex = 85;
             this.shapeControl13.Text = "shapeControl13";
@@ -726,7 +726,7 @@ namespace SWCharGen
             this.shapeControl12.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl12.Location = new System.Drawing.Point(130, 117);
             this.shapeControl12.Name = "shapeControl12";
-            this.shapeControl12.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl12.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl12.Size = new System.Drawing.Size(49, 42);
             this.shapeControl12.TabIndex = 84;
             this.shapeControl12.Text = "shapeControl12";
@@ -741,7 +741,7 @@ namespace SWCharGen
             this.shapeControl17.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl17.Location = new System.Drawing.Point(8, 370);
             this.shapeControl17.Name = "shapeControl17";
-            this.shapeControl17.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl17.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl17.Size = new System.Drawing.Size(49, 42);
             this.shapeControl17.TabIndex = 83;
             this.shapeControl17.Text = "shapeControl17";
@@ -756,7 +756,7 @@ namespace SWCharGen
             this.shapeControl18.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl18.Location = new System.Drawing.Point(8, 246);
             this.shapeControl18.Name = "shapeControl18";
-            this.shapeControl18.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl18.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl18.Size = new System.Drawing.Size(49, 42);
             this.shapeControl18.TabIndex = 82;
             this.shapeControl18.Text = "shapeControl18";
@@ -771,7 +771,7 @@ namespace SWCharGen
             this.shapeControl34.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl34.Location = new System.Drawing.Point(8, 181);
             this.shapeControl34.Name = "shapeControl34";
-            this.shapeControl34.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl34.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl34.Size = new System.Drawing.Size(49, 42);
             this.shapeControl34.TabIndex = 79;
             this.shapeControl34.Text = "shapeControl34";
@@ -786,7 +786,7 @@ namespace SWCharGen
             this.shapeControl35.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl35.Location = new System.Drawing.Point(8, 117);
             this.shapeControl35.Name = "shapeControl35";
-            this.shapeControl35.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl35.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl35.Size = new System.Drawing.Size(49, 42);
             this.shapeControl35.TabIndex = 78;
             this.shapeControl35.Text = "shapeControl35";
@@ -801,7 +801,7 @@ namespace SWCharGen
             this.shapeControl20.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl20.Location = new System.Drawing.Point(9, 53);
             this.shapeControl20.Name = "shapeControl20";
-            this.shapeControl20.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl20.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl20.Size = new System.Drawing.Size(49, 42);
             this.shapeControl20.TabIndex = 80;
             this.shapeControl20.Text = "shapeControl20";
@@ -816,7 +816,7 @@ namespace SWCharGen
             this.shapeControl14.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl14.Location = new System.Drawing.Point(131, 53);
             this.shapeControl14.Name = "shapeControl14";
-            this.shapeControl14.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl14.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl14.Size = new System.Drawing.Size(49, 42);
             this.shapeControl14.TabIndex = 86;
             this.shapeControl14.Text = "shapeControl14";
@@ -831,7 +831,7 @@ namespace SWCharGen
             this.shapeControl41.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.shapeControl41.Location = new System.Drawing.Point(284, 48);
             this.shapeControl41.Name = "shapeControl41";
-            this.shapeControl41.ShapeType = Controls.ShapeControl.Shapes.Ellipse;
+            this.shapeControl41.ShapeType = ShapeControl.Shapes.Ellipse;
             this.shapeControl41.Size = new System.Drawing.Size(54, 50);
             this.shapeControl41.TabIndex = 76;
             this.shapeControl41.Text = "shapeControl41";
@@ -846,7 +846,7 @@ namespace SWCharGen
             this.shapeControl19.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl19.Location = new System.Drawing.Point(8, 308);
             this.shapeControl19.Name = "shapeControl19";
-            this.shapeControl19.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl19.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl19.Size = new System.Drawing.Size(49, 42);
             this.shapeControl19.TabIndex = 81;
             this.shapeControl19.Text = "shapeControl19";
@@ -861,7 +861,7 @@ namespace SWCharGen
             this.shapeControl15.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl15.Location = new System.Drawing.Point(130, 308);
             this.shapeControl15.Name = "shapeControl15";
-            this.shapeControl15.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl15.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl15.Size = new System.Drawing.Size(49, 42);
             this.shapeControl15.TabIndex = 87;
             this.shapeControl15.Text = "shapeControl15";
@@ -876,7 +876,7 @@ namespace SWCharGen
             this.shapeControl30.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl30.Location = new System.Drawing.Point(189, 308);
             this.shapeControl30.Name = "shapeControl30";
-            this.shapeControl30.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl30.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl30.Size = new System.Drawing.Size(49, 42);
             this.shapeControl30.TabIndex = 113;
             this.shapeControl30.Text = "shapeControl30";
@@ -891,7 +891,7 @@ namespace SWCharGen
             this.shapeControl24.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(70)))), ((int)(((byte)(82)))), ((int)(((byte)(84)))));
             this.shapeControl24.Location = new System.Drawing.Point(69, 308);
             this.shapeControl24.Name = "shapeControl24";
-            this.shapeControl24.ShapeType = Controls.ShapeControl.Shapes.Rectangle;
+            this.shapeControl24.ShapeType = ShapeControl.Shapes.Rectangle;
             this.shapeControl24.Size = new System.Drawing.Size(49, 42);
             this.shapeControl24.TabIndex = 100;
             this.shapeControl24.Text = "shapeControl24";

@@ -2,7 +2,6 @@ using SWCharGen.Properties;
 using System.Windows.Forms;
 using System.IO.Compression;
 using System.Drawing;
-using SWCharGenLib;
 
 namespace SWCharGen
 {

@@ -1,9 +1,7 @@
-using SWCharGenLib;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
-using SWCharGenRulesLib;
 
 namespace SWCharGen
 {

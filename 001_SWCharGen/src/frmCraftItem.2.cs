@@ -30,7 +30,7 @@ namespace SWCharGen
             itemTemp.PercentDiscount = 0;
             itemTemp.PercentTimeDiscount = 0;
 
-            if (itemTemp!= null && itemTemp.TempType == CraftTypeEnum.Droid)
+            if (itemTemp!= null && itemTemp.TempType == CraftTypeEnum.ctDroid)
             {
                 if (itemTemp.Droid != null)
                 {
@@ -42,7 +42,7 @@ namespace SWCharGen
             ResetEvents();
             switch (currType)
             {
-                case CraftTypeEnum.Vehicle:
+                case CraftTypeEnum.ctVehicleFrame:
                     if (dvgItemTemplates.SelectedRows.Count > 0)
                     {
                         CraftTemplate prev = itemTemp;
@@ -67,7 +67,7 @@ namespace SWCharGen
                         assemTemp.PercentTimeDiscount = 0;
                     }
                     break;
-                case CraftTypeEnum.Engine:
+                case CraftTypeEnum.ctVehicleEngine:
                     if (dvgItemTemplates.SelectedRows.Count > 0)
                     {
                         engineTemp = dvgItemTemplates.SelectedRows[0].Tag as CraftTemplate;
@@ -86,7 +86,7 @@ namespace SWCharGen
                         tempEngine = null;
                     }
                     break;
-                case CraftTypeEnum.Hull:
+                case CraftTypeEnum.ctVehicleHull:
                     if (dvgItemTemplates.SelectedRows.Count > 0)
                     {
                         hullTemp = dvgItemTemplates.SelectedRows[0].Tag as CraftTemplate;
@@ -106,7 +106,7 @@ namespace SWCharGen
                     }
 
                     break;
-                case CraftTypeEnum.Assembly:
+                case CraftTypeEnum.ctVehicleAssembly:
                     assemTemp = GetAssemblyTemplate();
                     assemTemp.PercentDiscount = 0;
                     assemTemp.PercentTimeDiscount = 0;
@@ -118,77 +118,77 @@ namespace SWCharGen
             {
                 switch (itemTemp.TempType)
                 {
-                    case CraftTypeEnum.Armor:
+                    case CraftTypeEnum.ctArmor:
                         Armor newArmor = itemTemp.ActiveItem.Clone() as Armor;
                         theItem = newArmor;
                         AddToArmor(newArmor);
                         AddToItem(theItem);
                         break;
-                    case CraftTypeEnum.RangedWeapon:
+                    case CraftTypeEnum.ctRanged:
                         Weapon newWeapon = itemTemp.ActiveItem.Clone() as Weapon;
                         theItem = newWeapon;
                         AddToRanged(newWeapon);
                         AddToItem(theItem);
                         ChangeWeaponQualities(newWeapon);
                         break;
-                    case CraftTypeEnum.MeleeWeapon:
+                    case CraftTypeEnum.ctMeleeBrawl:
                         Weapon newWeapon2 = itemTemp.ActiveItem.Clone() as Weapon;
                         theItem = newWeapon2;
                         AddToMelee(newWeapon2);
                         AddToItem(theItem);
                         ChangeWeaponQualities(newWeapon2);
                         break;
-                    case CraftTypeEnum.LightsaberWeapon:
+                    case CraftTypeEnum.ctLightsaber:
                         Weapon newWeapon3 = itemTemp.ActiveItem.Clone() as Weapon;
                         theItem = newWeapon3;
                         AddToLightsaber(newWeapon3);
                         AddToItem(theItem);
                         ChangeWeaponQualities(newWeapon3);
                         break;
-                    case CraftTypeEnum.Gadget:
+                    case CraftTypeEnum.ctGadget:
                         Gear newGear = itemTemp.ActiveItem.Clone() as Gear;
                         theItem = newGear;
                         AddToGadget(newGear);
                         AddToItem(theItem);
                         break;
-                    case CraftTypeEnum.Clothing:
+                    case CraftTypeEnum.ctAlchemyPotion:
                         Gear newGear2 = itemTemp.ActiveItem.Clone() as Gear;
                         theItem = newGear2;
                         AddToItem(theItem);
                         break;
-                    case CraftTypeEnum.Jewelry:
+                    case CraftTypeEnum.ctAlchemyTalisman:
                         Gear newGear3 = itemTemp.ActiveItem.Clone() as Gear;
                         theItem = newGear3;
                         AddToItem(theItem);
                         break;
-                    case CraftTypeEnum.Cybertech:
+                    case CraftTypeEnum.ctCyber:
                         Gear newGear4 = itemTemp.ActiveItem.Clone() as Gear;
                         theItem = newGear4;
                         AddToCyber(newGear4);
                         AddToItem(theItem);
                         break;
-                    case CraftTypeEnum.Starship:
+                    case CraftTypeEnum.ctFortification:
                         Vehicle newVeh = itemTemp.ActiveItem.Clone() as Vehicle;
                         theItem = newVeh;
                         AddToVehicle(newVeh);
                         AddToItem(theItem);
                         break;
-                    case CraftTypeEnum.Vehicle:
-                    case CraftTypeEnum.Assembly:
-                    case CraftTypeEnum.Engine:
-                    case CraftTypeEnum.Hull:                        
+                    case CraftTypeEnum.ctVehicleFrame:
+                    case CraftTypeEnum.ctVehicleAssembly:
+                    case CraftTypeEnum.ctVehicleEngine:
+                    case CraftTypeEnum.ctVehicleHull:                        
                         Vehicle newVeh2 = itemTemp.ActiveItem.Clone() as Vehicle;
                         theItem = newVeh2;
                         // A stock vehicle with no hull or engine chosen falls back to the first
                         // Hull and first Engine template in the data. The matching attachments are
                         // looked up so HandleVehicleBuildInAttachments can add them.
-                        if (itemTemp != null && itemTemp.TempType == CraftTypeEnum.Vehicle && !itemTemp.IsCustomVehicle)
+                        if (itemTemp != null && itemTemp.TempType == CraftTypeEnum.ctVehicleFrame && !itemTemp.IsCustomVehicle)
                         {
                             if (hullTemp == null)
                             {
                                 hullTemp = myData.CraftTemplates.Find(tt =>
                                     {
-                                        return tt.TempType == CraftTypeEnum.Hull;
+                                        return tt.TempType == CraftTypeEnum.ctVehicleHull;
                                     });
                                 if (hullTemp != null)
                                 {
@@ -203,7 +203,7 @@ namespace SWCharGen
                             {
                                 engineTemp = myData.CraftTemplates.Find(tt =>
                                 {
-                                    return tt.TempType == CraftTypeEnum.Engine;
+                                    return tt.TempType == CraftTypeEnum.ctVehicleEngine;
                                 });
                                 if (engineTemp != null)
                                 {
@@ -234,14 +234,14 @@ namespace SWCharGen
                 
                 // This range test depends on the declaration order of CraftTypeEnum. The intent is
                 // to cover the vehicle part types: Vehicle, Assembly, Engine and Hull.
-                if (currType >= CraftTypeEnum.Vehicle && currType <= CraftTypeEnum.Assembly)
+                if (currType >= CraftTypeEnum.ctVehicleFrame && currType <= CraftTypeEnum.ctVehicleAssembly)
                 {
                     // ItemValue is read once per template, with currType and itemTemp switched to
                     // that template. Both are restored afterwards so the later steps see the
                     // original selection.
                     CraftTypeEnum oldType = currType;
                     CraftTemplate oldTemp = itemTemp;
-                    currType = CraftTypeEnum.Vehicle;
+                    currType = CraftTypeEnum.ctVehicleFrame;
                     // Vehicle prices add onto the price carried by the cloned vehicle. Each
                     // present template (vehicle, assembly, engine, hull) adds one ItemValue.
                     theItem.Price += ItemValue;
@@ -249,19 +249,19 @@ namespace SWCharGen
                     assemTemp = GetAssemblyTemplate();
                     if (assemTemp != null)
                     {
-                        currType = CraftTypeEnum.Assembly;
+                        currType = CraftTypeEnum.ctVehicleAssembly;
                         itemTemp = assemTemp;
                         theItem.Price += ItemValue;
                     }
                     if (engineTemp != null)
                     {
-                        currType = CraftTypeEnum.Engine;
+                        currType = CraftTypeEnum.ctVehicleEngine;
                         itemTemp = engineTemp;
                         theItem.Price += ItemValue;
                     }
                     if (hullTemp != null)
                     {
-                        currType = CraftTypeEnum.Hull;
+                        currType = CraftTypeEnum.ctVehicleHull;
                         itemTemp = hullTemp;
                         theItem.Price += ItemValue;
                     }
@@ -304,7 +304,7 @@ namespace SWCharGen
                     }
                     DescriptionProcessing.UpdateList(theItem.BaseMods, newInfo, true, false);
                 }
-                if (itemTemp != null && itemTemp.TempType == CraftTypeEnum.Vehicle)
+                if (itemTemp != null && itemTemp.TempType == CraftTypeEnum.ctVehicleFrame)
                 {
                     Vehicle newVeh = theItem as Vehicle;
                     HandleVehicleBuildInAttachments(newVeh);
@@ -314,7 +314,7 @@ namespace SWCharGen
                 // AddToRealItem then changes it further.
                 InitRealItem();
                 AddToRealItem(realItem);
-                if(currType == CraftTypeEnum.Assembly)
+                if(currType == CraftTypeEnum.ctVehicleAssembly)
                 {
                     FillTemplates();
                 }
@@ -409,31 +409,31 @@ namespace SWCharGen
             }
             switch (currType)
             {
-                case CraftTypeEnum.Armor:
+                case CraftTypeEnum.ctArmor:
                     CharArmor newArmor = new CharArmor();
                     newArmor.CustomArmor = theItem as Armor;
                     realItem = newArmor;
                     break;
-                case CraftTypeEnum.Gadget:
-                case CraftTypeEnum.Cybertech:
-                case CraftTypeEnum.Clothing:
-                case CraftTypeEnum.Jewelry:
+                case CraftTypeEnum.ctGadget:
+                case CraftTypeEnum.ctCyber:
+                case CraftTypeEnum.ctAlchemyPotion:
+                case CraftTypeEnum.ctAlchemyTalisman:
                     CharGear newGear = new CharGear();
                     newGear.CustomGear = theItem as Gear;
                     realItem = newGear;
                     break;
-                case CraftTypeEnum.MeleeWeapon:
-                case CraftTypeEnum.RangedWeapon:
-                case CraftTypeEnum.LightsaberWeapon:
+                case CraftTypeEnum.ctMeleeBrawl:
+                case CraftTypeEnum.ctRanged:
+                case CraftTypeEnum.ctLightsaber:
                     CharWeapon newWeap = new CharWeapon();
                     newWeap.CustomWeap = theItem as Weapon;
                     realItem = newWeap;
                     break;
-                case CraftTypeEnum.Starship:
-                case CraftTypeEnum.Vehicle:                
-                case CraftTypeEnum.Assembly:
-                case CraftTypeEnum.Engine:
-                case CraftTypeEnum.Hull:
+                case CraftTypeEnum.ctFortification:
+                case CraftTypeEnum.ctVehicleFrame:                
+                case CraftTypeEnum.ctVehicleAssembly:
+                case CraftTypeEnum.ctVehicleEngine:
+                case CraftTypeEnum.ctVehicleHull:
                     CharVehicle newVeh = new CharVehicle();
                     newVeh.CustomVehicle = theItem as Vehicle;
                     newVeh.SetCharData(myData);
@@ -647,28 +647,28 @@ namespace SWCharGen
                     CraftTemplate changeTemp = null;
                     switch (imp.TempType)
                     {
-                        case CraftTypeEnum.Armor:
-                        case CraftTypeEnum.MeleeWeapon:
-                        case CraftTypeEnum.RangedWeapon:
-                        case CraftTypeEnum.Gadget:
-                        case CraftTypeEnum.Cybertech:
-                        case CraftTypeEnum.Droid:
-                        case CraftTypeEnum.LightsaberWeapon:
-                        case CraftTypeEnum.Vehicle:
-                        case CraftTypeEnum.Clothing:
-                        case CraftTypeEnum.Jewelry:                        
+                        case CraftTypeEnum.ctArmor:
+                        case CraftTypeEnum.ctMeleeBrawl:
+                        case CraftTypeEnum.ctRanged:
+                        case CraftTypeEnum.ctGadget:
+                        case CraftTypeEnum.ctCyber:
+                        case CraftTypeEnum.ctDroid:
+                        case CraftTypeEnum.ctLightsaber:
+                        case CraftTypeEnum.ctVehicleFrame:
+                        case CraftTypeEnum.ctAlchemyPotion:
+                        case CraftTypeEnum.ctAlchemyTalisman:                        
                             changeTemp = itemTemp;
                             break;
-                        case CraftTypeEnum.Assembly:
+                        case CraftTypeEnum.ctVehicleAssembly:
                             changeTemp = assemTemp;
                             break;
-                        case CraftTypeEnum.Engine:
+                        case CraftTypeEnum.ctVehicleEngine:
                             changeTemp = engineTemp;
                             break;
-                        case CraftTypeEnum.Hull:
+                        case CraftTypeEnum.ctVehicleHull:
                             changeTemp = hullTemp;
                             break;
-                        case CraftTypeEnum.Direct:
+                        case CraftTypeEnum.ctDroidDirect:
                             changeTemp = directTemp;
                             break;
                     }

@@ -31,7 +31,7 @@ namespace SWCharGen
                 // so the SET keys overwrite the stats first and improvements then add on top. Only
                 // ENCCADDCRAFT and PASSADDCRAFT add; every other key assigns, so if a key appears
                 // twice, the later entry in the list wins.
-                if (itemTemp.TempType == CraftTypeEnum.CapitalShip)
+                if (itemTemp.TempType == CraftTypeEnum.ctVehicleFrame)
                 {
                     // Apply Defenses and Handling
                     List<ItemDescInfo> attachmentMods = new List<ItemDescInfo>();
@@ -207,25 +207,25 @@ namespace SWCharGen
                 // whatever the count.
                 switch (ii.IntImprove)
                 {
-                    case IntImprEnum.DecreaseCrew:
+                    case IntImprEnum.iieDecreaseCrew:
                         ItemDescInfo decCrew = new ItemDescInfo();
                         decCrew.MiscDesc = tr("MiscIntImpDecreaseCrew", "[B]Integrated Improvement[b]: Decrease crew capacity by half.");
                         DescriptionProcessing.UpdateList(vehMods, decCrew, true, false);
                         veh.Crew = ChangeNumber(veh.Crew, (decimal)0.5);
                         break;
-                    case IntImprEnum.DecreasePass:
+                    case IntImprEnum.iieDecreasePassenger:
                         ItemDescInfo decPass = new ItemDescInfo();
                         decPass.MiscDesc = tr("MiscIntImpDecreasePass", "[B]Integrated Improvement[b]: Decrease passenger capacity by half.");
                         DescriptionProcessing.UpdateList(vehMods, decPass, true, false);
                         veh.Passengers = (int)(veh.Passengers * (decimal)0.5);
                         break;
-                    case IntImprEnum.IncreaseCrew:
+                    case IntImprEnum.iieIncreaseCrew:
                         ItemDescInfo incCrew = new ItemDescInfo();
                         incCrew.MiscDesc = tr("MiscIntImpIncreaseCrew", "[B]Integrated Improvement[b]: Increase crew capacity by half.");
                         DescriptionProcessing.UpdateList(vehMods, incCrew, true, false);
                         veh.Crew = ChangeNumber(veh.Crew, (decimal)1.5);
                         break;
-                    case IntImprEnum.IncreasePass:
+                    case IntImprEnum.iieIncreasePassenger:
                         ItemDescInfo incPass = new ItemDescInfo();
                         incPass.MiscDesc = tr("MiscIntImpIncreasePass", "[B]Integrated Improvement[b]: Increase passenger capacity by half.");
                         DescriptionProcessing.UpdateList(vehMods, incPass, true, false);
@@ -535,7 +535,7 @@ namespace SWCharGen
                 }
 
                 if (ci.TwoHands)
-                    wep.Hands = WeaponHands.TwoHanded;
+                    wep.Hands = WeaponHands.whTwoHanded;
 
                 // Each count takes one point of Accurate, and points past zero become Inaccurate.
                 // Accurate 1 with count 3 removes Accurate and leaves Inaccurate 2. Accurate 2
@@ -595,7 +595,7 @@ namespace SWCharGen
                 wep.Damage += ci.DamChange * ii.count;
 
                 // Moves one range band per step, for count times |RangeChange| steps, stopping at
-                // Short or Extreme_Adv. The break leaves only the inner loop, and later passes
+                // Short or Extreme. The break leaves only the inner loop, and later passes
                 // break at once.
                 if (ci.RangeChange != 0)
                 {
@@ -605,27 +605,23 @@ namespace SWCharGen
                         {
                             if (ci.RangeChange > 0)
                             {
-                                if (wep.RangeValue == WeaponRange.Short)
-                                    wep.RangeValue = WeaponRange.Medium;
-                                else if (wep.RangeValue == WeaponRange.Medium)
-                                    wep.RangeValue = WeaponRange.Long;
-                                else if (wep.RangeValue == WeaponRange.Long)
-                                    wep.RangeValue = WeaponRange.Extreme;
-                                else if (wep.RangeValue == WeaponRange.Extreme)
-                                    wep.RangeValue = WeaponRange.Extreme_Adv;
+                                if (wep.RangeValue == WeaponRange.wrShort)
+                                    wep.RangeValue = WeaponRange.wrMedium;
+                                else if (wep.RangeValue == WeaponRange.wrMedium)
+                                    wep.RangeValue = WeaponRange.wrLong;
+                                else if (wep.RangeValue == WeaponRange.wrLong)
+                                    wep.RangeValue = WeaponRange.wrExtreme;
                                 else
                                     break;
                             }
                             else
                             {
-                                if (wep.RangeValue == WeaponRange.Extreme_Adv)
-                                    wep.RangeValue = WeaponRange.Extreme;
-                                else if (wep.RangeValue == WeaponRange.Extreme)
-                                    wep.RangeValue = WeaponRange.Long;
-                                else if (wep.RangeValue == WeaponRange.Long)
-                                    wep.RangeValue = WeaponRange.Medium;
-                                else if (wep.RangeValue == WeaponRange.Medium)
-                                    wep.RangeValue = WeaponRange.Short;
+                                if (wep.RangeValue == WeaponRange.wrExtreme)
+                                    wep.RangeValue = WeaponRange.wrLong;
+                                else if (wep.RangeValue == WeaponRange.wrLong)
+                                    wep.RangeValue = WeaponRange.wrMedium;
+                                else if (wep.RangeValue == WeaponRange.wrMedium)
+                                    wep.RangeValue = WeaponRange.wrShort;
                                 else
                                     break;
                             }
@@ -695,7 +691,7 @@ namespace SWCharGen
                 if (ci.TwoHands)
                 {
                     wep.DamageAdd++;
-                    wep.Hands = WeaponHands.TwoHanded;
+                    wep.Hands = WeaponHands.whTwoHanded;
                 }
 
             }

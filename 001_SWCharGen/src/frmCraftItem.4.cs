@@ -70,7 +70,7 @@ namespace SWCharGen
                             }
                         }
                     }
-                    if (info.imp.IntegratedImprovement && info.IntImprove == IntImprEnum.None | force)
+                    if (info.imp.IntegratedImprovement && info.IntImprove == IntImprEnum.iieNone | force)
                     {
                         using (var frm = new frmIntegratedImp())
                         {
@@ -101,7 +101,7 @@ namespace SWCharGen
                         }
 
                         var skChoice = new SkillChoice();
-                        skChoice.TypeValue = SkillTypeEnum.Career;
+                        skChoice.SkillList = myChar.Skills.FindAll(cs => cs.isCareer).ConvertAll(cs => cs.Key);
                         skChoice.SkillCount = 1;
                         // If the user cancels on an existing slot, its key is kept and the loop
                         // goes on. If the user cancels on a new slot, the loop stops, so the list
@@ -119,13 +119,13 @@ namespace SWCharGen
                                 if (info.CraftsmanshipKeys is object && info.CraftsmanshipKeys.Count >= i + 1)
                                 {
                                     var sel = new List<string>() { info.CraftsmanshipKeys[i] };
-                                    chosen = frm.ChooseSkill(myData, myChar, skChoice, null, sel, forImprove: false, equivOption: 1, parent: parent);
+                                    chosen = frm.ChooseSkill(myData, myChar, skChoice, null, sel, parent: parent);
                                     if (chosen is object && chosen.Count > 0)
                                         info.CraftsmanshipKeys[i] = chosen[0];
                                 }
                                 else
                                 {
-                                    chosen = frm.ChooseSkill(myData, myChar, skChoice, null, null, forImprove: false, equivOption: 1, parent: parent);
+                                    chosen = frm.ChooseSkill(myData, myChar, skChoice, null, null, parent: parent);
                                     if (chosen is object && chosen.Count > 0)
                                         info.CraftsmanshipKeys.Add(chosen[0]);
                                     else
@@ -153,7 +153,7 @@ namespace SWCharGen
                                     break;
                                 }
 
-                            case var case1 when case1 == DefenseZones.Forward:
+                            case var case1 when case1 == DefenseZones.Fore:
                                 {
                                     veh.DefFore += info.imp.DefZoneChooseChange;
                                     break;
@@ -200,31 +200,31 @@ namespace SWCharGen
                         string attachType = "";
                         switch (currType)
                         {
-                            case CraftTypeEnum.Armor:
+                            case CraftTypeEnum.ctArmor:
                                 {
                                     attachType = "Armor";
                                     break;
                                 }
 
-                            case CraftTypeEnum.COMGear:
-                            case CraftTypeEnum.Gear:
+                            case CraftTypeEnum.ctCyber:
+                            case CraftTypeEnum.ctGadget:
                                 {
                                     attachType = "Gear";
                                     break;
                                 }
 
-                            case CraftTypeEnum.MeleeWeapon:
-                            case CraftTypeEnum.RangedWeapon:
-                            case CraftTypeEnum.Lightsaber:
+                            case CraftTypeEnum.ctMeleeBrawl:
+                            case CraftTypeEnum.ctRanged:
+                            case CraftTypeEnum.ctLightsaber:
                                 {
                                     attachType = "Weapon";
                                     break;
                                 }
 
-                            case CraftTypeEnum.Vehicle:
-                            case CraftTypeEnum.Walker:
-                            case CraftTypeEnum.StarFighter:
-                            case CraftTypeEnum.CapitalShip:
+                            case CraftTypeEnum.ctVehicleFrame:
+                            case CraftTypeEnum.ctVehicleEngine:
+                            case CraftTypeEnum.ctVehicleHull:
+                            case CraftTypeEnum.ctVehicleAssembly:
                                 {
                                     attachType = "Vehicle";
                                     break;
@@ -242,7 +242,7 @@ namespace SWCharGen
                             info.IntegralAttachments.Add(new IntegralAttachment());
                         }
 
-                        for (var i = 0, loopTo = info.IntegralAttachments.Count - 1; i <= loopTo; i++)
+                        for (int i = 0, loopTo = info.IntegralAttachments.Count - 1; i <= loopTo; i++)
                         {
                             var ia = info.IntegralAttachments[i];
                             if (!ia.IsSet | force)
@@ -341,7 +341,7 @@ namespace SWCharGen
                                     // Unlike the skill loops, cancelling here also stops the loop
                                     // for an existing slot. That slot keeps its old modifier, and
                                     // later slots are not visited.
-                                    var twm = frm.GetWeapon(myData, this, cwm, t, true, equivOption: 1);
+                                    var twm = frm.GetWeapon(myData, this, cwm, t, true);
                                     if (twm is null)
                                         break;
                                     info.WeaponModifiers[i] = twm;
@@ -349,7 +349,7 @@ namespace SWCharGen
                                 }
                                 else
                                 {
-                                    var twm = frm.GetWeapon(myData, this, cwm, t, true, equivOption: 1);
+                                    var twm = frm.GetWeapon(myData, this, cwm, t, true);
                                     if (twm is null)
                                         break;
                                     info.WeaponModifiers.Add(twm);
@@ -480,7 +480,7 @@ namespace SWCharGen
                                 myChar.AllEquipment.RemoveAll(ee => ee is CharArmor);
                                 // At most one item is chosen, with encumbrance capped at 1. An
                                 // empty result keeps the current host item.
-                                var chosen = frm.ChooseItems(myData, myChar, this, 1, ttl, maxEncumb: 1, sel: sel);
+                                var chosen = frm.ChooseItems(myData, myChar, this, 1, ttl, encumMin: 1, existingSelection: sel);
                                 myChar.AllEquipment.AddRange(suppress);
                                 if (chosen.Count > 0)
                                 {
@@ -516,7 +516,7 @@ namespace SWCharGen
                             if (info.InbuiltCybernetic != null)
                                 sel.Add(info.InbuiltCybernetic.Key);
 
-                            var chosen = frm.ChooseItems(myData, 1, new Gear(), "Cybernetics", ttl, sel: sel, parent: this);
+                            var chosen = frm.ChooseItems(myData, 1, new Gear(), "Cybernetics", ttl, existingKeys: sel, parent: this);
                             if (chosen.Count > 0)
                             {
                                 info.InbuiltCybernetic = chosen[0] as Gear;
@@ -652,13 +652,13 @@ namespace SWCharGen
                                 if (info.AddToSkillsKeys is object && info.AddToSkillsKeys.Count >= i + 1)
                                 {
                                     var sel = new List<string>() { info.AddToSkillsKeys[i] };
-                                    chosen = frm.ChooseSkill(myData, myChar, skChoice, null, sel, forImprove: false, equivOption: 1, parent: parent);
+                                    chosen = frm.ChooseSkill(myData, myChar, skChoice, null, sel, parent: parent);
                                     if (chosen is object && chosen.Count > 0)
                                         info.AddToSkillsKeys[i] = chosen[0];
                                 }
                                 else
                                 {
-                                    chosen = frm.ChooseSkill(myData, myChar, skChoice, null, null, forImprove: false, equivOption: 1, parent: parent);
+                                    chosen = frm.ChooseSkill(myData, myChar, skChoice, null, null, parent: parent);
                                     if (chosen is object && chosen.Count > 0)
                                         info.AddToSkillsKeys.Add(chosen[0]);
                                     else
@@ -721,17 +721,16 @@ namespace SWCharGen
         }
 
         /// <summary>
-        /// forImprove only picks the dialog title. ChooseSkill is always called with forImprove
-        /// false. Unlike the inline skill prompts, this passes the form's Parent property rather
-        /// than the parent field.
+        /// forImprove only picks the dialog title. Unlike the inline skill prompts, this passes the
+        /// form's Parent property rather than the parent field.
         /// </summary>
-        private List<string> GetSkillChoice(string name, SkillChoice choice, List<string> selectedSkills, List<string> excludedSkills = null, bool forImprove = true)
+        private List<string> GetSkillChoice(string name, SkillChoice choice, List<string> selectedSkills = null, List<string> excludedSkills = null, bool forImprove = false)
         {
             using (var frm = new frmChooseSkill())
             {
                 // The title names the effect or the template, according to forImprove.
                 frm.Text = forImprove ? tr("SkillEffectTitle", "Choose a skill for the {0} effect:", name) : tr("SkillTemplateTitle", "Choose a skill for the {0} template:", name);
-                return frm.ChooseSkill(myData, myChar, choice, null, selectedSkills, forImprove: false, equivOption: 1, parent: Parent, excluded: excludedSkills);
+                return frm.ChooseSkill(myData, myChar, choice, null, selectedSkills, parent: Parent, excludedSkills: excludedSkills);
             }
         }
     }

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SWCharGen.Rules1E;
 using System.Timers;
 
 namespace SWCharGen
@@ -102,13 +101,13 @@ namespace SWCharGen
             {
                 switch (currType)
                 {
-                    case CraftTypeEnum.Droid:
+                    case CraftTypeEnum.ctDroidDirect:
                         return _SymbolsAvailableDirect;
-                    case CraftTypeEnum.Assembly:
+                    case CraftTypeEnum.ctVehicleAssembly:
                         return _SymbolsAvailableAssem;
-                    case CraftTypeEnum.Engine:
+                    case CraftTypeEnum.ctVehicleEngine:
                         return _SymbolsAvailableEngine;
-                    case CraftTypeEnum.Hull:
+                    case CraftTypeEnum.ctVehicleHull:
                         return _SymbolsAvailableHull;
                     default:
                         return _SymbolsAvailable;
@@ -237,7 +236,7 @@ namespace SWCharGen
             nudSuc.Value = myCosts.Successes;
             // Light and Dark symbols apply only to weapons and armor. For every other type their
             // controls are hidden.
-            if (currType == CraftTypeEnum.Weapon || currType == CraftTypeEnum.Armor)
+            if (currType == CraftTypeEnum.ctMeleeBrawl || currType == CraftTypeEnum.ctArmor)
             {
                 nudLight.Value = myCosts.Light;
                 nudDark.Value = myCosts.Dark;
@@ -298,7 +297,7 @@ namespace SWCharGen
             mySymbols.Successes = Convert.ToInt32(nudSuc.Value);
             // Light and Dark are written only for weapons and armor. For other types the pool
             // keeps whatever it held.
-            if (currType == CraftTypeEnum.Weapon || currType == CraftTypeEnum.Armor)
+            if (currType == CraftTypeEnum.ctMeleeBrawl || currType == CraftTypeEnum.ctArmor)
             {
                 mySymbols.Light = Convert.ToInt32(nudLight.Value);
                 mySymbols.Dark = Convert.ToInt32(nudDark.Value);
@@ -533,19 +532,19 @@ namespace SWCharGen
             cmbOptions.DataSource = null;
             cmbOptions.DataSource = myTemps;
             cmbOptions.DisplayMember = "Name";
-            if ((currType == CraftTypeEnum.Droid) && directTemp != null)
+            if ((currType == CraftTypeEnum.ctDroidDirect) && directTemp != null)
             {
                 cmbOptions.SelectedItem = directTemp;
             }
-            else if ((currType == CraftTypeEnum.Engine) && engineTemp != null)
+            else if ((currType == CraftTypeEnum.ctVehicleEngine) && engineTemp != null)
             {
                 cmbOptions.SelectedItem = engineTemp;
             }
-            else if ((currType == CraftTypeEnum.Hull) && hullTemp != null)
+            else if ((currType == CraftTypeEnum.ctVehicleHull) && hullTemp != null)
             {
                 cmbOptions.SelectedItem = hullTemp;
             }
-            else if ((currType == CraftTypeEnum.Assembly) && assemTemp != null)
+            else if ((currType == CraftTypeEnum.ctVehicleAssembly) && assemTemp != null)
             {
                 cmbOptions.SelectedItem = assemTemp;
             }
@@ -790,8 +789,8 @@ namespace SWCharGen
                 GetInfoForPrint(out allTemps, out allAvailable, out allUsed);
                 switch (currType)
                 {
-                    case CraftTypeEnum.DroidChassis:
-                    case CraftTypeEnum.Droid:
+                    case CraftTypeEnum.ctDroid:
+                    case CraftTypeEnum.ctDroidDirect:
                         myPrint.PrintCraftDroid(droid, null, itemCount + 1, currImps, allTemps, allAvailable, allUsed, myChar, this);
                         break;
                     default:
@@ -820,32 +819,32 @@ namespace SWCharGen
             CraftTypeEnum saveType;
             switch (currType)
             {
-                case CraftTypeEnum.DroidChassis:
-                case CraftTypeEnum.Droid:
+                case CraftTypeEnum.ctDroid:
+                case CraftTypeEnum.ctDroidDirect:
                     if (directTemp != null)
                     {
                         allTemps.Add(directTemp);
                         _SymbolsAvailableDirect.Template = directTemp;
                         allAvailable.Add(_SymbolsAvailableDirect);
                         saveType = currType;
-                        currType = CraftTypeEnum.Droid;
+                        currType = CraftTypeEnum.ctDroidDirect;
                         myCosts = UsedSymbols;
                         myCosts.Template = directTemp;
                         allUsed.Add(myCosts);
                         currType = saveType;
                     }
                     break;
-                case CraftTypeEnum.Vehicle:
-                case CraftTypeEnum.Engine:
-                case CraftTypeEnum.Hull:
-                case CraftTypeEnum.Assembly:
+                case CraftTypeEnum.ctVehicleFrame:
+                case CraftTypeEnum.ctVehicleEngine:
+                case CraftTypeEnum.ctVehicleHull:
+                case CraftTypeEnum.ctVehicleAssembly:
                     saveType = currType;
                     if (engineTemp != null)
                     {
                         allTemps.Add(engineTemp);
                         _SymbolsAvailableEngine.Template = engineTemp;
                         allAvailable.Add(_SymbolsAvailableEngine);
-                        currType = CraftTypeEnum.Engine;
+                        currType = CraftTypeEnum.ctVehicleEngine;
                         myCosts = UsedSymbols;
                         myCosts.Template = engineTemp;
                         allUsed.Add(myCosts);
@@ -855,7 +854,7 @@ namespace SWCharGen
                         allTemps.Add(hullTemp);
                         _SymbolsAvailableHull.Template = hullTemp;
                         allAvailable.Add(_SymbolsAvailableHull);
-                        currType = CraftTypeEnum.Hull;
+                        currType = CraftTypeEnum.ctVehicleHull;
                         myCosts = UsedSymbols;
                         myCosts.Template = hullTemp;
                         allUsed.Add(myCosts);
@@ -865,7 +864,7 @@ namespace SWCharGen
                         allTemps.Add(assemTemp);
                         _SymbolsAvailableAssem.Template = assemTemp;
                         allAvailable.Add(_SymbolsAvailableAssem);
-                        currType = CraftTypeEnum.Assembly;
+                        currType = CraftTypeEnum.ctVehicleAssembly;
                         myCosts = UsedSymbols;
                         myCosts.Template = assemTemp;
                         allUsed.Add(myCosts);
@@ -890,12 +889,12 @@ namespace SWCharGen
             // writes to theItem.
             switch (currType)
             {
-                case CraftTypeEnum.DroidChassis:
-                case CraftTypeEnum.Droid:
+                case CraftTypeEnum.ctDroid:
+                case CraftTypeEnum.ctDroidDirect:
                     droid.Name = name;
                     break;
-                case CraftTypeEnum.Engine:
-                case CraftTypeEnum.Hull:
+                case CraftTypeEnum.ctVehicleEngine:
+                case CraftTypeEnum.ctVehicleHull:
                     break;
                 default:
                     theItem.Name = name;
@@ -910,13 +909,13 @@ namespace SWCharGen
             string desc = txtDesc.Text;
             switch (currType)
             {
-                case CraftTypeEnum.DroidChassis:
-                case CraftTypeEnum.Droid:
+                case CraftTypeEnum.ctDroid:
+                case CraftTypeEnum.ctDroidDirect:
                     droid.Description = desc;
                     break;
-                case CraftTypeEnum.Engine:
-                case CraftTypeEnum.Hull:
-                case CraftTypeEnum.Assembly:
+                case CraftTypeEnum.ctVehicleEngine:
+                case CraftTypeEnum.ctVehicleHull:
+                case CraftTypeEnum.ctVehicleAssembly:
                     break;
                 default:
                     theItem.Description = desc;

@@ -101,14 +101,14 @@ namespace SWCharGen
         {
             switch (currType)
             {
-                case CraftTypeEnum.DroidDirectiveTemplates:
+                case CraftTypeEnum.ctDroidDirect:
                     // A new directive starts with no skill picks, so ShowTempInfo asks for them
                     // again.
                     directSkillChoices.Clear();
                     break;
-                case CraftTypeEnum.VehicleEngineTemplates:
-                case CraftTypeEnum.VehicleHullTemplates:
-                case CraftTypeEnum.VehicleAssemblyTemplates:
+                case CraftTypeEnum.ctVehicleEngine:
+                case CraftTypeEnum.ctVehicleHull:
+                case CraftTypeEnum.ctVehicleAssembly:
                     break;
                 default:
                     // The description boxes are cleared with events detached, so clearing them
@@ -135,12 +135,12 @@ namespace SWCharGen
             {
                 // Droid and vehicle sub-types are parts of one item being assembled. Switching
                 // between them keeps the template, skill, item and improvements already chosen.
-                case CraftTypeEnum.DroidTemplates:
-                case CraftTypeEnum.DroidDirectiveTemplates:
-                case CraftTypeEnum.VehicleTemplates:
-                case CraftTypeEnum.VehicleEngineTemplates:
-                case CraftTypeEnum.VehicleHullTemplates:
-                case CraftTypeEnum.VehicleAssemblyTemplates:
+                case CraftTypeEnum.ctDroid:
+                case CraftTypeEnum.ctDroidDirect:
+                case CraftTypeEnum.ctVehicleFrame:
+                case CraftTypeEnum.ctVehicleEngine:
+                case CraftTypeEnum.ctVehicleHull:
+                case CraftTypeEnum.ctVehicleAssembly:
                     break;
                 default:
                     itemTemp = null;
@@ -154,7 +154,7 @@ namespace SWCharGen
             }
             SetAvailableSymbolControls();
             // The assembly type keeps the template grid as it is instead of refilling it.
-            if (currType != CraftTypeEnum.VehicleAssemblyTemplates)
+            if (currType != CraftTypeEnum.ctVehicleAssembly)
             {
                 FillTemplates();
             }
@@ -173,8 +173,8 @@ namespace SWCharGen
             ResetEvents();
             switch(currType)
             {
-                case CraftTypeEnum.DroidDirectiveTemplates:
-                case CraftTypeEnum.DroidTemplates:
+                case CraftTypeEnum.ctDroidDirect:
+                case CraftTypeEnum.ctDroid:
                     // The name is replaced only if the user has not changed it, meaning it still
                     // equals the generated name or is empty. The template name is the fallback
                     // when the droid record has no name.
@@ -205,9 +205,9 @@ namespace SWCharGen
                     break;
                 // Engine, hull and assembly templates never overwrite the vehicle's name or
                 // description.
-                case CraftTypeEnum.VehicleEngineTemplates:
-                case CraftTypeEnum.VehicleHullTemplates:
-                case CraftTypeEnum.VehicleAssemblyTemplates:
+                case CraftTypeEnum.ctVehicleEngine:
+                case CraftTypeEnum.ctVehicleHull:
+                case CraftTypeEnum.ctVehicleAssembly:
                     break;
                 default:
                     // Same rule as for droids: keep user-edited text, and otherwise take the
@@ -317,8 +317,8 @@ namespace SWCharGen
             string NewDesc = "";
             switch (currType)
             {
-                case CraftTypeEnum.DroidDirectiveTemplates:
-                case CraftTypeEnum.DroidTemplates:
+                case CraftTypeEnum.ctDroidDirect:
+                case CraftTypeEnum.ctDroid:
                     NewDesc = droid.Description.Trim();
                     // A droid with no description of its own shows the template description in the
                     // preview.
@@ -341,7 +341,7 @@ namespace SWCharGen
                 CraftTemplate showTemp = null;
                 switch (currType)
                 {
-                    case CraftTypeEnum.DroidDirectiveTemplates:
+                    case CraftTypeEnum.ctDroidDirect:
                         directTemp = dvgItemTemplates.SelectedRows[0].Tag as CraftTemplate;
                         List<string> dirSkillList = new List<string>();
                         if (directTemp != null && directTemp.DroidDirect != null)
@@ -354,7 +354,7 @@ namespace SWCharGen
                             {
                                 if ((directSkillChoices.Count < directTemp.DroidDirect.SkillChoices.SkillCount) || forceChoose)
                                 {
-                                    directSkillChoices = GetSkillChoice(directTemp.DroidDirect.Name, directTemp.DroidDirect.SkillChoices,
+                                    directSkillChoices = GetSkillChoice(directTemp.Name, directTemp.DroidDirect.SkillChoices,
                                         directSkillChoices);
                                 }
                                 // A null result from the chooser is replaced with an empty list so
@@ -399,7 +399,7 @@ namespace SWCharGen
                         }
                         showTemp = directTemp;
                         break;
-                    case CraftTypeEnum.VehicleEngineTemplates:
+                    case CraftTypeEnum.ctVehicleEngine:
                         engineTemp = dvgItemTemplates.SelectedRows[0].Tag as CraftTemplate;
                         if (engineTemp != null)
                         {
@@ -421,7 +421,7 @@ namespace SWCharGen
                             showTemp = engineTemp;
                         }
                         break;
-                    case CraftTypeEnum.VehicleHullTemplates:
+                    case CraftTypeEnum.ctVehicleHull:
                         hullTemp = dvgItemTemplates.SelectedRows[0].Tag as CraftTemplate;
                         if (hullTemp != null)
                         {
@@ -440,13 +440,13 @@ namespace SWCharGen
                             showTemp = hullTemp;
                         }
                         break;
-                    case CraftTypeEnum.VehicleAssemblyTemplates:
+                    case CraftTypeEnum.ctVehicleAssembly:
                         assemTemp = dvgItemTemplates.SelectedRows[0].Tag as CraftTemplate;
                         if (assemTemp != null)
                         {
                             if (assemTemp.TemplateSkill != null && itemSkill == null)
                             {
-                                List<string> newb = GetSkillChoice(hullTemp.Name, hullTemp.TemplateSkill);
+                                List<string> newb = GetSkillChoice(assemTemp.Name, assemTemp.TemplateSkill);
                                 if (newb != null && newb.Count > 0)
                                 {
                                     itemSkill = myData.Skills.FindByKey(newb[0]);
@@ -544,7 +544,7 @@ namespace SWCharGen
                     MyGlobals.EnsureLabelSize(lblItemTypeTitle);
                     break;
                 case CraftReturnTypeEnum.crteDroids:
-                    comboList.RemoveAll(tt => tt.Value != CraftTypeEnum.DroidTemplates && tt.Value != CraftTypeEnum.DroidDirectiveTemplates);
+                    comboList.RemoveAll(tt => tt.Value != CraftTypeEnum.ctDroid && tt.Value != CraftTypeEnum.ctDroidDirect);
                     lblItemTitle.Text = tr("DroidTitle", "WHAT DROID DO YOU WANT TO CRAFT?");
                     lblItemTypeTitle.Text = tr("DroidTypeTitle", "Choose Droid and Directive:");
                     lblTempSkillTitle.Text = tr("DroidSkills", "SKILLS/TALENTS FOR THIS DROID:");
@@ -554,7 +554,7 @@ namespace SWCharGen
                     MyGlobals.EnsureLabelSize(lblItemTypeTitle);
                     break;
                 case CraftReturnTypeEnum.crteFortifications:
-                    comboList.RemoveAll(tt => tt.Value != CraftTypeEnum.FortificationTemplates);
+                    comboList.RemoveAll(tt => tt.Value != CraftTypeEnum.ctFortification);
                     lblItemTitle.Text = tr("FortTitle", "WHAT FORTIFICATION DO YOU WANT TO CRAFT?");
                     lblItemTypeTitle.Text = tr("FortTypeTitle", "Fortification Templates:");
                     lblTempSkillTitle.Text = tr("FortSkills", "SKILLS/TALENTS FOR THIS FORTIFICATION:");
@@ -568,10 +568,10 @@ namespace SWCharGen
                     MyGlobals.EnsureLabelSize(lblItemTypeTitle);
                     break;
                 case CraftReturnTypeEnum.crteVehicles:
-                    comboList.RemoveAll(tt => tt.Value != CraftTypeEnum.VehicleTemplates
-                        && tt.Value != CraftTypeEnum.VehicleEngineTemplates
-                        && tt.Value != CraftTypeEnum.VehicleHullTemplates
-                        && tt.Value != CraftTypeEnum.VehicleAssemblyTemplates);
+                    comboList.RemoveAll(tt => tt.Value != CraftTypeEnum.ctVehicleFrame
+                        && tt.Value != CraftTypeEnum.ctVehicleEngine
+                        && tt.Value != CraftTypeEnum.ctVehicleHull
+                        && tt.Value != CraftTypeEnum.ctVehicleAssembly);
                     lblItemTitle.Text = tr("VehTitle", "WHAT VEHICLE DO YOU WANT TO CRAFT?");
                     lblItemTypeTitle.Text = tr("VehTypeTitle", "Choose One of Each:");
                     lblTempSkillTitle.Text = tr("VehSkills", "SKILLS/TALENTS FOR THIS VEHICLE:");
@@ -599,40 +599,40 @@ namespace SWCharGen
                 CraftTemplate selTemp = dvgItemTemplates.SelectedRows[0].Tag as CraftTemplate;
                 switch (currType)
                 {
-                    case CraftTypeEnum.DroidTemplates:
+                    case CraftTypeEnum.ctDroid:
                         // When the grid still shows another type's templates, the template stored
                         // for the new type supplies the key instead.
-                        if (selTemp == null || selTemp.TempType == CraftTypeEnum.DroidDirectiveTemplates)
+                        if (selTemp == null || selTemp.TempType == CraftTypeEnum.ctDroidDirect)
                         {
                             selTemp = itemTemp;
                         }
                         break;
-                    case CraftTypeEnum.DroidDirectiveTemplates:
-                        if (selTemp != null && selTemp.TempType == CraftTypeEnum.DroidTemplates)
+                    case CraftTypeEnum.ctDroidDirect:
+                        if (selTemp != null && selTemp.TempType == CraftTypeEnum.ctDroid)
                         {
                             selTemp = directTemp;
                         }
                         break;
-                    case CraftTypeEnum.VehicleEngineTemplates:
-                        if ((selTemp != null && selTemp.TempType != CraftTypeEnum.VehicleEngineTemplates) || selTemp == null)
+                    case CraftTypeEnum.ctVehicleEngine:
+                        if ((selTemp != null && selTemp.TempType != CraftTypeEnum.ctVehicleEngine) || selTemp == null)
                         {
                             selTemp = engineTemp;
                         }
                         break;
-                    case CraftTypeEnum.VehicleTemplates:
-                        if ((selTemp != null && selTemp.TempType != CraftTypeEnum.VehicleTemplates) || selTemp == null)
+                    case CraftTypeEnum.ctVehicleFrame:
+                        if ((selTemp != null && selTemp.TempType != CraftTypeEnum.ctVehicleFrame) || selTemp == null)
                         {
                             selTemp = itemTemp;
                         }
                         break;
-                    case CraftTypeEnum.VehicleHullTemplates:
-                        if ((selTemp != null && selTemp.TempType != CraftTypeEnum.VehicleHullTemplates) || selTemp == null)
+                    case CraftTypeEnum.ctVehicleHull:
+                        if ((selTemp != null && selTemp.TempType != CraftTypeEnum.ctVehicleHull) || selTemp == null)
                         {
                             selTemp = hullTemp;
                         }
                         break;
-                    case CraftTypeEnum.VehicleAssemblyTemplates:
-                        if (selTemp != null && selTemp.TempType != CraftTypeEnum.VehicleAssemblyTemplates)
+                    case CraftTypeEnum.ctVehicleAssembly:
+                        if (selTemp != null && selTemp.TempType != CraftTypeEnum.ctVehicleAssembly)
                         {
                             selTemp = GetAssemblyTemplate();
                         }
@@ -645,7 +645,7 @@ namespace SWCharGen
             }
             dvgItemTemplates.Rows.Clear();
             List<CraftTemplate> dispTemplates = new List<CraftTemplate>();
-            if (currType == CraftTypeEnum.VehicleAssemblyTemplates)
+            if (currType == CraftTypeEnum.ctVehicleAssembly)
             {
                 dispTemplates.Add(GetAssemblyTemplate());
             }
@@ -654,16 +654,16 @@ namespace SWCharGen
                 dispTemplates.AddRange(myData.CraftTemplates.FindAll(item => item.TempType == currType));
             }
             // Add special hull/engine
-            if (itemTemp != null && itemTemp.TempType == CraftTypeEnum.VehicleTemplates && itemTemp.IsCustomVehicle)
+            if (itemTemp != null && itemTemp.TempType == CraftTypeEnum.ctVehicleFrame && itemTemp.IsCustomVehicle)
             {
-                if (currType == CraftTypeEnum.VehicleHullTemplates)
+                if (currType == CraftTypeEnum.ctVehicleHull)
                 {
                     DataGridViewRow r = dvgItemTemplates.Rows[dvgItemTemplates.Rows.Add()];
                     r.Cells[0].Value = SWCharGen.Properties.Resources.Blank_Small;
                     r.Cells[1].Value = tr("NoHull", "<No Hull>");
                     r.Selected = false;
                 }
-                if (currType == CraftTypeEnum.VehicleEngineTemplates)
+                if (currType == CraftTypeEnum.ctVehicleEngine)
                 {
                     DataGridViewRow r = dvgItemTemplates.Rows[dvgItemTemplates.Rows.Add()];
                     r.Cells[0].Value = SWCharGen.Properties.Resources.Blank_Small;
@@ -694,7 +694,7 @@ namespace SWCharGen
             }
             // "<No Directive>" is inserted at row 0 after the fill, so it is always first and is
             // the default when nothing else matches.
-            if (currType == CraftTypeEnum.DroidDirectiveTemplates)
+            if (currType == CraftTypeEnum.ctDroidDirect)
             {
                 dvgItemTemplates.Rows.Insert(0, 1);
                 DataGridViewRow row = dvgItemTemplates.Rows[0];
@@ -741,10 +741,10 @@ namespace SWCharGen
             dvgImp.Rows.Clear();
             // Only improvements of the type picked in cmbOptions are listed.
             List<ImprovementInfo> impList = currImps.FindAll(delegate (ImprovementInfo ii) { return currTemp != null && ii.imp.TempType == currTemp.TempType; });
-            if (currTemp.TempType == CraftTypeEnum.WeaponTemplates || currTemp.TempType == CraftTypeEnum.GearTemplates)
+            if (currTemp.TempType == CraftTypeEnum.ctMeleeBrawl || currTemp.TempType == CraftTypeEnum.ctGadget)
             {
                 // One-handed weapons do not list improvements that need two hands.
-                impList = impList.FindAll(delegate (ImprovementInfo ii) { return !ii.imp.TwoHands || (ii.imp.TwoHands && (theItem as Weapon).Hands != WeaponHands.OneHanded); });
+                impList = impList.FindAll(delegate (ImprovementInfo ii) { return !ii.imp.TwoHands || (ii.imp.TwoHands && (theItem as Weapon).Hands != WeaponHands.whOneHanded); });
             }
             foreach (ImprovementInfo imp in impList)
             {
@@ -899,10 +899,10 @@ namespace SWCharGen
                 backOK = ok1;
                 switch (currType)
                 {
-                    case CraftTypeEnum.DroidTemplates:
+                    case CraftTypeEnum.ctDroid:
                         panTempSkill.Visible = false;
                         break;
-                    case CraftTypeEnum.DroidDirectiveTemplates:
+                    case CraftTypeEnum.ctDroidDirect:
                         // The skill panel shows only for directives that offer skill choices.
                         panTempSkill.Visible = (directTemp != null && directTemp.DroidDirect != null
                             && directTemp.DroidDirect.SkillChoices != null);
@@ -913,7 +913,7 @@ namespace SWCharGen
                 }
                 // The custom-vehicle button appears only on the vehicle template page and only for
                 // a custom vehicle template.
-                btnCustomVehicle.Visible = (currType == CraftTypeEnum.VehicleTemplates && itemTemp != null && itemTemp.TempType == CraftTypeEnum.VehicleTemplates
+                btnCustomVehicle.Visible = (currType == CraftTypeEnum.ctVehicleFrame && itemTemp != null && itemTemp.TempType == CraftTypeEnum.ctVehicleFrame
                     && itemTemp.IsCustomVehicle);
                 nextOK = false;
             }
@@ -944,8 +944,8 @@ namespace SWCharGen
             {
                 // Droid crafting can finish only once a droid exists. Every other type needs the
                 // crafted item.
-                case CraftTypeEnum.DroidTemplates:
-                case CraftTypeEnum.DroidDirectiveTemplates:
+                case CraftTypeEnum.ctDroid:
+                case CraftTypeEnum.ctDroidDirect:
                     btnFinish.Enabled = droid != null;
                     break;
                 default:

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DataGridViewNumericUpDownElements;
-using SWCharGenWebBrowserLib;
 
 namespace SWCharGen
 {
@@ -253,12 +252,12 @@ namespace SWCharGen
             whichReturnType = CraftReturnTypeEnum.crteVehicles;
             // Profiles left on custom vehicle templates by an earlier run are cleared, so no old
             // customisation or silhouette carries over.
-            var cts = myData.CraftTemplates.FindAll(ct => ct.TempType == CraftTypeEnum.crtVehicle && ct.IsCustomVehicle);
+            var cts = myData.CraftTemplates.FindAll(ct => ct.TempType == CraftTypeEnum.ctVehicleFrame && ct.IsCustomVehicle);
             cts.ForEach(ct => ct.VehicleProfile = null);
             // The first template of each vehicle-related type is the starting choice.
-            itemTemp = myData.CraftTemplates.Find(item => item.TempType == CraftTypeEnum.crtVehicle);
-            engineTemp = myData.CraftTemplates.Find(item => item.TempType == CraftTypeEnum.crtEngine);
-            hullTemp = myData.CraftTemplates.Find(item => item.TempType == CraftTypeEnum.crtHull);
+            itemTemp = myData.CraftTemplates.Find(item => item.TempType == CraftTypeEnum.ctVehicleFrame);
+            engineTemp = myData.CraftTemplates.Find(item => item.TempType == CraftTypeEnum.ctVehicleEngine);
+            hullTemp = myData.CraftTemplates.Find(item => item.TempType == CraftTypeEnum.ctVehicleHull);
             // The assembly template depends on silhouette, so it must be looked up after itemTemp
             // is set.
             assemTemp = GetAssemblyTemplate();
@@ -311,7 +310,7 @@ namespace SWCharGen
             {
                 // The first assembly template whose range holds the silhouette is used, with both
                 // bounds included. For example, silhouette 4 matches a 3 to 5 range.
-                ctRet = myData.CraftTemplates.Find(temp => temp.TempType == CraftTypeEnum.crtAssem
+                ctRet = myData.CraftTemplates.Find(temp => temp.TempType == CraftTypeEnum.ctVehicleAssembly
                     && (silhouette >= temp.SilhouetteLow && silhouette <= temp.SilhouetteHigh));
             }
             return ctRet;
@@ -394,34 +393,34 @@ namespace SWCharGen
             List<CraftImprovement> crafts = null;
             switch (currType)
             {
-                case CraftTypeEnum.crtDroidStandard:
-                case CraftTypeEnum.crtDroidCommercial:
+                case CraftTypeEnum.ctDroid:
+                case CraftTypeEnum.ctDroidDirect:
                     if (directTemp != null)
                     {
-                        crafts = myData.CraftImprovements.FindAll(ii => ii.TempType == CraftTypeEnum.crtDroidStandard || ii.TempType == CraftTypeEnum.crtDroidCommercial);
+                        crafts = myData.CraftImprovements.FindAll(ii => ii.TempType == CraftTypeEnum.ctDroid || ii.TempType == CraftTypeEnum.ctDroidDirect);
                         // A commercial direct template unlocks commercial improvements alongside
                         // the standard ones. Rows for improvements outside the allowed family are
                         // dropped, and rows inside it keep their chosen counts.
-                        currImps.RemoveAll(ii => ii.imp.TempType != CraftTypeEnum.crtDroidStandard && ii.imp.TempType != CraftTypeEnum.crtDroidCommercial);
+                        currImps.RemoveAll(ii => ii.imp.TempType != CraftTypeEnum.ctDroid && ii.imp.TempType != CraftTypeEnum.ctDroidDirect);
                     }
                     else
                     {
-                        crafts = myData.CraftImprovements.FindAll(ii => ii.TempType == CraftTypeEnum.crtDroidStandard);
-                        currImps.RemoveAll(ii => ii.imp.TempType != CraftTypeEnum.crtDroidStandard);
+                        crafts = myData.CraftImprovements.FindAll(ii => ii.TempType == CraftTypeEnum.ctDroid);
+                        currImps.RemoveAll(ii => ii.imp.TempType != CraftTypeEnum.ctDroid);
                     }
                     break;
-                case CraftTypeEnum.crtEngine:
-                case CraftTypeEnum.crtVehicle:
-                case CraftTypeEnum.crtHull:
-                case CraftTypeEnum.crtAssem:
+                case CraftTypeEnum.ctVehicleEngine:
+                case CraftTypeEnum.ctVehicleFrame:
+                case CraftTypeEnum.ctVehicleHull:
+                case CraftTypeEnum.ctVehicleAssembly:
                     // Engine, vehicle, hull and assembly improvements form one shared pool, so
                     // switching between these types keeps the chosen counts.
-                    crafts = myData.CraftImprovements.FindAll(ii => ii.TempType == CraftTypeEnum.crtEngine
-                        || ii.TempType == CraftTypeEnum.crtVehicle || ii.TempType == CraftTypeEnum.crtHull
-                        || ii.TempType == CraftTypeEnum.crtAssem);
-                    currImps.RemoveAll(ii => ii.imp.TempType != CraftTypeEnum.crtEngine
-                        && ii.imp.TempType != CraftTypeEnum.crtVehicle && ii.imp.TempType != CraftTypeEnum.crtHull
-                        && ii.imp.TempType != CraftTypeEnum.crtAssem);
+                    crafts = myData.CraftImprovements.FindAll(ii => ii.TempType == CraftTypeEnum.ctVehicleEngine
+                        || ii.TempType == CraftTypeEnum.ctVehicleFrame || ii.TempType == CraftTypeEnum.ctVehicleHull
+                        || ii.TempType == CraftTypeEnum.ctVehicleAssembly);
+                    currImps.RemoveAll(ii => ii.imp.TempType != CraftTypeEnum.ctVehicleEngine
+                        && ii.imp.TempType != CraftTypeEnum.ctVehicleFrame && ii.imp.TempType != CraftTypeEnum.ctVehicleHull
+                        && ii.imp.TempType != CraftTypeEnum.ctVehicleAssembly);
                     break;
                 default:
                     crafts = myData.CraftImprovements.FindAll(ii => ii.TempType == currType);
@@ -523,11 +522,11 @@ namespace SWCharGen
                 droid.Rarity = itemTemp.MaterialRarity;
                 var currTypeFirst = currType;
                 var itemFirst = itemTemp;
-                currType = CraftTypeEnum.crtDroidStandard;
+                currType = CraftTypeEnum.ctDroid;
                 int cost = ItemValue;
                 if (directTemp != null)
                 {
-                    currType = CraftTypeEnum.crtDroidCommercial;
+                    currType = CraftTypeEnum.ctDroidDirect;
                     itemTemp = directTemp;
                     // ItemValue is worked out from currType and itemTemp, so both are switched for
                     // each cost and then restored. The price is the standard cost plus, when a
@@ -572,12 +571,12 @@ namespace SWCharGen
                 // The nemesis change comes before the skill loop, so the minion check below sees
                 // the new type.
                 if (dir.MakeNemesis)
-                    droid.Type = Adversary.AdversaryType.atNemesis;
+                    droid.Type = Adversary.AdversaryType.Nemesis;
                 foreach (var sk in directSkillChoices)
                 {
                     var skill = myData.Skills.FindByKey(sk);
                     if (skill != null)
-                        droid.AddSkill(skill, droid.Type == Adversary.AdversaryType.atMinion ? 0 : dir.SkillChoiceRanks, true);
+                        droid.AddSkill(skill, droid.Type == Adversary.AdversaryType.Minion ? 0 : dir.SkillChoiceRanks, true);
                 }
                 foreach (var cs in dir.Skills)
                 {
@@ -597,9 +596,9 @@ namespace SWCharGen
         void AddToDroid()
         {
             // Only droid improvements with a count above zero are applied.
-            var imps = currImps.FindAll(ii => ii.count > 0 && (ii.imp.TempType == CraftTypeEnum.crtDroidStandard
-                || ii.imp.TempType == CraftTypeEnum.crtDroidCommercial));
-            if (droid.Type == Adversary.AdversaryType.atMinion)
+            var imps = currImps.FindAll(ii => ii.count > 0 && (ii.imp.TempType == CraftTypeEnum.ctDroid
+                || ii.imp.TempType == CraftTypeEnum.ctDroidDirect));
+            if (droid.Type == Adversary.AdversaryType.Minion)
             {
                 // Improvements flagged NoMinion do not apply to minion droids.
                 imps.RemoveAll(ii => ii.imp.NoMinion);
@@ -731,7 +730,7 @@ namespace SWCharGen
         void SelectCustomVehicle()
         {
             // Runs only for a custom vehicle template that has no active item yet.
-            if (itemTemp != null && itemTemp.TempType == CraftTypeEnum.crtVehicle && itemTemp.IsCustomVehicle && itemTemp.ActiveItem==null )
+            if (itemTemp != null && itemTemp.TempType == CraftTypeEnum.ctVehicleFrame && itemTemp.IsCustomVehicle && itemTemp.ActiveItem==null )
             {
                 string title = tr("ChooseCustomVehicle", "Choose Vehicle to Customize");
                 int credits = myChar.Credits;

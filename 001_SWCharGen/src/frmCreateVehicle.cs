@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SWCharGenLib;
 using System.Data;
 using SWCharGen;
-using SWCharGenRulesLib;
 using System.ComponentModel;
 
 namespace SWCharGen

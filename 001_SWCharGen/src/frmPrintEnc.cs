@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using SWCharGenLib;
-using SWCharGenLib.SWCharGenEnums;
 using SWCharGen.Properties;
 
 namespace SWCharGen

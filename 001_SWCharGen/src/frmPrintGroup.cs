@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using SWCharGenLib;
 
 namespace SWCharGen
 {
@@ -634,7 +633,8 @@ namespace SWCharGen
             }
 
             //Notes
-            AddNotes(top, GetBottom(bw));
+            Control ctlDestiny = addedCtls.Find(cc => cc is GroupCtlDestiny);
+            AddNotes(top, ctlDestiny == null ? GetBottom(bw) : GetBottom(bw) - ctlDestiny.Height - ScaleHeight(10));
 
             // The notes box fills what is left below the last table. Refresh repaints the panel
             // before the final page is captured.

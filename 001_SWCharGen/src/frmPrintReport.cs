@@ -29,7 +29,7 @@ namespace SWCharGen
         private List<Bitmap> PagesNB = new List<Bitmap>();
         private PageInfo theInfo;
         private bool UseBackground = true;
-        private StyleChangeArgs.SheetStyleEnum sheetStyle = StyleChangeArgs.SheetStyleEnum.MediumWeight;
+        private StyleChangeArgs.SheetStyleEnum sheetStyle = StyleChangeArgs.SheetStyleEnum.sheetFullColor;
         private PrintDocument myDoc = new PrintDocument();
         #endregion
         protected override void OnFormClosing(FormClosingEventArgs e)
@@ -96,15 +96,15 @@ namespace SWCharGen
 
             var theStyle = MySettings.PrepareForPrinting(myDoc);
             sheetStyle = theStyle.sheetType;
-            // An undefined stored style falls back to the colour MediumWeight sheet.
-            if (sheetStyle == StyleChangeArgs.SheetStyleEnum.undefined)
-                sheetStyle = StyleChangeArgs.SheetStyleEnum.MediumWeight;
-            // The printer's landscape setting is saved so the report's default orientation applies
-            // only while this dialog is open. It is restored before settings are saved.
-            var landscape = myDoc.DefaultPageSettings.Landscape;
-            myDoc.DefaultPageSettings.Landscape = (rep.DefaultOrientation == ReportOrientationEnum.Landscape);
+            // An undefined stored style falls back to the full colour sheet.
+            if (!Enum.IsDefined(typeof(StyleChangeArgs.SheetStyleEnum), sheetStyle))
+                sheetStyle = StyleChangeArgs.SheetStyleEnum.sheetFullColor;
             if (MyGlobals.ShowPrintDialog())
             {
+                // The printer's landscape setting is saved so the report's default orientation applies
+                // only while this dialog is open. It is restored before settings are saved.
+                var landscape = myDoc.DefaultPageSettings.Landscape;
+                myDoc.DefaultPageSettings.Landscape = (rep.DefaultOrientation == ReportOrientationEnum.roLandscape);
                 using (var dlg = new CoolPrintPreviewDialog())
                 {
                     dlg.AllowBackground = false;
@@ -124,9 +124,9 @@ namespace SWCharGen
                     dlg.ShowDialog(parent);
                     theStyle.sheetType = sheetStyle;
                 }
+                myDoc.DefaultPageSettings.Landscape = landscape;
             }
 
-            myDoc.DefaultPageSettings.Landscape = landscape;
             MySettings.SavePrinting(myDoc, theStyle);
 
             Close();
@@ -196,14 +196,14 @@ namespace SWCharGen
 
         private void GenerateReportSheet(PageInfo theInfo)
         {
-            // Only MediumWeight and undefined render in colour, and every other sheet style is
-            // black and white.
+            // Only the full colour sheet and an undefined style render in colour, and every other sheet
+            // style is black and white.
             var bw = false;
-            if (sheetStyle == StyleChangeArgs.SheetStyleEnum.undefined)
+            if (!Enum.IsDefined(typeof(StyleChangeArgs.SheetStyleEnum), sheetStyle))
             {
                 bw = false;
             }
-            else if (sheetStyle == StyleChangeArgs.SheetStyleEnum.MediumWeight)
+            else if (sheetStyle == StyleChangeArgs.SheetStyleEnum.sheetFullColor)
             {
                 bw = false;
             }
@@ -559,7 +559,7 @@ namespace SWCharGen
             {
                 memoryImage = new Bitmap(myControl.Width, myControl.Height);
                 var myRect = new Rectangle(0, 0, myControl.Width, myControl.Height);
-                myControl.DrawToBitmap(memoryImage, myRect);
+                DrawControlToBitmap(myControl, memoryImage);
             }
             catch { }
 
@@ -621,7 +621,7 @@ namespace SWCharGen
                 ReportTable rr = null;
                 switch (rep.GroupBy)
                 {
-                    case ReportGroupByEnum.GroupByCollection:
+                    case ReportGroupByEnum.rgbByCollection:
                         foreach (var c in rep.ReportCollections)
                         {
                             rr = new ReportTable();
@@ -631,7 +631,7 @@ namespace SWCharGen
                             theList.Add(rr);
                         }
                         break;
-                    case ReportGroupByEnum.GroupByValue:
+                    case ReportGroupByEnum.rgbByProperty:
                         //split items into groups based upon the groupby value
                         foreach (var item in GetFilteredItems(rep.GetConsolidatedItems))
                         {
@@ -646,7 +646,7 @@ namespace SWCharGen
                             rr.Items.Add(item);
                         }
                         break;
-                    case ReportGroupByEnum.NoGrouping:
+                    case ReportGroupByEnum.rgbSingleTable:
                         //add all items to one group
                         rr = new ReportTable() { Items = GetFilteredItems(rep.GetConsolidatedItems) };
                         theList.Add(rr);
@@ -696,18 +696,18 @@ namespace SWCharGen
 
                 foreach (var cc in rep.Columns)
                 {
-                    if (cc.SortOrder != ReportColumnSortEnum.NoSort)
+                    if (cc.SortOrder != ReportColumnSortEnum.rcsNone)
                     {
                         if (iSorted == null)
                         {
-                            if (cc.SortOrder == ReportColumnSortEnum.AscendingSort)
+                            if (cc.SortOrder == ReportColumnSortEnum.rcsAscending)
                                 iSorted = theList.AsQueryable().OrderBy(cc.Property, rep.Interface);
                             else
                                 iSorted = theList.AsQueryable().OrderBy(cc.Property, true, rep.Interface);
                         }
                         else
                         {
-                            if (cc.SortOrder == ReportColumnSortEnum.AscendingSort)
+                            if (cc.SortOrder == ReportColumnSortEnum.rcsAscending)
                                 iSorted = iSorted.ThenBy(cc.Property, rep.Interface);
                             else
                                 iSorted = iSorted.ThenBy(cc.Property, true, rep.Interface);

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using SWCharGenLib;
-using SWCharGenRulesLib;
 
 using SWCharGen.Properties;
 
@@ -113,16 +111,16 @@ namespace SWCharGen
               , (count == 1 ? "Skill" : "Skills"));
             switch (spec.AddlCareerSkills.TypeValue)
             {
-              case SkillTypeEnum.All:
+              case SkillTypeEnum.stAll:
                 skillTitle = tr("CareerChooseAll", "Choose {0} {1}", countName, skillName);
                 break;
-              case SkillTypeEnum.Combat:
+              case SkillTypeEnum.stCombat:
                 skillTitle = tr("CareerChooseCombat", "Combat (Choose {0} {1})", countName, skillName);
                 break;
-              case SkillTypeEnum.General:
+              case SkillTypeEnum.stGeneral:
                 skillTitle = tr("CareerChooseGeneral", "General (Choose {0} {1})", countName, skillName);
                 break;
-              case SkillTypeEnum.Knowledge:
+              case SkillTypeEnum.stKnowledge:
                 skillTitle = tr("CareerChooseKnowledge", "Knowledge (Choose {0} {1})", countName, skillName);
                 break;
               default:

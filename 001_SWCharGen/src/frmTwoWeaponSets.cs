@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using SWCharGenLib;
-using SWCharGenRulesLib;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using SWCharGenLib;
 
 namespace SWCharGen
 {

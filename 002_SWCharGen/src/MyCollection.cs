@@ -29,11 +29,11 @@ namespace SWCharGen
             // The method is looked up by name on the runtime type. If it is missing, GetMethod
             // returns null and Invoke throws. Overloads throw AmbiguousMatchException, and errors
             // inside Save arrive wrapped in TargetInvocationException.
-            mainList.GetType().GetMethod("Save").Invoke(mainList, null);
+            mainList.GetType().GetMethod("Save").Invoke(mainList, new object[] { true });
         }
         public void SaveCust()
         {
-            custList.GetType().GetMethod("Save").Invoke(custList, null);
+            custList.GetType().GetMethod("Save").Invoke(custList, new object[] { true });
         }
 
         public void AddMain(DataItem item)

@@ -1,4 +1,3 @@
-using SWCharGenLib;
 
 namespace SWCharGen
 {

@@ -1,4 +1,3 @@
-using SWCharGenWebDisplay;
 
 namespace SWCharGen
 {

@@ -99,7 +99,7 @@ namespace SWCharGen {
 				SkillTraining ST=dvgTraining.SelectedRows[0].Tag as SkillTraining;
 				if(ST!=null) {
 					switch( (SkillTrainingEnum)(sender as ComboBox).SelectedValue) {
-						case SkillTrainingEnum.Career:
+						case SkillTrainingEnum.strCareer:
 							ST.Requirement.Career=true;
 							ST.Requirement.NonCareer=false;
 							ST.Requirement.Specialization=false;
@@ -107,7 +107,7 @@ namespace SWCharGen {
 							lblSkillType.Visible=false;
 							cmbSkillType.Visible=false;
 							break;
-						case SkillTrainingEnum.NonCareer:
+						case SkillTrainingEnum.strNonCareer:
 							ST.Requirement.Career=false;
 							ST.Requirement.NonCareer=true;
 							ST.Requirement.Specialization=false;
@@ -115,7 +115,7 @@ namespace SWCharGen {
 							lblSkillType.Visible=false;
 							cmbSkillType.Visible=false;
 							break;
-						case SkillTrainingEnum.Specialization:
+						case SkillTrainingEnum.strSpecialization:
 							ST.Requirement.Career=false;
 							ST.Requirement.NonCareer=false;
 							ST.Requirement.Specialization=true;
@@ -123,7 +123,7 @@ namespace SWCharGen {
 							lblSkillType.Visible=false;
 							cmbSkillType.Visible=false;
 							break;
-						case SkillTrainingEnum.FromSkillType:
+						case SkillTrainingEnum.strSkillType:
 							ST.Requirement.Career=false;
 							ST.Requirement.NonCareer=false;
 							ST.Requirement.Specialization=false;
@@ -258,7 +258,7 @@ namespace SWCharGen {
 
 		void btnNew_Click(object sender, EventArgs e) {
 			DataGridViewRow newRow=dvgTraining.Rows[dvgTraining.Rows.Add()];
-			newRow.Cells[0].Value=SkillTrainingEnum.Career;
+			newRow.Cells[0].Value=SkillTrainingEnum.strCareer;
 			newRow.Cells[1].Value=1;
 
 			dvgTraining.CurrentCell=newRow.Cells[0];
@@ -330,9 +330,9 @@ namespace SWCharGen {
 			cmb.ValueMember="Value";
 
 			List<ComboBoxLoader<SkillTypeEnum>> llte=MySettings.GetEnumComboBox<SkillTypeEnum>(false);
-			// Archetype is never offered as a skill type for training.
+			// The blank (None) type is never offered as a skill type for training.
 			llte.RemoveAll(cl => {
-				return cl.Value==SkillTypeEnum.Archetype;
+				return cl.Value==SkillTypeEnum.stNone;
 			});
 			cmbSkillType.DataSource=llte;
 			cmbSkillType.DisplayMember="Display";
@@ -379,13 +379,13 @@ namespace SWCharGen {
 				// objects to the result.
 				newRow.Tag=ST;
 				if(ST.Requirement.NonCareer) {
-					newRow.Cells[0].Value=SkillTrainingEnum.NonCareer;
+					newRow.Cells[0].Value=SkillTrainingEnum.strNonCareer;
 				} else if(ST.Requirement.Specialization) {
-					newRow.Cells[0].Value=SkillTrainingEnum.Specialization;
+					newRow.Cells[0].Value=SkillTrainingEnum.strSpecialization;
 				} else if(ST.Requirement.FromSkillType) {
-					newRow.Cells[0].Value=SkillTrainingEnum.FromSkillType;
+					newRow.Cells[0].Value=SkillTrainingEnum.strSkillType;
 				} else {
-					newRow.Cells[0].Value=SkillTrainingEnum.Career;
+					newRow.Cells[0].Value=SkillTrainingEnum.strCareer;
 				}
 				newRow.Cells[1].Value=ST.SkillCount;
 			}

@@ -43,9 +43,9 @@ namespace SWCharGen
             this.lblRewKey = new System.Windows.Forms.Label();
             this.txtName = new System.Windows.Forms.TextBox();
             this.lblRewName = new System.Windows.Forms.Label();
-            this.btnOCNew = new SWCharGenCtlLib.ImageButton();
-            this.btnOCRemove = new SWCharGenCtlLib.ImageButton();
-            this.btnOCModify = new SWCharGenCtlLib.ImageButton();
+            this.btnOCNew = new SWCharGen.ImageButton();
+            this.btnOCRemove = new SWCharGen.ImageButton();
+            this.btnOCModify = new SWCharGen.ImageButton();
             this.lblOpChoice = new System.Windows.Forms.Label();
             this.dvgOptionChoices = new System.Windows.Forms.DataGridView();
             this.ocName = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -54,8 +54,8 @@ namespace SWCharGen
             this.lblRewardTitle = new System.Windows.Forms.Label();
             this.txtUserRewardTitle = new System.Windows.Forms.TextBox();
             this.lblUserRewardTitle = new System.Windows.Forms.Label();
-            this.btnCancel = new SWCharGenCtlLib.ImageButton();
-            this.btnAdd = new SWCharGenCtlLib.ImageButton();
+            this.btnCancel = new SWCharGen.ImageButton();
+            this.btnAdd = new SWCharGen.ImageButton();
             ((System.ComponentModel.ISupportInitialize)(this.dvgOptionChoices)).BeginInit();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
@@ -415,9 +415,9 @@ namespace SWCharGen
         private Label lblRewKey;
         private TextBox txtName;
         private Label lblRewName;
-        private SWCharGenCtlLib.ImageButton btnOCNew;
-        private SWCharGenCtlLib.ImageButton btnOCRemove;
-        private SWCharGenCtlLib.ImageButton btnOCModify;
+        private SWCharGen.ImageButton btnOCNew;
+        private SWCharGen.ImageButton btnOCRemove;
+        private SWCharGen.ImageButton btnOCModify;
         private Label lblOpChoice;
         private DataGridView dvgOptionChoices;
         private DataGridViewTextBoxColumn ocName;
@@ -426,7 +426,7 @@ namespace SWCharGen
         private Label lblRewardTitle;
         private TextBox txtUserRewardTitle;
         private Label lblUserRewardTitle;
-        private SWCharGenCtlLib.ImageButton btnCancel;
-        private SWCharGenCtlLib.ImageButton btnAdd;
+        private SWCharGen.ImageButton btnCancel;
+        private SWCharGen.ImageButton btnAdd;
     }
 }

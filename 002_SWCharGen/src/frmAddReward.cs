@@ -62,7 +62,7 @@ namespace SWCharGen
                     rew.RewardTitle = (RewardTitleEnum)cmbRewardTitle.SelectedValue;
                     // The text is stored through Reward and keyed by title type rather than kept
                     // on rew. An empty text is never stored.
-                    if (rew.RewardTitle >= RewardTitleEnum.User1 && txtUserRewardTitle.Text.Length > 0)
+                    if (rew.RewardTitle >= RewardTitleEnum.rteUserTitle1 && txtUserRewardTitle.Text.Length > 0)
                     {
                         Reward.SetRewardTitleText(rew.RewardTitle, txtUserRewardTitle.Text);
                     }
@@ -246,7 +246,7 @@ namespace SWCharGen
                 RewardTitleEnum title = (RewardTitleEnum)cmbRewardTitle.SelectedValue;
                 // Only titles from User1 upward take user text, so the label and box are shown
                 // just for them.
-                lblUserRewardTitle.Visible = title >= RewardTitleEnum.User1;
+                lblUserRewardTitle.Visible = title >= RewardTitleEnum.rteUserTitle1;
                 txtUserRewardTitle.Visible = lblUserRewardTitle.Visible;
             }
             else
@@ -270,7 +270,7 @@ namespace SWCharGen
                 if (cmbRewardTitle.SelectedIndex >= 0)
                 {
                     RewardTitleEnum title = (RewardTitleEnum)cmbRewardTitle.SelectedValue;
-                    if (title >= RewardTitleEnum.User1 && txtUserRewardTitle.Text.Length == 0)
+                    if (title >= RewardTitleEnum.rteUserTitle1 && txtUserRewardTitle.Text.Length == 0)
                     {
                         string temp = MySettings.GetEnumDescription(title, true);
                         string msg = tr("BlankUserTitle", "The title text for reward type '{0}' must not be blank.", temp);

@@ -39,7 +39,7 @@ namespace SWCharGen
             this.btnAdd = new ImageButton();
             this.txtName = new System.Windows.Forms.TextBox();
             this.panTalents = new System.Windows.Forms.Panel();
-            this.shaTalents = new SWCharGenCtlLib.ShapeControl();
+            this.shaTalents = new SWCharGen.ShapeControl();
             this.lblSigAbNodes = new System.Windows.Forms.Label();
             this.txtKey = new System.Windows.Forms.TextBox();
             this.lblSource = new System.Windows.Forms.Label();
@@ -167,7 +167,7 @@ namespace SWCharGen
             this.shaTalents.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.shaTalents.Location = new System.Drawing.Point(0, 0);
             this.shaTalents.Name = "shaTalents";
-            this.shaTalents.ShapeType = SWCharGenCtlLib.ShapeControl.Shapes.Rectangle;
+            this.shaTalents.ShapeType = SWCharGen.ShapeControl.Shapes.Rectangle;
             this.shaTalents.Size = new System.Drawing.Size(784, 376);
             this.shaTalents.TabIndex = 0;
             this.shaTalents.Text = "shapeControl1";
@@ -409,7 +409,7 @@ namespace SWCharGen
         private ImageButton btnAdd;
         private System.Windows.Forms.TextBox txtName;
         private System.Windows.Forms.Panel panTalents;
-        private SWCharGenCtlLib.ShapeControl shaTalents;
+        private SWCharGen.ShapeControl shaTalents;
         private System.Windows.Forms.Label lblSigAbNodes;
         private System.Windows.Forms.TextBox txtKey;
         private System.Windows.Forms.Label lblSource;

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using SWCharGenCtlLib;
-using SWCharGenLib;
 using System.Runtime.InteropServices;
 
 namespace SWCharGen
@@ -624,9 +622,17 @@ namespace SWCharGen
             // cbSize must be filled in before CB_GETCOMBOBOXINFO is sent, or the call does not
             // fill the structure.
             info.cbSize = Marshal.SizeOf(info);
-            SendMessageCb(cb.Handle, 0x0164 /* CB_GETCOMBOBOXINFO */, IntPtr.Zero, out info);
             RECT rc = new RECT();
-            GetWindowRect(info.hwndList, out rc);
+            try
+            {
+                SendMessageCb(cb.Handle, 0x0164 /* CB_GETCOMBOBOXINFO */, IntPtr.Zero, out info);
+                GetWindowRect(info.hwndList, out rc);
+            }
+            catch (Exception ex) when (ex is EntryPointNotFoundException || ex is DllNotFoundException)
+            {
+                // Outside Windows the list's window can't be asked for.
+                return 0;
+            }
             Point location = PointToScreen(cb.Location);
             if (rc.Top < location.Y)
             {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SWCharGenLib;
 
 namespace SWCharGen
 {
@@ -105,7 +104,7 @@ namespace SWCharGen
         {
             List<ComboBoxLoader<SkillTypeEnum>> TypeTable = MySettings.GetEnumComboBox<SkillTypeEnum>();
             // None is left out so a skill always gets a real type. Index 0 must then still exist.
-            TypeTable.RemoveAll(st => st.Value == SkillTypeEnum.None);
+            TypeTable.RemoveAll(st => st.Value == SkillTypeEnum.stNone);
             cmbType.DataSource = TypeTable;
             cmbType.DisplayMember = "Display";
             cmbType.ValueMember = "Value";

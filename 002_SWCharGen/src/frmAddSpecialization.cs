@@ -52,13 +52,13 @@ namespace SWCharGen
                 // The branches below run afterwards, so their explicit radio state wins.
                 nupCareerSkill.Value = existingSpec.AddlCareerSkills.SkillCount;
 
-                if (existingSpec.AddlCareerSkills.TypeValue == SkillTypeEnum.None)
+                if (existingSpec.AddlCareerSkills.TypeValue == SkillTypeEnum.stNone)
                 {
                     cmbCarSkillType.SelectedIndex = -1;
                     radCareerAll.Checked = false;
                     radCarSkillType.Checked = false;
                 }
-                else if (existingSpec.AddlCareerSkills.TypeValue == SkillTypeEnum.Any)
+                else if (existingSpec.AddlCareerSkills.TypeValue == SkillTypeEnum.stAll)
                 {
                     radCareerAll.Checked = true;
                 }
@@ -112,7 +112,7 @@ namespace SWCharGen
                     spec.AddlCareerSkills.SkillCount = (int)nupCareerSkill.Value;
                     if (radCareerAll.Checked)
                     {
-                        spec.AddlCareerSkills.TypeValue = SkillTypeEnum.Any;
+                        spec.AddlCareerSkills.TypeValue = SkillTypeEnum.stAll;
                     }
                     else
                     {
@@ -125,7 +125,7 @@ namespace SWCharGen
                 else
                 {
                     spec.AddlCareerSkills.SkillCount = 0;
-                    spec.AddlCareerSkills.TypeValue = SkillTypeEnum.None;
+                    spec.AddlCareerSkills.TypeValue = SkillTypeEnum.stNone;
                 }
                 return spec;
             }
@@ -157,7 +157,7 @@ namespace SWCharGen
                 // The type radio never stays checked without a type; Combat is the default.
                 if (cmbCarSkillType.SelectedIndex == -1)
                 {
-                    cmbCarSkillType.SelectedValue = SkillTypeEnum.Combat;
+                    cmbCarSkillType.SelectedValue = SkillTypeEnum.stCombat;
                 }
             }
             else
@@ -465,7 +465,7 @@ namespace SWCharGen
             List<ComboBoxLoader<SkillTypeEnum>> types = MySettings.GetEnumComboBox<SkillTypeEnum>(false);
             // None and Any are expressed by a zero count and the Any radio, so they are not
             // offered as types.
-            types.RemoveAll(st => st.Value == SkillTypeEnum.None || st.Value == SkillTypeEnum.Any);
+            types.RemoveAll(st => st.Value == SkillTypeEnum.stNone || st.Value == SkillTypeEnum.stAll);
             cmbCarSkillType.DataSource = types;
             cmbCarSkillType.DisplayMember = "Display";
             cmbCarSkillType.ValueMember = "Value";

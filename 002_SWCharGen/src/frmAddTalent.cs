@@ -29,7 +29,7 @@ namespace SWCharGen
 
             // The damage grid lists only Combat skills. The choice and career grids list every
             // skill.
-            FillSkillGrid(dvgDamSkills, SkillTypeEnum.Combat);
+            FillSkillGrid(dvgDamSkills, SkillTypeEnum.stCombat);
             FillSkillGrid(dvgChooseSkills);
             FillSkillGrid(dvgCareerSkills);
             FillSkillTypeCombo();
@@ -454,7 +454,7 @@ namespace SWCharGen
         {
             var list = MySettings.GetEnumComboBox<SkillTypeEnum>(false);
             // None is removed so a chosen type always names a real skill type.
-            list.RemoveAll(st => st.Value == SkillTypeEnum.None);
+            list.RemoveAll(st => st.Value == SkillTypeEnum.stNone);
             cmbSkillType.DataSource = list;
             cmbSkillType.DisplayMember = "Display";
             cmbSkillType.ValueMember = "Value";

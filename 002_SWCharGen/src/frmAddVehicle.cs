@@ -164,7 +164,7 @@ namespace SWCharGen
 				// Walkers and creatures reuse the fore and aft spinners. Fore holds ranged defense
 				// and aft holds melee defense. The save path keeps the same mapping, so both
 				// branches must change together.
-				if (vType != VehicleTypeEnum.Starship)
+				if (vType != VehicleTypeEnum.vtVehicle)
 				{
 					nudDefFore.Value = existingVeh.DefRanged;
 					nudDefAft.Value = existingVeh.DefMelee;
@@ -245,7 +245,7 @@ namespace SWCharGen
 				veh.Crew = txtCrew.Text;
 				// This must mirror the load branch: non-starships save the fore spinner as
 				// DefRanged and the aft spinner as DefMelee.
-				if (veh.VehicleType != VehicleTypeEnum.Starship)
+				if (veh.VehicleType != VehicleTypeEnum.vtVehicle)
 				{
 					veh.DefRanged = Convert.ToInt32(nudDefFore.Value);
 					veh.DefMelee = Convert.ToInt32(nudDefAft.Value);
@@ -305,7 +305,7 @@ namespace SWCharGen
 			// stay, and any other class leaves the labels as they were.
 			switch ((VehicleTypeEnum)this.cmbClass.SelectedValue)
 			{
-				case VehicleTypeEnum.Starship:
+				case VehicleTypeEnum.vtVehicle:
 					lblVehADef.Text = tr("lblVehADef", "AFT DEF:");
 					lblVehFDef.Text = tr("lblVehFDef", "FORE DEF:");
 					lblVehArm.Text = tr("lblVehArm", "ARMOR:");
@@ -314,7 +314,7 @@ namespace SWCharGen
 					nudDefPort.Enabled = true;
 					nudDefStar.Enabled = true;
 					break;
-				case VehicleTypeEnum.Walker:
+				case VehicleTypeEnum.vtRidingMount:
 					lblVehADef.Text = tr("MDef", "MELEE DEF:");
 					lblVehFDef.Text = tr("RDef", "RANGED DEF:");
 					lblVehArm.Text = tr("MountSoak", "SOAK:");
@@ -323,7 +323,7 @@ namespace SWCharGen
 					nudDefPort.Enabled = false;
 					nudDefStar.Enabled = false;
 					break;
-				case VehicleTypeEnum.Creature:
+				case VehicleTypeEnum.vtStructure:
 					lblVehADef.Text = tr("MDef", "MELEE DEF:");
 					lblVehFDef.Text = tr("RDef", "RANGED DEF:");
 					lblVehArm.Text = tr("StructArmor", "ARMOR:");
@@ -452,7 +452,7 @@ namespace SWCharGen
 				// Qualities are combined into the cloned properties, and the result is used only
 				// for the display name. The row tag keeps the VehicleWeapon itself, and that is
 				// what gets saved.
-				VWeap.Properties = (WeaponProperties)vWeap.Properties.Clone();
+				VWeap.Properties = (VehicleWeaponProperties)vWeap.Properties.Clone();
 				// If the weapon key is not in myData.Weapons, no row is added for it.
 				if (VWeap.Weap != null)
 				{
@@ -574,7 +574,7 @@ namespace SWCharGen
 						CharVehicleWeapon VWeap = new CharVehicleWeapon();
 						VWeap.origVehicleWeapon = newVWeap;
 						VWeap.Weap = myData.Weapons.FindByKey(newVWeap.WeapKey);
-						VWeap.Properties = (WeaponProperties)newVWeap.Properties.Clone();
+						VWeap.Properties = (VehicleWeaponProperties)newVWeap.Properties.Clone();
 						if (VWeap.Weap != null)
 						{
 							VWeap.Properties.CombineQualities(VWeap.Weap.Qualities);
@@ -608,7 +608,7 @@ namespace SWCharGen
 					CharVehicleWeapon VWeap = new CharVehicleWeapon();
 					VWeap.origVehicleWeapon = vWeap;
 					VWeap.Weap = myData.Weapons.FindByKey(vWeap.WeapKey);
-					VWeap.Properties = (WeaponProperties)vWeap.Properties.Clone();
+					VWeap.Properties = (VehicleWeaponProperties)vWeap.Properties.Clone();
 					if (VWeap.Weap != null)
 					{
 						VWeap.Properties.CombineQualities(VWeap.Weap.Qualities);

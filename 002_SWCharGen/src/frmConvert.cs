@@ -4,16 +4,13 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml.XPath;
 
-using Prestige;
-using SWCharGenCtlLib;
-using SWCharGenLib.Data;
 
 namespace SWCharGen
 {
 	public partial class frmConvert : DpiForm
 	{
-		private CharData MainData = new CharData(CharData.LoadBehavior.NoThread);
-		private CharData CustData = new CharData(CharData.LoadBehavior.User);
+		private CharData MainData = new CharData(CharData.LoadBehavior.LoadBase);
+		private CharData CustData = new CharData(CharData.LoadBehavior.LoadCustom);
 		private List<MyCollection> myColl = new List<MyCollection>();
 
 		public frmConvert()

@@ -1,4 +1,3 @@
-using SWCharGenCtlLib;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

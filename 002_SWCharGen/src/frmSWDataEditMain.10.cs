@@ -1,8 +1,6 @@
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Ionic.Zip;
-using SWCharGenLib;
-using SWCharGenCtlLib;
 namespace SWCharGen
 {
     public partial class frmSWDataEditMain : DpiForm

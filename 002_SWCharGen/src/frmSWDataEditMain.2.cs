@@ -8,7 +8,6 @@ using SWCharGen.Properties;
 using Ionic.Zip;
 using System.IO;
 using System.Diagnostics;
-using SWCharGenCtlLib;
 
 namespace SWCharGen
 {
@@ -187,7 +186,7 @@ namespace SWCharGen
 				{
 					btnDSRemove.Enabled = false;
 					btnDSExport.Enabled = false;
-					CustData = new CharData(CharData.LoadBehavior.CustomOnly);
+					CustData = new CharData(CharData.LoadBehavior.LoadCustom);
 					MyData = new CharData(default(CharData.LoadBehavior), "", true);
 					// Merge order builds the layers: the selected custom set into MyData, then
 					// CustDataAll, then AllData.
@@ -200,7 +199,7 @@ namespace SWCharGen
 					btnDSRemove.Enabled = true;
 					btnDSExport.Enabled = true;
 					btnDSImport.Enabled = true;
-					CustData = new CharData(CharData.LoadBehavior.CustomOnly, cmbDataSet.SelectedValue as string);
+					CustData = new CharData(CharData.LoadBehavior.LoadCustom, cmbDataSet.SelectedValue as string);
 					MyData = new CharData(default(CharData.LoadBehavior), "", true);
 					MyData.Merge(CustData);
 					CustDataAll.Merge(CustData);
@@ -238,7 +237,7 @@ namespace SWCharGen
 			// Conversion may have changed files on disk, so both data sets are reloaded before the
 			// view is refreshed.
 			MyData=new CharData();
-			CustData = new CharData(CharData.LoadBehavior.CustomOnly);
+			CustData = new CharData(CharData.LoadBehavior.LoadCustom);
 			MainButtonClick(GetCurrentButton(), new EventArgs());
 		}
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using VectorImageButtonSwitch;
-using static SWCharGenLib.SWChargenFEHelpers;
 
 namespace SWCharGen
 {

@@ -3,9 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using SWChargen;
-using SWCharGenLib.Enums;
-using SWCharGenEditor;
 
 namespace SWCharGen
 {

@@ -472,7 +472,7 @@ namespace SWCharGen {
                             // their removals land in a single instance that is saved once.
                             CharData dataOldDS = listOfSets.Find(ss => ss.DataSets.Exists(s => s == oldDS));
                             if (dataOldDS == null) {
-                                dataOldDS = new CharData(CharData.LoadBehavior.NoCustom, oldDS, false);
+                                dataOldDS = new CharData(CharData.LoadBehavior.LoadCustom, oldDS, false);
                                 listOfSets.Add(dataOldDS);
                             }
                             IEnumerable<DataItem> coll = GetCollection(dataOldDS);

@@ -6,8 +6,6 @@ using System.Drawing;
 using System.IO.Compression;
 using System.Windows.Forms;
 using Ionic.Zip;
-using SWCharGenCtlLib;
-using SWCharGenLib;
 #endregion
 namespace SWCharGen
 {

@@ -17,8 +17,8 @@ namespace SWCharGen
         private CharData MyData;
         private CharData CustData;
         private CharData AllData;
-        private CharData CustDataAll = new CharData(CharData.LoadBehavior.All,"",false);
-        private CharData BaseData = new CharData(CharData.LoadBehavior.Base, "",false);
+        private CharData CustDataAll = new CharData(CharData.LoadBehavior.LoadAllCustom,"",false);
+        private CharData BaseData = new CharData(CharData.LoadBehavior.LoadBase, "",false);
         private bool dirty;
         private DataItem newItem;
         private System.Windows.Forms.Timer filterTim;
@@ -456,21 +456,21 @@ namespace SWCharGen
                                                     // extract data set in zip file to temp directory
                                                     string tempdir = MyGlobals.GetTemporaryDirectory();
                                                     ExtractDataSet(zip, dsdir, tempdir);
-                                                    CharData newcd = new CharData(CharData.LoadBehavior.Base, "", true);
-                                                    newcd.Merge(new CharData(CharData.LoadBehavior.Custom, "", false));
+                                                    CharData newcd = new CharData(CharData.LoadBehavior.LoadBase, "", true);
+                                                    newcd.Merge(new CharData(CharData.LoadBehavior.LoadCustom, "", false));
                                                     foreach (string s in AllData.DataSets)
                                                     {
                                                         // The installed copy of the set being replaced is
                                                         // skipped, so only the archive's version of it takes
                                                         // part in validation.
                                                         if (s != newds)
-                                                            newcd.Merge(new CharData(CharData.LoadBehavior.Custom, s, false));
+                                                            newcd.Merge(new CharData(CharData.LoadBehavior.LoadCustom, s, false));
                                                     }
                                                     // The incoming set is read from the temporary
                                                     // extraction, and the temporary folder is deleted
                                                     // before validation runs, so the merged data must
                                                     // not depend on those files afterwards.
-                                                    newcd.Merge(new CharData(CharData.LoadBehavior.Custom, tempdir + "\\" + dsdir, false));
+                                                    newcd.Merge(new CharData(CharData.LoadBehavior.LoadCustom, tempdir + "\\" + dsdir, false));
                                                     Directory.Delete(tempdir, true);
                                                     List<string> missingrefs = new List<string>();
                                                     go = newcd.ValidateData(missingrefs);

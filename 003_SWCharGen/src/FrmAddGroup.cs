@@ -289,7 +289,7 @@ namespace SWCharGen
                     CreateCharacters();
                     // After a deletion the available-character list is rebuilt, but the member
                     // list is not refreshed.
-                    if (e.ChangeType != OutsideChangeType.Deleted)
+                    if (e.ChangeType != OutsideChangeType.ocDeleted)
                         UpdateMembers();
                 }));
             }

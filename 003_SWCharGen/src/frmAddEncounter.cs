@@ -510,7 +510,7 @@ namespace SWCharGen
         /// come from characteristics, and hull, armour and defence come from the derived
         /// attributes. Every weapon is a single forward-arc hull weapon.
         /// </summary>
-        CharVehicle CreateMount(Adversary adv)
+        internal CharVehicle CreateMount(Adversary adv)
         {
             // Handling = Agility – Silhouette – Willpower
 
@@ -547,8 +547,8 @@ namespace SWCharGen
             custveh.Crew = tr("MountCrew", "One Rider");
             custveh.Type = "Riding Mount";
             custveh.RidingMount = true;
-            custveh.VehicleType = VehicleTypeEnum.Walker;
-            custveh.SensorRangeValue = SensorRangeEnum.Close;
+            custveh.VehicleType = VehicleTypeEnum.vtRidingMount;
+            custveh.SensorRangeValue = SensorRangeEnum.srClose;
 
             // Only a Nemesis carries its strain threshold over as system strain. Every other type
             // gets 0.
@@ -937,7 +937,7 @@ namespace SWCharGen
             {
                 r = dvgAvailAdv.SelectedRows[0];
                 Adversary itm = advLoad.FindByKey(r.Tag as string, false);
-                enc.AddGroup(itm);
+                enc.AddGroup(itm, false, false);
                 CreateCurrent();
             }
             if (sender == (Object)btnGroupRemove && dvgCurrAdv.SelectedRows.Count > 0)
@@ -978,9 +978,9 @@ namespace SWCharGen
             }
             // Recalc runs before the stat block is generated, so the block shows up-to-date
             // values.
-            adv.Recalc();
+            adv.ReCalc();
 
-            string st = DescriptionProcessing.GetAdversaryStatBlock(adv);
+            string st = DescriptionProcessing.GetAdversaryStatBlock(adv, true);
             webCharacter.DisplayText = st;
             webCharacter.Visible = true;
         }

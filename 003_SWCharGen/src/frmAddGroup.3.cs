@@ -3,11 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SWCharGenLib;
 
 namespace SWCharGen
 {
-	public partial class frmAddGroup : SWCharGenLib.DpiForm
+	public partial class frmAddGroup : SWCharGen.DpiForm
 	{
 		#region Event Handlers
 
@@ -68,7 +67,7 @@ namespace SWCharGen
 								{
 									int junk1 = -1;
 									int junk2 = 0;
-									myB = myNB.CreateBase(myData, out junk1, out junk2, this.Parent);
+									myB = myNB.CreateBase(myData, ref junk1, ref junk2, this.Parent);
 									if (myB != null)
 									{
 										MyGroup.Bases.Add(myB);
@@ -84,7 +83,7 @@ namespace SWCharGen
 										// this method.
 										int tempCred = MyGroup.Credits;
 										int sizeChange = 0;
-										CharBase myNB = myEB.GetBase(myData, myB, MyGroup, advLoad, groupLoad, ref tempCred, out sizeChange, parent);
+										CharBase myNB = myEB.GetBase(myData, myB, MyGroup, advLoad, groupLoad, ref tempCred, ref sizeChange, parent);
 										if (myNB != null)
 										{
 											// The edited base takes the place of the one added
@@ -190,7 +189,7 @@ namespace SWCharGen
 								{
 									int junk1 = -1;
 									int junk2 = 0;
-									myB = myNB.CreateBase(myData, out junk1, out junk2, this.Parent, "REBELBASE");
+									myB = myNB.CreateBase(myData, ref junk1, ref junk2, this.Parent, "REBELBASE");
 									if (myB != null)
 									{
 										MyGroup.Bases.Add(myB);
@@ -203,7 +202,7 @@ namespace SWCharGen
 									{
 										int tempCred = MyGroup.Credits;
 										int sizeChange = 0;
-										CharBase myNB = myEB.GetBase(myData, myB, MyGroup, advLoad, groupLoad, ref tempCred, out sizeChange, parent);
+										CharBase myNB = myEB.GetBase(myData, myB, MyGroup, advLoad, groupLoad, ref tempCred, ref sizeChange, parent);
 										if (myNB != null)
 										{
 											MyGroup.AddOrReplaceBase(myNB);
@@ -276,7 +275,7 @@ namespace SWCharGen
 									return;
 							}
 							break;
-						case Group.ResourceType.Holo:
+						case Group.ResourceType.Holocron:
 							if (MyGroup.ResHoloKey.Length == 0)
 							{
 								MessageBox.Show(tr("NoHolo", "You haven't selected a holocron for the group."), tr("NoHoloTitle", "No Holocron"),
@@ -442,7 +441,7 @@ namespace SWCharGen
 				case "radResFaDHolo":
 					if (MyGroup.ResCampaign == Group.CampaignType.FaD)
 					{
-						MyGroup.ResType = Group.ResourceType.Holo;
+						MyGroup.ResType = Group.ResourceType.Holocron;
 						MyGroup.ResHoloKey = (string)cmbResFaDHolo.SelectedValue;
 						if (MyGroup.ResHoloKey.Length > 0)
 						{
@@ -573,7 +572,7 @@ namespace SWCharGen
 
 					switch (MyGroup.ResType)
 					{
-						case Group.ResourceType.Holo:
+						case Group.ResourceType.Holocron:
 							// Clearing and then setting the radio makes CheckedChanged fire even
 							// if it was already checked, so the holocron description is redrawn.
 							radResFaDHolo.Checked = false;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SWCharGenLib;
 
 namespace SWCharGen
 {
@@ -93,8 +92,8 @@ namespace SWCharGen
             this.lblCharAvail = new System.Windows.Forms.Label();
             this.radGroup = new System.Windows.Forms.RadioButton();
             this.radInd = new System.Windows.Forms.RadioButton();
-            this.btnCancel = new global::ImageButton();
-            this.btnOK = new global::ImageButton();
+            this.btnCancel = new global::SWCharGen.ImageButton();
+            this.btnOK = new global::SWCharGen.ImageButton();
             this.SuspendLayout();
             // 
             // lblCharAvail

@@ -1,4 +1,3 @@
-using SWCharGenCtlLib;
 
 namespace SWCharGen
 {

@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Common = SWCharGenLib.Common;
 
 namespace SWCharGen
 {
@@ -332,12 +331,12 @@ namespace SWCharGen
         /// Both values are reported as -1; encumbrance is not enforced for bases (see
         /// InitEquipment).
         /// </summary>
-        private void editEquipment1_AvailableEncumbrance(object sender, out int EncTotal, out int EncCapacity)
+        private void editEquipment1_AvailableEncumbrance(object sender, ref int EncTotal, ref int EncCapacity)
         {
             EncTotal = -1;
             EncCapacity = -1;
         }
-        private void editEquipment1_AvailableCredits(object sender, out int Credits)
+        private void editEquipment1_AvailableCredits(object sender, ref int Credits)
         {
             // The editor spends from the group's credits, not from the Credits value passed to
             // GetBase.
@@ -489,14 +488,14 @@ namespace SWCharGen
             MySettings.BaseNpcNameFilter = AdvNameFilter;
             MySettings.BaseNpcImportDirectory = ImportDirectory;
         }
-        void editAdversaries1_GetSavedSettings(object sender, out string AdvShowFilter, out string AdvCategory, out string AdvNameFilter, out string ImportDirectory)
+        void editAdversaries1_GetSavedSettings(object sender, ref string AdvShowFilter, ref string AdvCategory, ref string AdvNameFilter, ref string ImportDirectory)
         {
             AdvShowFilter = MySettings.BaseNpcShowFilter;
             AdvCategory = MySettings.BaseNpcCategory;
             AdvNameFilter = MySettings.BaseNpcNameFilter;
             ImportDirectory = MySettings.BaseNpcImportDirectory;
         }
-        void editAdversaries1_RequestAdversaryList(object sender, out IEnumerable<Adversary> advList)
+        void editAdversaries1_RequestAdversaryList(object sender, ref IEnumerable<Adversary> advList)
         {
             advList = advLoad;
         }
@@ -526,7 +525,7 @@ namespace SWCharGen
             editAdversaries1.SubTitle = tr("NPCSub", "{0} NPCs out of {1}", this.myBase.AllNPCs.Count.ToString(), (this.myBase.OptionNPCs + (this.myBase.refBase.NPCPerMember ? this.myGroup.Chars.Count : 0)).ToString());
         }
 
-        void editAdversaries1_RequestDisplayList(object sender, out List<AdversaryDisplay> dspList)
+        void editAdversaries1_RequestDisplayList(object sender, ref List<AdversaryDisplay> dspList)
         {
             List<AdversaryDisplay> newList = new List<AdversaryDisplay>();
             foreach (Adversary adv in myBase.AllNPCs)
@@ -545,11 +544,11 @@ namespace SWCharGen
             }
             dspList = newList;
         }
-        void editAdversaries1_RequestAdversaryLoader(object sender, out AdvListLoader advList)
+        void editAdversaries1_RequestAdversaryLoader(object sender, ref AdvListLoader advList)
         {
             advList = advLoad;
         }
-        void editAdversaries1_RequestAdversary(object sender, String key, out Adversary adv)
+        void editAdversaries1_RequestAdversary(object sender, String key, ref Adversary adv)
         {
             // Find the adversary...
             adv = myBase.AllNPCs.Find(cc => cc.Key == key);
@@ -561,7 +560,7 @@ namespace SWCharGen
             myBase.NPCs.Remove(adv);
             UpdateSumm();
         }
-        void editAdversaries1_LoadAdversary(object sender, String fileName, out Adversary adv)
+        void editAdversaries1_LoadAdversary(object sender, String fileName, ref Adversary adv)
         {
             adv = advLoad.Load(fileName, false);
         }

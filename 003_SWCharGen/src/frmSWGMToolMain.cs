@@ -784,11 +784,11 @@ namespace SWCharGen
                                              {
                                                  // Add and Change both go through AddPC with the key.
                                                  // Remove drops every adversary entry with that key.
-                                                 case OutsideChangeType.Add:
-                                                 case OutsideChangeType.Change:
+                                                 case OutsideChangeType.ocAdded:
+                                                 case OutsideChangeType.ocChanged:
                                                      AdvLoad.AddPC(e.Key);
                                                      break;
-                                                 case OutsideChangeType.Remove:
+                                                 case OutsideChangeType.ocDeleted:
                                                      AdvLoad.RemoveAll(aa => aa.Key == e.Key);
                                                      break;
                                              }
@@ -1366,11 +1366,11 @@ namespace SWCharGen
                             bool removing = false;
                             switch (e.ChangeType)
                             {
-                                case OutsideChangeType.Remove:
+                                case OutsideChangeType.ocDeleted:
                                     // Remove this entry
                                     removing = true;
                                     break;
-                                case OutsideChangeType.Add:
+                                case OutsideChangeType.ocAdded:
                                     // Just Add to the list, no action required!
                                     return;
                             }

@@ -870,6 +870,8 @@ namespace SWCharGen
                 List<string> result = new List<string>();
                 // Depends on the current directory set by a constructor, because the path is
                 // relative.
+                // A new data folder has no custom data yet.
+                Directory.CreateDirectory("DataCustom");
                 foreach (string dir in Directory.GetDirectories(@"DataCustom", "DataSet_*"))
                 {
                     Match mat = Regex.Match(dir, @"(?m)(?<=\bDataSet_).*$");

@@ -82,6 +82,26 @@ namespace SWCharGen
             }
         }
 
+        /// <summary>
+        /// Adds the item; the collection then holds unsaved changes.
+        /// </summary>
+        public new void Add(T item)
+        {
+            base.Add(item);
+            Dirty = true;
+        }
+
+        /// <summary>
+        /// Removes the item; when it was there, the collection then holds unsaved changes.
+        /// </summary>
+        public new bool Remove(T item)
+        {
+            bool removed = base.Remove(item);
+            if (removed)
+                Dirty = true;
+            return removed;
+        }
+
         public T FindByKey(string key)
         {
             return Find(ii => ii.Key == key);
@@ -219,7 +239,7 @@ namespace SWCharGen
                     using (XmlTextReader reader = new XmlTextReader(file))
                     {
                         reader.Normalization = false;
-                        Add((T)ser.Deserialize(reader));
+                        base.Add((T)ser.Deserialize(reader));
                     }
                 }
             }

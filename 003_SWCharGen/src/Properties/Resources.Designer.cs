@@ -144,6 +144,13 @@ namespace SWCharGen.Properties {
             }
         }
 
+        internal static System.Drawing.Bitmap BrownSmall2 {
+            get {
+                object obj = ResourceManager.GetObject("BrownSmall2", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
         internal static System.Drawing.Bitmap Buton {
             get {
                 object obj = ResourceManager.GetObject("Buton", resourceCulture);
@@ -172,6 +179,20 @@ namespace SWCharGen.Properties {
             }
         }
 
+        internal static System.Drawing.Bitmap CharSheetDividerHalf {
+            get {
+                object obj = ResourceManager.GetObject("CharSheetDividerHalf", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        internal static System.Drawing.Bitmap CharSheetDividerHalfBW {
+            get {
+                object obj = ResourceManager.GetObject("CharSheetDividerHalfBW", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
         internal static System.Drawing.Bitmap CheckBox_Small {
             get {
                 object obj = ResourceManager.GetObject("CheckBox_Small", resourceCulture);
@@ -189,6 +210,13 @@ namespace SWCharGen.Properties {
         internal static System.Drawing.Bitmap Critical {
             get {
                 object obj = ResourceManager.GetObject("Critical", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        internal static System.Drawing.Bitmap Critical1 {
+            get {
+                object obj = ResourceManager.GetObject("Critical1", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -548,6 +576,13 @@ namespace SWCharGen.Properties {
             }
         }
 
+        internal static System.Drawing.Bitmap Restricted {
+            get {
+                object obj = ResourceManager.GetObject("Restricted", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
         internal static System.Drawing.Icon Sabers {
             get {
                 object obj = ResourceManager.GetObject("Sabers", resourceCulture);
@@ -558,6 +593,13 @@ namespace SWCharGen.Properties {
         internal static System.Drawing.Bitmap Sabers1 {
             get {
                 object obj = ResourceManager.GetObject("Sabers1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        internal static System.Drawing.Bitmap SchematicHeader {
+            get {
+                object obj = ResourceManager.GetObject("SchematicHeader", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

@@ -1,0 +1,19 @@
+using System;
+using System.Windows.Forms;
+
+namespace SWCharGen
+{
+    static class Program
+    {
+        /// <summary>
+        /// Starts the data editor on its main window.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new frmSWDataEditMain());
+        }
+    }
+}
