@@ -439,7 +439,7 @@ namespace SWCharGen
             int i = 0;
             // Only existing files are checked, so two unsaved adversaries can be given the same
             // name.
-            while (File.Exists(string.Format(@"Adversaries\Adver{0}.xml", i)))
+            while (File.Exists(string.Format("Adversaries/Adver{0}.xml", i)))
                 i++;
             fileName = string.Format(@"Adver{0}.xml", i);
         }
@@ -534,7 +534,7 @@ namespace SWCharGen
 
         public Adversary Load()
         {
-            return Load(@"Adversaries\" + FileName);
+            return Load("Adversaries/" + FileName);
         }
 
         public Adversary Load(string filePath)

@@ -57,7 +57,7 @@ namespace SWCharGen
                 Characters.Remove(ch);
                 // Deletes the file by its file name under Characters, relative to the working
                 // directory.
-                File.Delete("Characters\\" + ch.FileName);
+                File.Delete("Characters/" + ch.FileName);
             }
         }
 
@@ -192,7 +192,7 @@ namespace SWCharGen
             // Picks the lowest free index, for example Char0 and Char1 exist, so Char2.xml is
             // used. It does not reserve the file, so two calls before a save can return the same
             // name.
-            while (File.Exists(String.Format("Characters\\Char{0}.xml", i)))
+            while (File.Exists(String.Format("Characters/Char{0}.xml", i)))
                 ++i;
             fileName = String.Format("Char{0}.xml", i);
         }

@@ -213,7 +213,7 @@ namespace SWCharGen
         /// </summary>
         public Character Load()
         {
-            return Load("Characters\\" + FileName);
+            return Load("Characters/" + FileName);
         }
 
         /// <summary>

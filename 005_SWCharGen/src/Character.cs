@@ -932,7 +932,7 @@ namespace SWCharGen
 			int num = 0;
 			// Takes the first unused number from zero, so a gap is reused. If Char0 and Char2
 			// exist, Char1 is chosen.
-			while (File.Exists(string.Format(@"Characters\Char{0}.xml", num)))
+			while (File.Exists(string.Format("Characters/Char{0}.xml", num)))
 				++num;
 			fileName = string.Format(@"Char{0}.xml", num);
 		}
@@ -956,7 +956,7 @@ namespace SWCharGen
 		}
 		public override void Save()
 		{
-			Save(@"Characters\" + FileName);
+			Save("Characters/" + FileName);
 		}
 		#endregion
 		public int GetAddlHPTotal()

@@ -122,7 +122,7 @@ namespace SWCharGen
 
             int i = 0;
 
-            while (File.Exists(String.Format(@"Encounters\Enc{0}.xml", i)))
+            while (File.Exists(String.Format("Encounters/Enc{0}.xml", i)))
                 i++;
 
             fileName = String.Format(@"Enc{0}.xml", i);
@@ -161,7 +161,7 @@ namespace SWCharGen
 
         public override void Save()
         {
-            Save(@"Encounters\" + this.FileName);
+            Save("Encounters/" + this.FileName);
         }
 
         public void Save(string filePath)
@@ -179,7 +179,7 @@ namespace SWCharGen
 
         public Encounter Load()
         {
-            return Load(@"Encounters\" + this.FileName);
+            return Load("Encounters/" + this.FileName);
         }
 
         /// <summary>

@@ -732,13 +732,13 @@ namespace SWCharGen
                 System.IO.Directory.CreateDirectory("Groups");
 
             int Max = 0;
-            for (; System.IO.File.Exists(String.Format("Groups\\Group{0}.xml", Max)); Max++) ;
+            for (; System.IO.File.Exists(String.Format("Groups/Group{0}.xml", Max)); Max++) ;
             fileName = String.Format("Group{0}.xml", Max);
         }
 
         public override void Save()
         {
-            Save("Groups\\" + FileName);
+            Save("Groups/" + FileName);
         }
 
         /// <summary>

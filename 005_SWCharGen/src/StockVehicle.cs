@@ -91,7 +91,7 @@ namespace SWCharGen
             int pNum = 0;
             // Scans Veh0, Veh1, ... for the first name not on disk. Example: if Veh0 and Veh1
             // exist, the result is Veh2.xml. A name is not reserved until the file is written.
-            while (System.IO.File.Exists(string.Format("StockVehicles\\Veh{0}.xml", pNum)))
+            while (System.IO.File.Exists(string.Format("StockVehicles/Veh{0}.xml", pNum)))
             {
                 pNum += 1;
             }
@@ -102,7 +102,7 @@ namespace SWCharGen
 
         public override void Save()
         {
-            Save("StockVehicles\\" + this.FileName);
+            Save("StockVehicles/" + this.FileName);
         }
 
         public override void Relink()
@@ -156,7 +156,7 @@ namespace SWCharGen
 
         public StockVehicle Load()
         {
-            return Load("StockVehicles\\" + this.FileName);
+            return Load("StockVehicles/" + this.FileName);
         }
 
         /// <summary>

@@ -513,7 +513,7 @@ namespace SWCharGen
                 if (!Directory.Exists(folder))
                     Directory.CreateDirectory(folder);
                 var files = Directory.EnumerateFiles(folder).ToList();
-                var pattern = "Languages\\Lang-" + cultName + ".xml";
+                var pattern = Path.Combine("Languages", "Lang-" + cultName + ".xml");
                 return files.Exists(ff => ff.ToLower().EndsWith(pattern.ToLower()));
             }
             catch
