@@ -182,11 +182,13 @@ namespace SWCharGen
 
             AdvShowInfo(null);
 
-            // Index 0 of both lists means "no filter".
+            // Index 0 of both lists means "no filter". The show filter is kept as the name of the
+            // matching radio button, and "all" as the first category's text, as the encounter
+            // editor (frmAddEncounter) keeps the same settings.
             List<ComboBoxLoader<string>> shows = new List<ComboBoxLoader<string>>();
-            shows.Add(new ComboBoxLoader<string>(tr("AllTypes", "All Types"), ""));
+            shows.Add(new ComboBoxLoader<string>(tr("AllTypes", "All Types"), "radAdvAll"));
             foreach (ComboBoxLoader<Adversary.AdversaryType> type in MySettings.GetEnumComboBox<Adversary.AdversaryType>())
-                shows.Add(new ComboBoxLoader<string>(type.Display, type.Value.ToString()));
+                shows.Add(new ComboBoxLoader<string>(type.Display, RadioName(type.Value)));
             cmbShow.DataSource = shows;
             cmbShow.DisplayMember = "Display";
             cmbShow.ValueMember = "Value";
@@ -195,7 +197,7 @@ namespace SWCharGen
                 cmbShow.SelectedIndex = 0;
 
             List<string> cats = GetCategories();
-            cats.Insert(0, tr("AllCat", "All Categories"));
+            cats.Insert(0, tr("AllCats", "All Categories"));
             cmbCategories.DataSource = cats;
             cmbCategories.SelectedItem = cats.Contains(Category) ? Category : cats[0];
             txtFilter.Text = NameFilter;
@@ -271,8 +273,18 @@ namespace SWCharGen
         private void Filter_Changed(object sender, EventArgs e)
         {
             ShowFilter = cmbShow.SelectedValue as string ?? "";
-            Category = cmbCategories.SelectedIndex > 0 ? cmbCategories.Text : "";
+            Category = cmbCategories.Text;
             SetAdversaries();
+        }
+
+        private static string RadioName(Adversary.AdversaryType type)
+        {
+            switch (type)
+            {
+                case Adversary.AdversaryType.Minion: return "radAdvMinion";
+                case Adversary.AdversaryType.Nemesis: return "radAdvNemeses";
+                default: return "radAdvRivals";
+            }
         }
 
         private void txtFilter_TextChanged(object sender, EventArgs e)
@@ -311,9 +323,9 @@ namespace SWCharGen
             int shown = 0;
             foreach (AdversaryDisplay adv in all)
             {
-                if (ShowFilter.Length > 0 && adv.Type.ToString() != ShowFilter)
+                if (cmbShow.SelectedIndex > 0 && RadioName(adv.Type) != ShowFilter)
                     continue;
-                if (Category.Length > 0 && adv.Category != Category)
+                if (cmbCategories.SelectedIndex > 0 && adv.Category != Category)
                     continue;
                 if (NameFilter.Length > 0 && !(adv.Name ?? "").ToUpper().Contains(NameFilter.ToUpper()))
                     continue;
@@ -497,10 +509,16 @@ namespace SWCharGen
             }
             else if (sender == btnAdvDroid)
             {
+                // The crafter is a new character of the GM's own, with no schematics learned; the
+                // wizard's summaries read it from DescriptionProcessing for as long as it runs.
+                Character crafter = new Character(AllData);
+                crafter.NewCharacter();
+                Character before = DescriptionProcessing.myChar;
+                DescriptionProcessing.myChar = crafter;
                 using (frmCraftItem frm = new frmCraftItem())
                 {
                     Adversary last = null;
-                    foreach (Adversary droid in frm.CreateDroid(AllData, null, parent))
+                    foreach (Adversary droid in frm.CreateDroid(AllData, crafter, parent))
                     {
                         AddNewAdversary(this, droid);
                         last = droid;
@@ -511,6 +529,7 @@ namespace SWCharGen
                         CreateAdversaryPanel(last);
                     }
                 }
+                DescriptionProcessing.myChar = before;
             }
             else if (sender == btnAdvMount && selAdv != null && selAdv.IsMount)
             {

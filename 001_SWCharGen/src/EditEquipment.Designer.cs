@@ -35,6 +35,7 @@ namespace SWCharGen
             this.btnAttach = new SWCharGen.ImageButton();
             this.btnDetach = new SWCharGen.ImageButton();
             this.btnTransfer = new SWCharGen.ImageButton();
+            this.btnStat = new SWCharGen.ImageButton();
             ((System.ComponentModel.ISupportInitialize)(this.dvgEquip)).BeginInit();
             this.SuspendLayout();
             // 
@@ -261,6 +262,20 @@ namespace SWCharGen
             this.btnTransfer.Text = "Transfer";
             this.btnTransfer.TextAlign = System.Drawing.StringAlignment.Center;
             // 
+            // btnStat
+            // 
+            this.btnStat.BackColor = System.Drawing.Color.Transparent;
+            this.btnStat.DefaultImage = Properties.Resources.GreenButtonDefault;
+            this.btnStat.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.btnStat.ForeColor = System.Drawing.Color.White;
+            this.btnStat.Image = Properties.Resources.GreenButton;
+            this.btnStat.Location = new System.Drawing.Point(496, 410);
+            this.btnStat.Name = "btnStat";
+            this.btnStat.Size = new System.Drawing.Size(136, 36);
+            this.btnStat.TabIndex = 14;
+            this.btnStat.Text = "Stat Block";
+            this.btnStat.TextAlign = System.Drawing.StringAlignment.Center;
+            // 
             // EditEquipment
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
@@ -279,6 +294,7 @@ namespace SWCharGen
             this.Controls.Add(this.btnAttach);
             this.Controls.Add(this.btnDetach);
             this.Controls.Add(this.btnTransfer);
+            this.Controls.Add(this.btnStat);
             this.Name = "EditEquipment";
             this.Size = new System.Drawing.Size(640, 454);
             ((System.ComponentModel.ISupportInitialize)(this.dvgEquip)).EndInit();
@@ -305,5 +321,6 @@ namespace SWCharGen
         private ImageButton btnAttach;
         private ImageButton btnDetach;
         private ImageButton btnTransfer;
+        private ImageButton btnStat;
     }
 }

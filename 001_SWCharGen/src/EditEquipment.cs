@@ -7,9 +7,10 @@ namespace SWCharGen
 {
     /// <summary>
     /// The equipment pane: lists an owner's weapons, armor and gear and buys, adds, sells, removes,
-    /// splits, modifies and transfers them. The list given to Initialize is changed in place and
-    /// every change is reported to the host through EquipmentUpdated; credits come from and go to
-    /// the host (-1 means credits are not kept, so items are added free).
+    /// splits, modifies and transfers them, or saves one as a stat block picture. The list given to
+    /// Initialize is changed in place and every change is reported to the host through
+    /// EquipmentUpdated; credits come from and go to the host (-1 means credits are not kept, so
+    /// items are added free).
     /// </summary>
     public partial class EditEquipment : DpiUserControl
     {
@@ -47,6 +48,7 @@ namespace SWCharGen
             btnAttach.Click += HandleButtons;
             btnDetach.Click += HandleButtons;
             btnTransfer.Click += HandleButtons;
+            btnStat.Click += HandleButtons;
             dvgEquip.SelectionChanged += dvgEquip_SelectionChanged;
             dvgEquip.CellContentClick += dvgEquip_CellContentClick;
             IsCharacter = false;
@@ -134,7 +136,7 @@ namespace SWCharGen
         private void ShowItem()
         {
             CharModdableItem citem = Selected;
-            btnSell.Enabled = btnRemove.Enabled = btnAttach.Enabled = citem != null;
+            btnSell.Enabled = btnRemove.Enabled = btnAttach.Enabled = btnStat.Enabled = citem != null;
             btnSplit.Enabled = citem != null && citem.Count > 1;
             btnDetach.Enabled = citem != null && citem.PurchasedAttachments.Exists(cia => !cia.BuiltIn);
             if (citem == null)
@@ -232,6 +234,17 @@ namespace SWCharGen
             }
             else if (sender == btnTransfer)
                 Transfer(owner);
+            else if (sender == btnStat && citem != null)
+            {
+                // The items here belong to no character. The options chosen in the dialog are kept
+                // as the next default.
+                StatBlockParams parms = MySettings.DefStatblockParams ?? new StatBlockParams();
+                using (frmStatBitmap frm = new frmStatBitmap())
+                {
+                    frm.DoStatblock(citem, parms, owner, null);
+                }
+                MySettings.DefStatblockParams = parms;
+            }
             MyGlobals.Collect();
         }
 

@@ -552,7 +552,8 @@ public class EditReports : DpiUserControl
   {
     if (rep == null)
     {
-      Application.DoEvents();
+      // Under Mono, DoEvents while the grid is disposed on exit would take the quit message.
+      if (!Disposing) Application.DoEvents();
       this.webReports.DisplayText = "";
       return;
     }

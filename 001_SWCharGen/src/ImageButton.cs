@@ -84,7 +84,7 @@ namespace SWCharGen
                 m_bmpOffscreen.Dispose();
             }
             m_bmpOffscreen = null;
-            Image = null;
+            if (disposing) Image = null;
         }
 
         /// <summary>

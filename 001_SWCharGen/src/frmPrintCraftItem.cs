@@ -8,9 +8,9 @@ namespace SWCharGen
 {
     /// <summary>
     /// Prints the summary sheet of a crafted item or droid: the crafter and quantity, each
-    /// template with its check, result and spent symbols and the improvements taken from it, then
-    /// the finished item. The sections are drawn one under the other, and a section that no longer
-    /// fits starts a new page.
+    /// template with its check and the improvements taken from it, the rolled and spent symbols
+    /// (ctlAllSymbols), then the finished item. The sections are drawn one under the other, and a
+    /// section that no longer fits starts a new page.
     /// </summary>
     public partial class frmPrintCraftItem : PrintForm
     {
@@ -18,6 +18,8 @@ namespace SWCharGen
         /// The sheet's sections, in the suite's markup.
         /// </summary>
         private readonly List<string> sections = new List<string>();
+        private List<SymbolCosts> available;
+        private List<SymbolCosts> used;
 
         public frmPrintCraftItem()
         {
@@ -44,6 +46,8 @@ namespace SWCharGen
             List<SymbolCosts> available, List<SymbolCosts> used, Character ch, IWin32Window parent)
         {
             sections.Clear();
+            this.available = available;
+            this.used = used;
             sections.Add("[H3]" + name + "[h3]"
                 + tr("Crafter", "[B]Crafted by[b]: {0}", ch.Description.CharName) + "[BR]"
                 + tr("Quantity", "[B]Quantity[b]: {0}", count));
@@ -54,40 +58,18 @@ namespace SWCharGen
                 if (temp == null)
                     continue;
                 string sect = "[H4]" + temp.Name + "[h4]"
-                    + DescriptionProcessing.GetTemplateSummary(temp, skill, available[i].Successes, slots) + "[BR]"
-                    + tr("Result", "[B]Check Result[b]: {0}", Symbols(available[i], true)) + "[BR]"
-                    + tr("Spent", "[B]Spent on Improvements[b]: {0}", Symbols(used[i], false));
+                    + DescriptionProcessing.GetTemplateSummary(temp, skill, available[i].Successes, slots);
                 foreach (ImprovementInfo ii in imps.FindAll(ii => ii.count > 0 && ii.imp.TempType == temp.TempType))
                     sect += "[BR][B]" + ii.imp.Name + "[b] (x" + ii.count + "): " + DescriptionProcessing.GetImprovementDescription(ii);
                 sections.Add(sect);
             }
+            // A null section stands for the symbols.
+            sections.Add(null);
             sections.Add(result);
 
             Show();
             StartPrinting(tr("Title", "Crafting Summary - {0}", name), parent);
             Close();
-        }
-
-        /// <summary>
-        /// The symbols of a pool as dice codes, e.g. 2 successes and 1 advantage give
-        /// "[SU][SU][AD]"; a dash when there are none.
-        /// </summary>
-        private static string Symbols(SymbolCosts costs, bool withSuccesses)
-        {
-            string res = "";
-            if (withSuccesses)
-                res += Repeat("[SU]", costs.Successes);
-            res += Repeat("[AD]", costs.Advantage) + Repeat("[TH]", costs.Threat) + Repeat("[TR]", costs.Triumph)
-                + Repeat("[DE]", costs.Despair) + Repeat("[LI]", costs.Light) + Repeat("[DA]", costs.Dark);
-            return res.Length > 0 ? res : "-";
-        }
-
-        private static string Repeat(string code, int count)
-        {
-            string res = "";
-            for (int i = 0; i < count; i++)
-                res += code;
-            return res;
         }
 
         public override IEnumerable<Bitmap> GeneratePages()
@@ -107,8 +89,14 @@ namespace SWCharGen
             float currTop = top;
             foreach (string sect in sections)
             {
-                string html = SWCharGenWebBrowser.GetHTML(sect);
-                if (g != null && currTop > top && currTop + HtmlRender.Measure(g, html, textWidth).Height > bottom)
+                Bitmap symbols = sect == null ? SymbolsBitmap() : null;
+                if (sect == null && symbols == null)
+                    continue;
+                string html = sect == null ? null : SWCharGenWebBrowser.GetHTML(sect);
+                // The symbols are drawn at half size like the text, narrowed to the text width.
+                float scale = symbols == null ? 0f : Math.Min(0.5f, textWidth / symbols.Width);
+                SizeF symSize = symbols == null ? SizeF.Empty : new SizeF(symbols.Width * scale, symbols.Height * scale);
+                if (g != null && currTop > top && currTop + (symbols != null ? symSize.Height : HtmlRender.Measure(g, html, textWidth).Height) > bottom)
                 {
                     g.Dispose();
                     g = null;
@@ -121,6 +109,13 @@ namespace SWCharGen
                     g.ScaleTransform(2f, 2f);
                     currTop = top;
                 }
+                if (symbols != null)
+                {
+                    g.DrawImage(symbols, left + (textWidth - symSize.Width) / 2, currTop, symSize.Width, symSize.Height);
+                    symbols.Dispose();
+                    currTop += symSize.Height + ScaleHeight(8);
+                    continue;
+                }
                 SizeF size = HtmlRender.Render(g, html, new PointF(left, currTop), new SizeF(textWidth, bottom - currTop));
                 currTop += size.Height + ScaleHeight(8);
             }
@@ -128,6 +123,27 @@ namespace SWCharGen
             {
                 g.Dispose();
                 yield return page;
+            }
+        }
+
+        /// <summary>
+        /// The rolled and spent symbols of each template, on a clear background; null when there
+        /// are none. The control is drawn from this form, which is shown while printing.
+        /// </summary>
+        private Bitmap SymbolsBitmap()
+        {
+            // The background is a near-white that is then cleared, so text edges blend towards
+            // white while the dividers' white titles stay.
+            Color clear = Color.FromArgb(254, 254, 254);
+            using (ctlAllSymbols syms = new ctlAllSymbols())
+            {
+                syms.BackColor = clear;
+                Controls.Add(syms);
+                Bitmap bmp = syms.Initialize(available, used, bw) ? GetControlBitmap(syms) : null;
+                Controls.Remove(syms);
+                if (bmp != null)
+                    bmp.MakeTransparent(clear);
+                return bmp;
             }
         }
 

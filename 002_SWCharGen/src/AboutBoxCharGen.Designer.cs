@@ -59,6 +59,7 @@ namespace SWCharGen
             this.txtDescription.Size = new System.Drawing.Size(400, 100);
             this.txtDescription.TabIndex = 0;
             this.txtDescription.ReadOnly = true;
+            this.txtDescription.TabStop = false;
             // 
             // btnOK
             // 

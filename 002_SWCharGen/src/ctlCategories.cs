@@ -15,7 +15,12 @@ namespace SWCharGen
         {
             InitializeComponent();
             btnAddCat.Click += new EventHandler(btnAddCat_Click);
-            clbCategories.ItemCheck += (s, e) => BeginInvoke(new MethodInvoker(() => OnClick(EventArgs.Empty)));
+            // Raised after the check has changed, so Categories already holds it.
+            clbCategories.ItemCheck += (s, e) =>
+            {
+                if (IsHandleCreated)
+                    BeginInvoke(new MethodInvoker(() => OnClick(EventArgs.Empty)));
+            };
         }
 
         public string Title

@@ -65,7 +65,6 @@ namespace SWCharGen
             this.dvgWeapons.Size = new System.Drawing.Size(276, 160);
             this.dvgWeapons.TabIndex = 0;
             this.dvgWeapons.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
-            this.dvgWeapons.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
             // 
             // colName
             // 

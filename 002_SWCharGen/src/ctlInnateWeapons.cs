@@ -9,7 +9,8 @@ namespace SWCharGen
     /// Lists the weapons an item, species or ability gives (weapon modifiers). A weapon is added by
     /// picking one from the game data as a model; its name, skill, damage, critical rating, range,
     /// whether it replaces the unarmed attack and, for vehicles, how many there are can then be
-    /// changed in the grid.
+    /// changed in the grid. A vehicle weapon's firing arcs, mounting, location and count are asked
+    /// when it is added, and again on a double-click of its count.
     /// </summary>
     public partial class ctlInnateWeapons : DpiUserControl
     {
@@ -22,6 +23,7 @@ namespace SWCharGen
             colCount.Visible = false;
             btnAdd.Click += new EventHandler(btnAdd_Click);
             btnRemove.Click += new EventHandler(btnRemove_Click);
+            dvgWeapons.CellDoubleClick += dvgWeapons_CellDoubleClick;
             dvgWeapons.DataError += (s, e) => e.ThrowException = false;
         }
 
@@ -123,14 +125,43 @@ namespace SWCharGen
             using (frmAddWeaponModifier frm = new frmAddWeaponModifier())
             {
                 WeaponModifier wm = frm.GetWeapon(myData, FindForm(), null, tr("AddTitle", "Weapon to start from:"), !forVehicle);
-                if (wm != null)
-                {
-                    if (forVehicle)
-                        wm.VehicleWeaponCount = 1;
+                if (wm != null && (!forVehicle || SetVehicleProperties(wm, 1)))
                     AddRow(wm);
-                }
             }
             CheckButtons();
+        }
+
+        /// <summary>
+        /// A vehicle weapon's count cell opens its firing arcs, mounting and count again.
+        /// </summary>
+        private void dvgWeapons_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (!forVehicle || e.RowIndex < 0 || e.ColumnIndex != colCount.Index)
+                return;
+            dvgWeapons.EndEdit();
+            DataGridViewRow row = dvgWeapons.Rows[e.RowIndex];
+            WeaponModifier wm = (WeaponModifier)row.Tag;
+            // The dialog counts 1 to 4.
+            if (SetVehicleProperties(wm, Math.Max(1, Math.Min(4, ToInt(row.Cells[colCount.Index].Value))), wm.VehicleWeaponProperties))
+                row.Cells[colCount.Index].Value = wm.VehicleWeaponCount.ToString();
+        }
+
+        /// <summary>
+        /// Asks for the firing arcs, mounting, location and count of a vehicle weapon; false when
+        /// cancelled. The qualities the weapon's properties carry are kept.
+        /// </summary>
+        private bool SetVehicleProperties(WeaponModifier wm, int count, VehicleWeaponProperties existing = null)
+        {
+            using (frmAddWeaponModVehProp frm = new frmAddWeaponModVehProp())
+            {
+                VehicleWeaponProperties prop = frm.GetVehWeapProp(myData, FindForm(), ref count, existing);
+                if (prop == null)
+                    return false;
+                prop.Qualities = wm.VehicleWeaponProperties.Qualities;
+                wm.VehicleWeaponProperties = prop;
+                wm.VehicleWeaponCount = count;
+                return true;
+            }
         }
 
         private void btnRemove_Click(object sender, EventArgs e)

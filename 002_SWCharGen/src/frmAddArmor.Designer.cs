@@ -109,14 +109,14 @@ namespace SWCharGen
             this.lblSource.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblSource.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblSource.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblSource.Location = new System.Drawing.Point(340, 8);
+            this.lblSource.Location = new System.Drawing.Point(8, 92);
             this.lblSource.Name = "lblSource";
-            this.lblSource.Size = new System.Drawing.Size(120, 23);
+            this.lblSource.Size = new System.Drawing.Size(130, 23);
             this.lblSource.Text = "SOURCE:";
             // 
             // cmbSource
             // 
-            this.cmbSource.Location = new System.Drawing.Point(470, 8);
+            this.cmbSource.Location = new System.Drawing.Point(148, 92);
             this.cmbSource.Name = "cmbSource";
             this.cmbSource.Size = new System.Drawing.Size(391, 81);
             this.cmbSource.TabIndex = 3;
@@ -126,7 +126,7 @@ namespace SWCharGen
             this.lblEncumbrance.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblEncumbrance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblEncumbrance.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblEncumbrance.Location = new System.Drawing.Point(8, 100);
+            this.lblEncumbrance.Location = new System.Drawing.Point(8, 181);
             this.lblEncumbrance.Name = "lblEncumbrance";
             this.lblEncumbrance.Size = new System.Drawing.Size(130, 23);
             this.lblEncumbrance.Text = "ENCUMBRANCE:";
@@ -136,7 +136,7 @@ namespace SWCharGen
             this.nudEncumbrance.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudEncumbrance.Minimum = new decimal(new int[] { 10, 0, 0, -2147483648 });
             this.nudEncumbrance.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
-            this.nudEncumbrance.Location = new System.Drawing.Point(148, 100);
+            this.nudEncumbrance.Location = new System.Drawing.Point(148, 181);
             this.nudEncumbrance.Name = "nudEncumbrance";
             this.nudEncumbrance.Size = new System.Drawing.Size(80, 23);
             this.nudEncumbrance.TabIndex = 4;
@@ -146,7 +146,7 @@ namespace SWCharGen
             this.lblHP.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblHP.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblHP.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblHP.Location = new System.Drawing.Point(8, 128);
+            this.lblHP.Location = new System.Drawing.Point(8, 209);
             this.lblHP.Name = "lblHP";
             this.lblHP.Size = new System.Drawing.Size(130, 23);
             this.lblHP.Text = "HARD POINTS:";
@@ -156,7 +156,7 @@ namespace SWCharGen
             this.nudHP.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudHP.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.nudHP.Maximum = new decimal(new int[] { 20, 0, 0, 0 });
-            this.nudHP.Location = new System.Drawing.Point(148, 128);
+            this.nudHP.Location = new System.Drawing.Point(148, 209);
             this.nudHP.Name = "nudHP";
             this.nudHP.Size = new System.Drawing.Size(80, 23);
             this.nudHP.TabIndex = 5;
@@ -166,7 +166,7 @@ namespace SWCharGen
             this.lblPrice.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblPrice.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblPrice.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblPrice.Location = new System.Drawing.Point(8, 156);
+            this.lblPrice.Location = new System.Drawing.Point(8, 237);
             this.lblPrice.Name = "lblPrice";
             this.lblPrice.Size = new System.Drawing.Size(130, 23);
             this.lblPrice.Text = "PRICE:";
@@ -176,7 +176,7 @@ namespace SWCharGen
             this.nudPrice.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudPrice.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.nudPrice.Maximum = new decimal(new int[] { 10000000, 0, 0, 0 });
-            this.nudPrice.Location = new System.Drawing.Point(148, 156);
+            this.nudPrice.Location = new System.Drawing.Point(148, 237);
             this.nudPrice.Name = "nudPrice";
             this.nudPrice.Size = new System.Drawing.Size(80, 23);
             this.nudPrice.TabIndex = 6;
@@ -186,7 +186,7 @@ namespace SWCharGen
             this.lblRarity.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblRarity.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblRarity.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblRarity.Location = new System.Drawing.Point(8, 184);
+            this.lblRarity.Location = new System.Drawing.Point(8, 265);
             this.lblRarity.Name = "lblRarity";
             this.lblRarity.Size = new System.Drawing.Size(130, 23);
             this.lblRarity.Text = "RARITY:";
@@ -196,7 +196,7 @@ namespace SWCharGen
             this.nudRarity.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudRarity.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.nudRarity.Maximum = new decimal(new int[] { 20, 0, 0, 0 });
-            this.nudRarity.Location = new System.Drawing.Point(148, 184);
+            this.nudRarity.Location = new System.Drawing.Point(148, 265);
             this.nudRarity.Name = "nudRarity";
             this.nudRarity.Size = new System.Drawing.Size(80, 23);
             this.nudRarity.TabIndex = 7;
@@ -206,7 +206,7 @@ namespace SWCharGen
             this.lblDefense.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblDefense.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblDefense.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblDefense.Location = new System.Drawing.Point(514, 100);
+            this.lblDefense.Location = new System.Drawing.Point(236, 181);
             this.lblDefense.Name = "lblDefense";
             this.lblDefense.Size = new System.Drawing.Size(110, 23);
             this.lblDefense.Text = "DEFENSE:";
@@ -216,7 +216,7 @@ namespace SWCharGen
             this.nudDefense.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudDefense.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.nudDefense.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
-            this.nudDefense.Location = new System.Drawing.Point(634, 100);
+            this.nudDefense.Location = new System.Drawing.Point(356, 181);
             this.nudDefense.Name = "nudDefense";
             this.nudDefense.Size = new System.Drawing.Size(60, 23);
             this.nudDefense.TabIndex = 8;
@@ -226,7 +226,7 @@ namespace SWCharGen
             this.lblSoak.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblSoak.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblSoak.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblSoak.Location = new System.Drawing.Point(514, 128);
+            this.lblSoak.Location = new System.Drawing.Point(236, 209);
             this.lblSoak.Name = "lblSoak";
             this.lblSoak.Size = new System.Drawing.Size(110, 23);
             this.lblSoak.Text = "SOAK:";
@@ -236,7 +236,7 @@ namespace SWCharGen
             this.nudSoak.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudSoak.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.nudSoak.Maximum = new decimal(new int[] { 20, 0, 0, 0 });
-            this.nudSoak.Location = new System.Drawing.Point(634, 128);
+            this.nudSoak.Location = new System.Drawing.Point(356, 209);
             this.nudSoak.Name = "nudSoak";
             this.nudSoak.Size = new System.Drawing.Size(60, 23);
             this.nudSoak.TabIndex = 9;
@@ -247,7 +247,7 @@ namespace SWCharGen
             this.chkRestricted.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.chkRestricted.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.chkRestricted.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.chkRestricted.Location = new System.Drawing.Point(8, 212);
+            this.chkRestricted.Location = new System.Drawing.Point(8, 293);
             this.chkRestricted.Name = "chkRestricted";
             this.chkRestricted.Size = new System.Drawing.Size(160, 23);
             this.chkRestricted.TabIndex = 10;
@@ -259,7 +259,7 @@ namespace SWCharGen
             this.chkUnique.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.chkUnique.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.chkUnique.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.chkUnique.Location = new System.Drawing.Point(178, 212);
+            this.chkUnique.Location = new System.Drawing.Point(178, 293);
             this.chkUnique.Name = "chkUnique";
             this.chkUnique.Size = new System.Drawing.Size(160, 23);
             this.chkUnique.TabIndex = 11;
@@ -267,7 +267,7 @@ namespace SWCharGen
             // 
             // ctlCats
             // 
-            this.ctlCats.Location = new System.Drawing.Point(8, 244);
+            this.ctlCats.Location = new System.Drawing.Point(8, 325);
             this.ctlCats.Name = "ctlCats";
             this.ctlCats.Size = new System.Drawing.Size(279, 212);
             this.ctlCats.TabIndex = 12;
@@ -275,7 +275,7 @@ namespace SWCharGen
             // 
             // ctlBaseMods
             // 
-            this.ctlBaseMods.Location = new System.Drawing.Point(295, 244);
+            this.ctlBaseMods.Location = new System.Drawing.Point(295, 325);
             this.ctlBaseMods.Name = "ctlBaseMods";
             this.ctlBaseMods.Size = new System.Drawing.Size(296, 222);
             this.ctlBaseMods.TabIndex = 13;
@@ -291,7 +291,7 @@ namespace SWCharGen
             this.btnCancel.Image = global::SWCharGen.Properties.Resources.GreenButton;
             this.btnCancel.TextAlign = System.Drawing.StringAlignment.Center;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Location = new System.Drawing.Point(772, 476);
+            this.btnCancel.Location = new System.Drawing.Point(501, 557);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(90, 34);
             this.btnCancel.TabIndex = 90;
@@ -306,7 +306,7 @@ namespace SWCharGen
             this.btnAdd.ForeColor = System.Drawing.Color.White;
             this.btnAdd.Image = global::SWCharGen.Properties.Resources.GreenButton;
             this.btnAdd.TextAlign = System.Drawing.StringAlignment.Center;
-            this.btnAdd.Location = new System.Drawing.Point(672, 476);
+            this.btnAdd.Location = new System.Drawing.Point(401, 557);
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Size = new System.Drawing.Size(90, 34);
             this.btnAdd.TabIndex = 89;
@@ -318,7 +318,7 @@ namespace SWCharGen
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.CancelButton = this.btnCancel;
-            this.ClientSize = new System.Drawing.Size(870, 520);
+            this.ClientSize = new System.Drawing.Size(599, 601);
             this.Controls.Add(this.btnAdd);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.ctlBaseMods);

@@ -130,14 +130,14 @@ namespace SWCharGen
             this.lblSource.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblSource.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblSource.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblSource.Location = new System.Drawing.Point(340, 8);
+            this.lblSource.Location = new System.Drawing.Point(8, 92);
             this.lblSource.Name = "lblSource";
-            this.lblSource.Size = new System.Drawing.Size(120, 23);
+            this.lblSource.Size = new System.Drawing.Size(130, 23);
             this.lblSource.Text = "SOURCE:";
             // 
             // cmbSource
             // 
-            this.cmbSource.Location = new System.Drawing.Point(470, 8);
+            this.cmbSource.Location = new System.Drawing.Point(148, 92);
             this.cmbSource.Name = "cmbSource";
             this.cmbSource.Size = new System.Drawing.Size(391, 81);
             this.cmbSource.TabIndex = 3;
@@ -147,7 +147,7 @@ namespace SWCharGen
             this.lblEncumbrance.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblEncumbrance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblEncumbrance.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblEncumbrance.Location = new System.Drawing.Point(8, 100);
+            this.lblEncumbrance.Location = new System.Drawing.Point(8, 181);
             this.lblEncumbrance.Name = "lblEncumbrance";
             this.lblEncumbrance.Size = new System.Drawing.Size(130, 23);
             this.lblEncumbrance.Text = "ENCUMBRANCE:";
@@ -157,7 +157,7 @@ namespace SWCharGen
             this.nudEncumbrance.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudEncumbrance.Minimum = new decimal(new int[] { 10, 0, 0, -2147483648 });
             this.nudEncumbrance.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
-            this.nudEncumbrance.Location = new System.Drawing.Point(148, 100);
+            this.nudEncumbrance.Location = new System.Drawing.Point(148, 181);
             this.nudEncumbrance.Name = "nudEncumbrance";
             this.nudEncumbrance.Size = new System.Drawing.Size(80, 23);
             this.nudEncumbrance.TabIndex = 4;
@@ -167,7 +167,7 @@ namespace SWCharGen
             this.lblHP.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblHP.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblHP.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblHP.Location = new System.Drawing.Point(8, 128);
+            this.lblHP.Location = new System.Drawing.Point(8, 209);
             this.lblHP.Name = "lblHP";
             this.lblHP.Size = new System.Drawing.Size(130, 23);
             this.lblHP.Text = "HARD POINTS:";
@@ -177,7 +177,7 @@ namespace SWCharGen
             this.nudHP.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudHP.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.nudHP.Maximum = new decimal(new int[] { 20, 0, 0, 0 });
-            this.nudHP.Location = new System.Drawing.Point(148, 128);
+            this.nudHP.Location = new System.Drawing.Point(148, 209);
             this.nudHP.Name = "nudHP";
             this.nudHP.Size = new System.Drawing.Size(80, 23);
             this.nudHP.TabIndex = 5;
@@ -187,7 +187,7 @@ namespace SWCharGen
             this.lblPrice.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblPrice.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblPrice.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblPrice.Location = new System.Drawing.Point(8, 156);
+            this.lblPrice.Location = new System.Drawing.Point(8, 237);
             this.lblPrice.Name = "lblPrice";
             this.lblPrice.Size = new System.Drawing.Size(130, 23);
             this.lblPrice.Text = "PRICE:";
@@ -197,7 +197,7 @@ namespace SWCharGen
             this.nudPrice.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudPrice.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.nudPrice.Maximum = new decimal(new int[] { 10000000, 0, 0, 0 });
-            this.nudPrice.Location = new System.Drawing.Point(148, 156);
+            this.nudPrice.Location = new System.Drawing.Point(148, 237);
             this.nudPrice.Name = "nudPrice";
             this.nudPrice.Size = new System.Drawing.Size(80, 23);
             this.nudPrice.TabIndex = 6;
@@ -207,7 +207,7 @@ namespace SWCharGen
             this.lblRarity.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblRarity.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblRarity.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblRarity.Location = new System.Drawing.Point(8, 184);
+            this.lblRarity.Location = new System.Drawing.Point(8, 265);
             this.lblRarity.Name = "lblRarity";
             this.lblRarity.Size = new System.Drawing.Size(130, 23);
             this.lblRarity.Text = "RARITY:";
@@ -217,7 +217,7 @@ namespace SWCharGen
             this.nudRarity.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudRarity.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.nudRarity.Maximum = new decimal(new int[] { 20, 0, 0, 0 });
-            this.nudRarity.Location = new System.Drawing.Point(148, 184);
+            this.nudRarity.Location = new System.Drawing.Point(148, 265);
             this.nudRarity.Name = "nudRarity";
             this.nudRarity.Size = new System.Drawing.Size(80, 23);
             this.nudRarity.TabIndex = 7;
@@ -227,7 +227,7 @@ namespace SWCharGen
             this.lblSkill.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblSkill.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblSkill.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblSkill.Location = new System.Drawing.Point(236, 100);
+            this.lblSkill.Location = new System.Drawing.Point(236, 181);
             this.lblSkill.Name = "lblSkill";
             this.lblSkill.Size = new System.Drawing.Size(110, 23);
             this.lblSkill.Text = "SKILL:";
@@ -236,7 +236,7 @@ namespace SWCharGen
             // 
             this.cmbSkill.Font = new System.Drawing.Font("Candara", 9.75F);
             this.cmbSkill.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbSkill.Location = new System.Drawing.Point(356, 100);
+            this.cmbSkill.Location = new System.Drawing.Point(356, 181);
             this.cmbSkill.Name = "cmbSkill";
             this.cmbSkill.Size = new System.Drawing.Size(150, 23);
             this.cmbSkill.TabIndex = 8;
@@ -246,7 +246,7 @@ namespace SWCharGen
             this.lblRange.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblRange.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblRange.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblRange.Location = new System.Drawing.Point(236, 128);
+            this.lblRange.Location = new System.Drawing.Point(236, 209);
             this.lblRange.Name = "lblRange";
             this.lblRange.Size = new System.Drawing.Size(110, 23);
             this.lblRange.Text = "RANGE:";
@@ -255,7 +255,7 @@ namespace SWCharGen
             // 
             this.cmbRange.Font = new System.Drawing.Font("Candara", 9.75F);
             this.cmbRange.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbRange.Location = new System.Drawing.Point(356, 128);
+            this.cmbRange.Location = new System.Drawing.Point(356, 209);
             this.cmbRange.Name = "cmbRange";
             this.cmbRange.Size = new System.Drawing.Size(150, 23);
             this.cmbRange.TabIndex = 9;
@@ -265,7 +265,7 @@ namespace SWCharGen
             this.lblHands.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblHands.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblHands.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblHands.Location = new System.Drawing.Point(236, 156);
+            this.lblHands.Location = new System.Drawing.Point(236, 237);
             this.lblHands.Name = "lblHands";
             this.lblHands.Size = new System.Drawing.Size(110, 23);
             this.lblHands.Text = "HANDS:";
@@ -274,7 +274,7 @@ namespace SWCharGen
             // 
             this.cmbHands.Font = new System.Drawing.Font("Candara", 9.75F);
             this.cmbHands.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbHands.Location = new System.Drawing.Point(356, 156);
+            this.cmbHands.Location = new System.Drawing.Point(356, 237);
             this.cmbHands.Name = "cmbHands";
             this.cmbHands.Size = new System.Drawing.Size(150, 23);
             this.cmbHands.TabIndex = 10;
@@ -284,7 +284,7 @@ namespace SWCharGen
             this.lblScale.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblScale.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblScale.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblScale.Location = new System.Drawing.Point(236, 184);
+            this.lblScale.Location = new System.Drawing.Point(236, 265);
             this.lblScale.Name = "lblScale";
             this.lblScale.Size = new System.Drawing.Size(110, 23);
             this.lblScale.Text = "SCALE:";
@@ -293,7 +293,7 @@ namespace SWCharGen
             // 
             this.cmbScale.Font = new System.Drawing.Font("Candara", 9.75F);
             this.cmbScale.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbScale.Location = new System.Drawing.Point(356, 184);
+            this.cmbScale.Location = new System.Drawing.Point(356, 265);
             this.cmbScale.Name = "cmbScale";
             this.cmbScale.Size = new System.Drawing.Size(150, 23);
             this.cmbScale.TabIndex = 11;
@@ -303,7 +303,7 @@ namespace SWCharGen
             this.lblDamage.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblDamage.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblDamage.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblDamage.Location = new System.Drawing.Point(514, 100);
+            this.lblDamage.Location = new System.Drawing.Point(514, 181);
             this.lblDamage.Name = "lblDamage";
             this.lblDamage.Size = new System.Drawing.Size(110, 23);
             this.lblDamage.Text = "DAMAGE:";
@@ -313,7 +313,7 @@ namespace SWCharGen
             this.nudDamage.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudDamage.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.nudDamage.Maximum = new decimal(new int[] { 100, 0, 0, 0 });
-            this.nudDamage.Location = new System.Drawing.Point(634, 100);
+            this.nudDamage.Location = new System.Drawing.Point(634, 181);
             this.nudDamage.Name = "nudDamage";
             this.nudDamage.Size = new System.Drawing.Size(60, 23);
             this.nudDamage.TabIndex = 12;
@@ -323,7 +323,7 @@ namespace SWCharGen
             this.lblDamageAdd.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblDamageAdd.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblDamageAdd.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblDamageAdd.Location = new System.Drawing.Point(514, 128);
+            this.lblDamageAdd.Location = new System.Drawing.Point(514, 209);
             this.lblDamageAdd.Name = "lblDamageAdd";
             this.lblDamageAdd.Size = new System.Drawing.Size(110, 23);
             this.lblDamageAdd.Text = "+DAMAGE:";
@@ -333,7 +333,7 @@ namespace SWCharGen
             this.nudDamageAdd.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudDamageAdd.Minimum = new decimal(new int[] { 10, 0, 0, -2147483648 });
             this.nudDamageAdd.Maximum = new decimal(new int[] { 20, 0, 0, 0 });
-            this.nudDamageAdd.Location = new System.Drawing.Point(634, 128);
+            this.nudDamageAdd.Location = new System.Drawing.Point(634, 209);
             this.nudDamageAdd.Name = "nudDamageAdd";
             this.nudDamageAdd.Size = new System.Drawing.Size(60, 23);
             this.nudDamageAdd.TabIndex = 13;
@@ -343,7 +343,7 @@ namespace SWCharGen
             this.lblCrit.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblCrit.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblCrit.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblCrit.Location = new System.Drawing.Point(514, 156);
+            this.lblCrit.Location = new System.Drawing.Point(514, 237);
             this.lblCrit.Name = "lblCrit";
             this.lblCrit.Size = new System.Drawing.Size(110, 23);
             this.lblCrit.Text = "CRITICAL:";
@@ -353,7 +353,7 @@ namespace SWCharGen
             this.nudCrit.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudCrit.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.nudCrit.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
-            this.nudCrit.Location = new System.Drawing.Point(634, 156);
+            this.nudCrit.Location = new System.Drawing.Point(634, 237);
             this.nudCrit.Name = "nudCrit";
             this.nudCrit.Size = new System.Drawing.Size(60, 23);
             this.nudCrit.TabIndex = 14;
@@ -363,7 +363,7 @@ namespace SWCharGen
             this.lblSizeLow.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblSizeLow.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblSizeLow.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblSizeLow.Location = new System.Drawing.Point(514, 184);
+            this.lblSizeLow.Location = new System.Drawing.Point(514, 265);
             this.lblSizeLow.Name = "lblSizeLow";
             this.lblSizeLow.Size = new System.Drawing.Size(110, 23);
             this.lblSizeLow.Text = "MIN SIL:";
@@ -373,7 +373,7 @@ namespace SWCharGen
             this.nudSizeLow.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudSizeLow.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.nudSizeLow.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
-            this.nudSizeLow.Location = new System.Drawing.Point(634, 184);
+            this.nudSizeLow.Location = new System.Drawing.Point(634, 265);
             this.nudSizeLow.Name = "nudSizeLow";
             this.nudSizeLow.Size = new System.Drawing.Size(60, 23);
             this.nudSizeLow.TabIndex = 15;
@@ -383,7 +383,7 @@ namespace SWCharGen
             this.lblSizeHigh.Font = new System.Drawing.Font("Arial Black", 9.75F, System.Drawing.FontStyle.Bold);
             this.lblSizeHigh.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.lblSizeHigh.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblSizeHigh.Location = new System.Drawing.Point(514, 212);
+            this.lblSizeHigh.Location = new System.Drawing.Point(514, 293);
             this.lblSizeHigh.Name = "lblSizeHigh";
             this.lblSizeHigh.Size = new System.Drawing.Size(110, 23);
             this.lblSizeHigh.Text = "MAX SIL:";
@@ -393,7 +393,7 @@ namespace SWCharGen
             this.nudSizeHigh.Font = new System.Drawing.Font("Candara", 9.75F);
             this.nudSizeHigh.Minimum = new decimal(new int[] { 0, 0, 0, 0 });
             this.nudSizeHigh.Maximum = new decimal(new int[] { 10, 0, 0, 0 });
-            this.nudSizeHigh.Location = new System.Drawing.Point(634, 212);
+            this.nudSizeHigh.Location = new System.Drawing.Point(634, 293);
             this.nudSizeHigh.Name = "nudSizeHigh";
             this.nudSizeHigh.Size = new System.Drawing.Size(60, 23);
             this.nudSizeHigh.TabIndex = 16;
@@ -404,7 +404,7 @@ namespace SWCharGen
             this.chkRestricted.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.chkRestricted.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.chkRestricted.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.chkRestricted.Location = new System.Drawing.Point(8, 240);
+            this.chkRestricted.Location = new System.Drawing.Point(8, 321);
             this.chkRestricted.Name = "chkRestricted";
             this.chkRestricted.Size = new System.Drawing.Size(160, 23);
             this.chkRestricted.TabIndex = 17;
@@ -416,7 +416,7 @@ namespace SWCharGen
             this.chkUnique.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.chkUnique.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.chkUnique.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.chkUnique.Location = new System.Drawing.Point(178, 240);
+            this.chkUnique.Location = new System.Drawing.Point(178, 321);
             this.chkUnique.Name = "chkUnique";
             this.chkUnique.Size = new System.Drawing.Size(160, 23);
             this.chkUnique.TabIndex = 18;
@@ -428,7 +428,7 @@ namespace SWCharGen
             this.chkOrdnance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.chkOrdnance.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.chkOrdnance.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.chkOrdnance.Location = new System.Drawing.Point(348, 240);
+            this.chkOrdnance.Location = new System.Drawing.Point(348, 321);
             this.chkOrdnance.Name = "chkOrdnance";
             this.chkOrdnance.Size = new System.Drawing.Size(160, 23);
             this.chkOrdnance.TabIndex = 19;
@@ -440,7 +440,7 @@ namespace SWCharGen
             this.chkNoMelee.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.chkNoMelee.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.chkNoMelee.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.chkNoMelee.Location = new System.Drawing.Point(518, 240);
+            this.chkNoMelee.Location = new System.Drawing.Point(518, 321);
             this.chkNoMelee.Name = "chkNoMelee";
             this.chkNoMelee.Size = new System.Drawing.Size(160, 23);
             this.chkNoMelee.TabIndex = 20;
@@ -452,7 +452,7 @@ namespace SWCharGen
             this.chkNoReplace.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(118)))), ((int)(((byte)(18)))), ((int)(((byte)(19)))));
             this.chkNoReplace.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.chkNoReplace.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.chkNoReplace.Location = new System.Drawing.Point(688, 240);
+            this.chkNoReplace.Location = new System.Drawing.Point(688, 321);
             this.chkNoReplace.Name = "chkNoReplace";
             this.chkNoReplace.Size = new System.Drawing.Size(160, 23);
             this.chkNoReplace.TabIndex = 21;
@@ -460,7 +460,7 @@ namespace SWCharGen
             // 
             // ctlCats
             // 
-            this.ctlCats.Location = new System.Drawing.Point(8, 272);
+            this.ctlCats.Location = new System.Drawing.Point(8, 353);
             this.ctlCats.Name = "ctlCats";
             this.ctlCats.Size = new System.Drawing.Size(279, 212);
             this.ctlCats.TabIndex = 22;
@@ -468,7 +468,7 @@ namespace SWCharGen
             // 
             // ctlQualities
             // 
-            this.ctlQualities.Location = new System.Drawing.Point(295, 272);
+            this.ctlQualities.Location = new System.Drawing.Point(295, 353);
             this.ctlQualities.Name = "ctlQualities";
             this.ctlQualities.Size = new System.Drawing.Size(296, 222);
             this.ctlQualities.TabIndex = 23;
@@ -476,7 +476,7 @@ namespace SWCharGen
             // 
             // ctlBaseMods
             // 
-            this.ctlBaseMods.Location = new System.Drawing.Point(599, 272);
+            this.ctlBaseMods.Location = new System.Drawing.Point(599, 353);
             this.ctlBaseMods.Name = "ctlBaseMods";
             this.ctlBaseMods.Size = new System.Drawing.Size(296, 222);
             this.ctlBaseMods.TabIndex = 24;
@@ -492,7 +492,7 @@ namespace SWCharGen
             this.btnCancel.Image = global::SWCharGen.Properties.Resources.GreenButton;
             this.btnCancel.TextAlign = System.Drawing.StringAlignment.Center;
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Location = new System.Drawing.Point(805, 504);
+            this.btnCancel.Location = new System.Drawing.Point(805, 585);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(90, 34);
             this.btnCancel.TabIndex = 90;
@@ -507,7 +507,7 @@ namespace SWCharGen
             this.btnAdd.ForeColor = System.Drawing.Color.White;
             this.btnAdd.Image = global::SWCharGen.Properties.Resources.GreenButton;
             this.btnAdd.TextAlign = System.Drawing.StringAlignment.Center;
-            this.btnAdd.Location = new System.Drawing.Point(705, 504);
+            this.btnAdd.Location = new System.Drawing.Point(705, 585);
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Size = new System.Drawing.Size(90, 34);
             this.btnAdd.TabIndex = 89;
@@ -519,7 +519,7 @@ namespace SWCharGen
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.CancelButton = this.btnCancel;
-            this.ClientSize = new System.Drawing.Size(903, 548);
+            this.ClientSize = new System.Drawing.Size(903, 629);
             this.Controls.Add(this.btnAdd);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.ctlBaseMods);
@@ -569,7 +569,7 @@ namespace SWCharGen
             this.MinimizeBox = false;
             this.Name = "frmAddWeapon";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Add or Modify Weapon";
             ((System.ComponentModel.ISupportInitialize)(this.nudEncumbrance)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudHP)).EndInit();

@@ -160,7 +160,7 @@ namespace SWCharGen
             this.MinimizeBox = false;
             this.Name = "frmAttachmentLimits";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Attachment Limits";
             this.ResumeLayout(false);
             this.PerformLayout();

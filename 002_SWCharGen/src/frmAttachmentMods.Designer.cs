@@ -94,7 +94,7 @@ namespace SWCharGen
             this.MinimizeBox = false;
             this.Name = "frmAttachmentMods";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Attachment Mods";
             this.ResumeLayout(false);
             this.PerformLayout();

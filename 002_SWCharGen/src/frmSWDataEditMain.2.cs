@@ -26,7 +26,7 @@ namespace SWCharGen
 				if (LangMatch.Success)
 				{
 					Lang = LangMatch.Value;
-					LangFilename = "Languages\\Lang-" + Lang + ".xml";
+					LangFilename = Path.Combine("Languages", "Lang-" + Lang + ".xml");
 					if (!File.Exists(LangFilename))
 					{
 						// Throws if the text after "Lang-" is not a culture name the framework
@@ -88,7 +88,7 @@ namespace SWCharGen
 				// whole DataCustom folder instead of one set.
 				if (cmbDataSet.SelectedIndex != 0)
 				{
-					rawpath = "DataCustom\\DataSet_" + FileName;
+					rawpath = Path.Combine("DataCustom", "DataSet_" + FileName);
 					rawname = "DataSet_" + FileName;
 					sfd.Title = tr("ExportDS","Export Data Set {0}", FileName);
 				}

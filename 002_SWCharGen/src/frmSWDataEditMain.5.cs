@@ -213,7 +213,7 @@ namespace SWCharGen
             {
                 bool done = false;
                 BaseFocus aFocus = (BaseFocus)item;
-                string k = CreateUniqueKey(new Morality());
+                string k = CreateUniqueKey(new BaseFocus());
                 do
                 {
                     using (frmAddBaseFocus frm = new frmAddBaseFocus())

@@ -495,8 +495,8 @@ namespace SWCharGen
                                                     // lacks do not survive. ze.FileName still has its
                                                     // trailing '/', which is stripped here to get the
                                                     // folder name.
-                                                    if (Directory.Exists("DataCustom\\" + ze.FileName.Replace("/","")))
-                                                        Directory.Delete("DataCustom\\" + ze.FileName.Replace("/",""), true);
+                                                    if (Directory.Exists(Path.Combine("DataCustom", ze.FileName.Replace("/",""))))
+                                                        Directory.Delete(Path.Combine("DataCustom", ze.FileName.Replace("/","")), true);
                                                     foreach (ZipEntry zee in zip)
                                                     {
                                                         // Entries are compared by upper-cased prefix, so a
@@ -668,7 +668,7 @@ namespace SWCharGen
                 string dsname = cmbDataSet.SelectedValue as string;
                 try
                 {
-                    Directory.Delete("DataCustom\\DataSet_"+dsname,true);
+                    Directory.Delete(Path.Combine("DataCustom", "DataSet_"+dsname),true);
                 }
                 catch (Exception ee)
                 {
@@ -701,7 +701,7 @@ namespace SWCharGen
                     // The folder name is cleaned by MakeValidFileName, but lastDSname keeps the
                     // raw name, so the reselect below finds it only when the cleaned and raw names
                     // match.
-                    Directory.CreateDirectory("DataCustom\\DataSet_"+MyGlobals.MakeValidFileName(newdataset));
+                    Directory.CreateDirectory(Path.Combine("DataCustom", "DataSet_"+MyGlobals.MakeValidFileName(newdataset)));
                 }
 
                 SetDataSetCombo(false);
@@ -714,7 +714,7 @@ namespace SWCharGen
                 if (m.Success)
                 {
                     string lang_id = m.Value;
-                    string xfile = "Languages\\" + newdataset + ".xml";
+                    string xfile = Path.Combine("Languages", newdataset + ".xml");
                     string text="";
                     string title="";
                     // GetCultureInfo throws for a name after "Lang-" that is not a known culture.

@@ -29,6 +29,7 @@ namespace SWCharGen
             this.btnLoad = new SWCharGen.ImageButton();
             this.btnRemove = new SWCharGen.ImageButton();
             this.btnPrint = new SWCharGen.ImageButton();
+            this.btnStat = new SWCharGen.ImageButton();
             this.panButtons = new System.Windows.Forms.FlowLayoutPanel();
             this.porVeh = new SWCharGen.ctlPortrait();
             this.btnSelectPort = new SWCharGen.ImageButton();
@@ -200,6 +201,21 @@ namespace SWCharGen
             this.btnPrint.TextAlign = System.Drawing.StringAlignment.Center;
             this.btnPrint.Margin = new System.Windows.Forms.Padding(3);
             // 
+            // btnStat
+            // 
+            this.btnStat.BackColor = System.Drawing.Color.Transparent;
+            this.btnStat.DisabledForeColor = System.Drawing.Color.Silver;
+            this.btnStat.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnStat.ForeColor = System.Drawing.Color.White;
+            this.btnStat.Image = global::SWCharGen.Properties.Resources.Buton;
+            this.btnStat.Location = new System.Drawing.Point(3, 273);
+            this.btnStat.Name = "btnStat";
+            this.btnStat.Size = new System.Drawing.Size(106, 39);
+            this.btnStat.TabIndex = 6;
+            this.btnStat.Text = "Stat Block";
+            this.btnStat.TextAlign = System.Drawing.StringAlignment.Center;
+            this.btnStat.Margin = new System.Windows.Forms.Padding(3);
+            // 
             // panButtons
             // 
             this.panButtons.Controls.Add(this.btnNew);
@@ -208,10 +224,11 @@ namespace SWCharGen
             this.panButtons.Controls.Add(this.btnLoad);
             this.panButtons.Controls.Add(this.btnRemove);
             this.panButtons.Controls.Add(this.btnPrint);
+            this.panButtons.Controls.Add(this.btnStat);
             this.panButtons.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.panButtons.Location = new System.Drawing.Point(377, 33);
             this.panButtons.Name = "panButtons";
-            this.panButtons.Size = new System.Drawing.Size(112, 280);
+            this.panButtons.Size = new System.Drawing.Size(112, 325);
             this.panButtons.TabIndex = 2;
             this.panButtons.WrapContents = false;
             // 
@@ -321,6 +338,7 @@ namespace SWCharGen
         private ImageButton btnLoad;
         private ImageButton btnRemove;
         private ImageButton btnPrint;
+        private ImageButton btnStat;
         private System.Windows.Forms.FlowLayoutPanel panButtons;
         private ctlPortrait porVeh;
         private ImageButton btnSelectPort;

@@ -8,8 +8,9 @@ namespace SWCharGen
 {
     /// <summary>
     /// The vehicles pane: lists a set of vehicles and adds (new, from the stock vehicles, crafted
-    /// or loaded from a file), renames, describes, prints and removes them. The list given to
-    /// Initialize is changed in place; every change is reported to the host, which stores it.
+    /// or loaded from a file), renames, describes, prints, saves as a stat block picture and
+    /// removes them. The list given to Initialize is changed in place; every change is reported
+    /// to the host, which stores it.
     /// </summary>
     public partial class EditVehicle : DpiUserControl
     {
@@ -45,6 +46,7 @@ namespace SWCharGen
             btnLoad.Click += HandleButtons;
             btnRemove.Click += HandleButtons;
             btnPrint.Click += HandleButtons;
+            btnStat.Click += HandleButtons;
             btnSelectPort.Click += btnSelectPort_Click;
             dvgVehicles.SelectionChanged += dvgVehicles_SelectionChanged;
             txtName.Leave += txtName_Leave;
@@ -122,7 +124,7 @@ namespace SWCharGen
         {
             currVeh = dvgVehicles.SelectedRows.Count > 0 ? dvgVehicles.SelectedRows[0].Tag as CharVehicle : null;
             bool has = currVeh != null;
-            btnRemove.Enabled = btnPrint.Enabled = btnSelectPort.Enabled = txtName.Enabled = txtNotes.Enabled = has;
+            btnRemove.Enabled = btnPrint.Enabled = btnStat.Enabled = btnSelectPort.Enabled = txtName.Enabled = txtNotes.Enabled = has;
             txtName.Text = has ? currVeh.Name : "";
             txtNotes.Text = has ? currVeh.Notes : "";
             porVeh.PortraitImage = has ? currVeh.Portrait : null;
@@ -186,15 +188,26 @@ namespace SWCharGen
             }
             else if (sender == btnCraft)
             {
+                // With no crafter from the host (the GM tools), a new character of the GM's own
+                // crafts; the wizard's summaries read it from DescriptionProcessing while it runs.
+                Character crafter = myChar;
+                if (crafter == null)
+                {
+                    crafter = new Character(myData);
+                    crafter.NewCharacter();
+                }
+                Character before = DescriptionProcessing.myChar;
+                DescriptionProcessing.myChar = crafter;
                 using (frmCraftItem frm = new frmCraftItem())
                 {
-                    List<CharVehicle> crafted = frm.CreateVehicle(myData, myChar, owner);
+                    List<CharVehicle> crafted = frm.CreateVehicle(myData, crafter, owner);
                     if (crafted != null)
                     {
                         foreach (CharVehicle cveh in crafted)
                             AddVehicle(cveh, 0, 0);
                     }
                 }
+                DescriptionProcessing.myChar = before;
             }
             else if (sender == btnLoad)
             {
@@ -240,6 +253,16 @@ namespace SWCharGen
                 {
                     frm.PrintVehicle(currVeh, owner);
                 }
+            }
+            else if (sender == btnStat && currVeh != null)
+            {
+                // The options chosen in the dialog are kept as the next default.
+                StatBlockParams parms = MySettings.DefStatblockParams ?? new StatBlockParams();
+                using (frmStatBitmap frm = new frmStatBitmap())
+                {
+                    frm.DoStatblock(currVeh, parms, owner);
+                }
+                MySettings.DefStatblockParams = parms;
             }
             MyGlobals.Collect();
         }

@@ -103,7 +103,8 @@ namespace SWCharGen
         /// </summary>
         ~CacheList()
         {
-            watcher.EnableRaisingEvents = false;
+            // The watcher may already be finalized when this runs.
+            try { watcher.EnableRaisingEvents = false; } catch (ObjectDisposedException) { }
         }
 
         public CacheList(string fileLocation, CharData myData)

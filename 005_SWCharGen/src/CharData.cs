@@ -183,10 +183,11 @@ namespace SWCharGen
         {
             IEnumerable<DataItem> newList = null;
             // The target collection is chosen by the simple name of the first generic argument of
-            // custList's runtime type, so custList must be a generic type whose first type
-            // argument is the item class. A non-generic type throws IndexOutOfRange, and an
-            // unlisted name is silently ignored.
-            string listType = custList.GetType().GetGenericArguments()[0].Name;
+            // custList's runtime type, or of its base type for a collection class such as
+            // SpecificMotivations, so that argument must be the item class. An unlisted name is
+            // silently ignored.
+            Type listClass = custList.GetType().IsGenericType ? custList.GetType() : custList.GetType().BaseType;
+            string listType = listClass.GetGenericArguments()[0].Name;
 
             // These names must stay in step with the item class names. Renaming a class without
             // updating this chain makes MergeOne a silent no-op for that type.

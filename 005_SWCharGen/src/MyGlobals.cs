@@ -159,21 +159,24 @@ namespace SWCharGen
 
         /// <summary>
         /// Shrinks the control's font until its text fits the given size (-1 keeps the control's
-        /// own width or height), on one line or, with autoWrap, wrapped at the width.
+        /// own width or height), wrapped at the width where autoWrap asks or the control wraps its
+        /// own text (it doesn't size itself to the text), else on one line.
         /// </summary>
         public static void EnsureLabelSize(Control ctl, int width = -1, int height = -1, bool autoWrap = true)
         {
             if (ctl == null || string.IsNullOrEmpty(ctl.Text) || ctl.Font == null)
                 return;
-            int maxWidth = width > 0 ? width : ctl.Width;
-            int maxHeight = height > 0 ? height : ctl.Height;
+            // A control that sizes itself to its text (AutoSize) sets no limit of its own.
+            int maxWidth = width > 0 ? width : ctl.AutoSize ? int.MaxValue : ctl.Width;
+            int maxHeight = height > 0 ? height : ctl.AutoSize ? int.MaxValue : ctl.Height;
             if (maxWidth <= 0 || maxHeight <= 0)
                 return;
-            TextFormatFlags flags = autoWrap ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine;
+            bool wrap = autoWrap || !ctl.AutoSize;
+            TextFormatFlags flags = wrap ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine;
             Font font = ctl.Font;
             while (font.Size > 6f)
             {
-                Size needed = TextRenderer.MeasureText(ctl.Text, font, new Size(autoWrap ? maxWidth : int.MaxValue, int.MaxValue), flags);
+                Size needed = TextRenderer.MeasureText(ctl.Text, font, new Size(wrap ? maxWidth : int.MaxValue, int.MaxValue), flags);
                 if (needed.Width <= maxWidth && needed.Height <= maxHeight)
                     break;
                 font = new Font(font.FontFamily, font.Size - 0.5f, font.Style);

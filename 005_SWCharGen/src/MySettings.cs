@@ -657,9 +657,7 @@ namespace SWCharGen
 				{
 					if (dlocal > ddef)
 					{
-						// File.Copy without overwrite throws if def exists, so the catch skips the
-						// delete and the reload.
-						System.IO.File.Copy(local, def);
+						System.IO.File.Copy(local, def, true);
 					}
 					System.IO.File.Delete(local);
 					mainSettings = SWSettings.Load(def);  //Then reload from there
@@ -685,7 +683,7 @@ namespace SWCharGen
 				{
 					if (dlocal > ddef)
 					{
-						System.IO.File.Copy(def, local);
+						System.IO.File.Copy(def, local, true);
 					}
 					if (!keepSettings)
 					{
