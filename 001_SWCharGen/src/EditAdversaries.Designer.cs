@@ -156,7 +156,9 @@ namespace SWCharGen
             this.dvColAdvName,
             this.dvColAdvType,
             this.dvColAdvCat});
+            dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Candara", 9.75F);
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             this.dvgAdversaries.DefaultCellStyle = dataGridViewCellStyle3;

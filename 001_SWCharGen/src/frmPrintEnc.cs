@@ -92,7 +92,7 @@ namespace SWCharGen
 
 			MyGlobals.EnsureLabelSize(lblAdventure, tablayDesc.GetColumnWidths()[1], -1, false);
 			MyGlobals.EnsureLabelSize(lblCampaign, tablayDesc.GetColumnWidths()[1], -1, false);
-			MyGlobals.EnsureLabelSize(lblCampaign, tablayDesc.GetColumnWidths()[1], -1, false);
+			MyGlobals.EnsureLabelSize(lblEncounter, tablayDesc.GetColumnWidths()[1], -1, false);
 			MyGlobals.EnsureLabelSize(lblLocation, tablayDesc.GetColumnWidths()[1], -1, false);
 
 			lblModifyDate.Text = tr("LastModified", "Last Modified: {0}", MyGlobals.FormattedDateTime(enc.LastChanged));

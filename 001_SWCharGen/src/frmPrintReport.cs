@@ -421,6 +421,8 @@ namespace SWCharGen
         {
             var pageSettings = myDoc.DefaultPageSettings;
             var b = pageSettings.PrintableArea;
+            // Mono leaves PrintableArea empty; the paper size stands in for it there.
+            if (b.IsEmpty) b = new RectangleF(0, 0, pageSettings.PaperSize.Width, pageSettings.PaperSize.Height);
             var wid = ((pageSettings.Landscape ? b.Height : b.Width) * 2);
             var hei = ((pageSettings.Landscape? b.Width : b.Height) * 2);
             panBackground.Width = Convert.ToInt32(wid);

@@ -135,7 +135,7 @@ namespace SWCharGen
             if (this.OK)
             {
                 // The ref arguments are written back only on save.
-                Credits = this.Credits;
+                Credits = this.myGroup.Credits;
                 Oblig = this.Oblig;
                 return myBase;
             }

@@ -1739,9 +1739,9 @@ namespace SWCharGen
                 {
                     webGroup.DisplayText = DescriptionProcessing.GetGroupInfoDesc(grp);
                     porGroup.PortraitImage = grp.Portrait;
+                    CheckGroupButtons();
                 }
             }
-            CheckEncButtons();
         }
         #endregion
     }

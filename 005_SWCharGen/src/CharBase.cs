@@ -176,6 +176,13 @@ namespace SWCharGen
             }
             foreach (CharBaseUpgrade cbu in invalids)
                 PurchasedUpgrades.Remove(cbu);
+            // The NPCs are linked as a character links its own.
+            foreach (Adversary npc in AllNPCs)
+            {
+                npc.SetCharData(myData);
+                npc.Relink();
+                npc.Recalc(Character.ChangeEnum.CharLoaded);
+            }
 
             SetBuiltInUpgrades();
             LinkEquipment();

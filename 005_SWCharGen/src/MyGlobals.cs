@@ -166,9 +166,10 @@ namespace SWCharGen
         {
             if (ctl == null || string.IsNullOrEmpty(ctl.Text) || ctl.Font == null)
                 return;
-            // A control that sizes itself to its text (AutoSize) sets no limit of its own.
+            // A control that sizes itself to its text (AutoSize) widens to fit it, so only a given
+            // width limits it.
             int maxWidth = width > 0 ? width : ctl.AutoSize ? int.MaxValue : ctl.Width;
-            int maxHeight = height > 0 ? height : ctl.AutoSize ? int.MaxValue : ctl.Height;
+            int maxHeight = height > 0 ? height : ctl.Height;
             if (maxWidth <= 0 || maxHeight <= 0)
                 return;
             bool wrap = autoWrap || !ctl.AutoSize;

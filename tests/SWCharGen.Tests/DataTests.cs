@@ -6,30 +6,10 @@ using Xunit;
 namespace SWCharGen.Tests
 {
     /// <summary>
-    /// The data library as the programs use it: the sample data folder beside SWCharGenLib.dll as
-    /// core data, and a fresh temporary folder per test as the user's data folder.
+    /// The data library as the programs use it, on the sample data (TestEnv).
     /// </summary>
     public class DataTests
     {
-        static readonly string Root = Setup();
-
-        static string Setup()
-        {
-            string root = Path.Combine(Path.GetTempPath(), "SWCharGenTests_" + Guid.NewGuid().ToString("N"));
-            // The settings file lives under ApplicationData (XDG_CONFIG_HOME under Mono): point it
-            // into the temporary folder before MySettings loads, so the user's settings stay untouched.
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(root, "config"));
-            AppDomain.CurrentDomain.DomainUnload += (s, e) => { try { Directory.Delete(root, true); } catch { } };
-            return root;
-        }
-
-        /// <summary>Core data merged with the custom data of a new, empty user data folder.</summary>
-        static CharData Load()
-        {
-            MySettings.DataFolderPath = Path.Combine(Root, Guid.NewGuid().ToString("N"));
-            return new CharData();
-        }
-
         static Character NewCharacter(CharData data, string name)
         {
             Character ch = new Character(data);
@@ -41,7 +21,7 @@ namespace SWCharGen.Tests
         [Fact]
         public void SampleDataLoadsAndItemsAreFoundByKey()
         {
-            CharData data = Load();
+            CharData data = TestEnv.Load();
             Assert.Equal("INT", data.Skills.FindByKey("MECH").CharKey);
             Assert.Equal(TalentActivationEnum.taManeuver, data.Talents.FindByKey("PATCHJOB").ActivationValue);
             Assert.Equal(WeaponRange.wrMedium, data.Weapons.FindByKey("COILPISTOL").RangeValue);
@@ -60,7 +40,7 @@ namespace SWCharGen.Tests
         [Fact]
         public void CustomChangesAreSavedAndReplaceCoreItemsUntilRemoved()
         {
-            CharData core = Load();
+            CharData core = TestEnv.Load();
             CharData custom = new CharData(CharData.LoadBehavior.LoadCustom);
             Talent nerves = (Talent)core.Talents.FindByKey("NERVES").Clone();
             nerves.Description = "Changed";
@@ -84,7 +64,7 @@ namespace SWCharGen.Tests
         [Fact]
         public void NamedDataSetsAreMergedAndMarked()
         {
-            Load();
+            TestEnv.Load();
             CharData set = new CharData(CharData.LoadBehavior.LoadCustom, "Extra");
             set.Skills.Add(new Skill { Key = "SWIM", Name = "Swimming", CharKey = "BR" });
             set.Save();
@@ -120,7 +100,7 @@ namespace SWCharGen.Tests
         [Fact]
         public void CustomMotivationWithoutSpecificsKeepsTheCoreOnes()
         {
-            CharData data = Load();
+            CharData data = TestEnv.Load();
             CharData custom = new CharData(CharData.LoadBehavior.LoadCustom);
             custom.Motivations.Add(new Motivation { Key = "BOND", Name = "Ties", Custom = DataItem.CustomType.CustomItem });
             data.Merge(custom);
@@ -133,7 +113,7 @@ namespace SWCharGen.Tests
         [Fact]
         public void SubSpeciesOverridesOnlyTheValuesItSets()
         {
-            Species sp = Load().Species.FindByKey("VESSARI");
+            Species sp = TestEnv.Load().Species.FindByKey("VESSARI");
             Species full = sp.CompleteSpecies(sp.SubSpeciesList[0]);
 
             Assert.Equal(11, full.StartingAttrs.WoundThreshold);
@@ -145,7 +125,7 @@ namespace SWCharGen.Tests
         [Fact]
         public void CharacterIsSavedAndLoadedBack()
         {
-            CharData data = Load();
+            CharData data = TestEnv.Load();
             Character ch = NewCharacter(data, "Tess");
             ch.Credits = 750;
             string file = Path.Combine(MySettings.DataFolderPath, "tess.xml");
@@ -163,7 +143,7 @@ namespace SWCharGen.Tests
         [Fact]
         public void CacheListStoresCharactersAndReadsThemBack()
         {
-            CharData data = Load();
+            CharData data = TestEnv.Load(true);
             Character ch = NewCharacter(data, "Cached");
             CharListLoader list = new CharListLoader(data);
             list.Reload();
@@ -174,6 +154,8 @@ namespace SWCharGen.Tests
             again.Reload();
             Assert.Contains(again.DisplayList, dd => dd.Key == ch.Key && dd.Name == "Cached");
             Character found = again.FindByKey(ch.Key);
+            TestEnv.StopWatching(list);
+            TestEnv.StopWatching(again);
             Assert.Equal("Cached", found.Description.CharName);
             Assert.Equal("Gearwright", found.Career.refStartingSpec.Name);
         }

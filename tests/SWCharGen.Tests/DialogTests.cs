@@ -1,0 +1,132 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SWCharGen.Tests
+{
+    /// <summary>The shared dialogs (001), each through its own entry method on the sample data.</summary>
+    public class DialogTests
+    {
+        [Fact]
+        public void ChooseSkillReturnsThePicksUpToTheLimit()
+        {
+            CharData data = TestEnv.Load();
+            var choice = new SkillChoice { SkillCount = 1, SkillList = { "PILOTSP", "PILOTPL", "MECH" } };
+            using (var frm = new frmChooseSkill())
+            {
+                List<string> picked = TestEnv.Answer<frmChooseSkill, List<string>>(() => frm.ChooseSkill(data, null, choice), f =>
+                {
+                    // Rows are in name order: Engineering, Surface Piloting, Void Piloting. The
+                    // second click goes over the limit of one and is refused.
+                    TestEnv.Call(f, "dvgNonCareer_CellClick", null, new DataGridViewCellEventArgs(0, 2));
+                    TestEnv.Call(f, "dvgNonCareer_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+                    f.Press("btnChoose");
+                });
+                Assert.Equal(new[] { "PILOTSP" }, picked);
+            }
+        }
+
+        /// <summary>The rows frmPrintReport lays out for a report, table by table.</summary>
+        static List<string> ReportRows(CharData data, string filter)
+        {
+            var rep = new Report { myData = data, Filter = filter, ReportCollections = { new ReportCollection { CollectionName = "Weapons" } },
+                Columns = { new ReportColumn { Property = "Price", SortOrder = ReportColumnSortEnum.rcsDescending } } };
+            rep.Relink();
+            var info = System.Activator.CreateInstance(typeof(frmPrintReport).GetNestedType("PageInfo", System.Reflection.BindingFlags.NonPublic), rep);
+            var tables = (System.Collections.IEnumerable)info.GetType().GetField("ReportTables").GetValue(info);
+            return tables.Cast<object>().SelectMany(t => (List<DataItem>)t.GetType().GetField("Items").GetValue(t)).Select(i => i.Key).ToList();
+        }
+
+        [Fact]
+        public void PrintReportFiltersAndSortsItsItems()
+        {
+            CharData data = TestEnv.Load();
+            Assert.Equal(new[] { "AUTOCANNON", "COILPISTOL", "SHOCKBATON" }, ReportRows(data, "Price GreaterThan 100"));
+            // A filter that does not parse lists every item.
+            Assert.Equal(new[] { "AUTOCANNON", "COILPISTOL", "SHOCKBATON", "KNUCKLES" }, ReportRows(data, "Price GreaterThan ("));
+            // Nor does one that names what the items don't have.
+            Assert.Equal(4, ReportRows(data, "Mass GreaterThan 1").Count);
+        }
+
+        [Fact]
+        public void SellingEquipmentPaysThePriceChosen()
+        {
+            CharData data = TestEnv.Load();
+            var kit = new CharGear { ItemKey = "MEDKIT", refItem = data.Gear.FindByKey("MEDKIT"), Count = 3 };
+            var items = new List<CharModdableItem> { kit };
+            int credits = 1000;
+            using (var host = new Form())
+            {
+                var equip = new EditEquipment();
+                equip.AvailableCredits += (object s, ref int c) => c = credits;
+                equip.CreditsUpdated += (s, c) => credits = c;
+                host.Controls.Add(equip);
+                host.Show();
+                equip.Initialize(data, items);
+                TestEnv.Answer<frmSellItem>(() => equip.Press("btnSell"), f =>
+                {
+                    f.Get<RadioButton>("rad3").Checked = true;
+                    f.Get<NumericUpDown>("nupQuantity").Value = 2;
+                    f.Press("btnSell");
+                });
+            }
+            // 75% of 150 is 112.5, which rounds to the even 112; two are sold and one is kept.
+            Assert.Equal(1000 + 2 * 112, credits);
+            Assert.Equal(1, kit.Count);
+        }
+
+        [Fact]
+        public void CraftingAnItemGivesTheTemplatesItem()
+        {
+            CharData data = TestEnv.Load();
+            var crafter = new Character(data);
+            crafter.NewCharacter();
+            // The crafter's schematics set the checks, read as the program's current character.
+            DescriptionProcessing.myChar = crafter;
+            using (var frm = new frmCraftItem())
+            {
+                var items = TestEnv.Answer<frmCraftItem, List<CharModdableItem>>(() => frm.CreateItem(data, crafter), f =>
+                    // No summary sheet is printed.
+                    TestEnv.Reply(() => f.Press("btnFinish"), DialogResult.No));
+                Assert.Equal("Crafted Vest", items.Single().Name);
+            }
+            Assert.Contains(crafter.Schematics, s => s.TemplateKey == "TMPVEST");
+        }
+
+        /// <summary>The pages a print form lays out, as its print method sets it up.</summary>
+        static int PageCount(PrintForm frm, params object[] fields)
+        {
+            for (int i = 0; i < fields.Length; i += 2)
+                TestEnv.SetField(frm, (string)fields[i], fields[i + 1]);
+            TestEnv.Call(frm, "SetAllEvents");
+            frm.Show();
+            int n = frm.GeneratePages().Count(p => p != null);
+            frm.Close();
+            return n;
+        }
+
+        [Fact]
+        public void PrintFormsLayOutPagesForEncountersGroupsAndTrees()
+        {
+            CharData data = TestEnv.Load(true);
+            GMToolsTests.Seed(data);
+            var groups = new GroupListLoader(data);
+            groups.Reload();
+            var advs = new AdvListLoader(data, groups);
+            advs.Reload();
+            var enc = new Encounter(data, advs) { Name = "Ambush" };
+            enc.AddGroup(advs.FindByKey(advs.DisplayList[0].Key), false, false);
+            var parms = new SelectCharParams();
+            Assert.True(PageCount(new frmPrintEnc(), "enc", enc, "parms", parms) > 0);
+
+            var gr = new Group(data) { Name = "Crew" };
+            gr.AddOrReplaceChar(groups.AllChars.DisplayList[0]);
+            Assert.True(PageCount(new frmPrintGroup(), "gr", gr, "grLoad", groups, "parms", parms) > 0);
+            TestEnv.StopWatching(advs);
+
+            var trees = new PrintTreeData(data) { car = data.Careers.FindByKey("MACHINIST"), SpecTrees = { "GEARWRIGHT", "TRAIL" } };
+            Assert.Equal(2, PageCount(new frmPrintTrees(), "treeData", trees));
+        }
+    }
+}

@@ -1,0 +1,217 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SWCharGen.Tests
+{
+    /// <summary>The GM tools' tabs (003), driven through the main window on the sample data.</summary>
+    public class GMToolsTests
+    {
+        /// <summary>
+        /// Runs job on the main window, opened on the shared data folder. Once it is closed its
+        /// item lists stop watching the folder, as at program exit.
+        /// </summary>
+        static void WithMain(System.Action<frmSWGMToolMain> job)
+        {
+            TestEnv.Load(true);
+            using (var main = new frmSWGMToolMain())
+            {
+                try
+                {
+                    main.Show();
+                    job(main);
+                    main.Close();
+                }
+                finally
+                {
+                    TestEnv.StopWatching(main);
+                }
+            }
+        }
+
+        static string[] Column(Control parent, string grid, int cell)
+        {
+            return parent.Get<DataGridView>(grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[cell].Value as string).ToArray();
+        }
+
+        /// <summary>An adversary and a character stored where the GM tools read them.</summary>
+        internal static void Seed(CharData data)
+        {
+            var adv = new Adversary(data);
+            adv.NewAdversary();
+            adv.Name = "Thug";
+            // The groups' characters are loaded first, as the GM tools do: the adversary list
+            // keeps the cached adversaries made from them only for the characters it knows of.
+            var groups = new GroupListLoader(data);
+            groups.Reload();
+            var advs = new AdvListLoader(data, groups);
+            advs.Reload();
+            advs.Add(adv);
+            TestEnv.StopWatching(advs);
+            var ch = new Character(data);
+            ch.NewCharacter();
+            ch.Description.CharName = "Tess";
+            var chars = new CharListLoader(data);
+            chars.Reload();
+            chars.Add(ch);
+            TestEnv.StopWatching(chars);
+        }
+
+        [Fact]
+        public void AdversaryAddedIsListed()
+        {
+            WithMain(main =>
+            {
+                var pane = main.Get<EditAdversaries>("editAdversaries1");
+                TestEnv.Answer<frmAddAdversary>(() => pane.Press("btnAdvNew"), f =>
+                {
+                    // An adversary needs a name: Add without one is refused.
+                    TestEnv.Reply(() => f.Press("btnAdd"), DialogResult.OK);
+                    f.Get<TextBox>("txtName").Text = "Dock Boss";
+                    f.Press("btnAdd");
+                });
+                Assert.Contains("Dock Boss", Column(pane, "dvgAdversaries", 0));
+            });
+        }
+
+        [Fact]
+        public void EncounterExportedAndImportedAgainHoldsItsAdversaries()
+        {
+            Seed(TestEnv.Load(true));
+            string file = System.IO.Path.Combine(TestEnv.NewFolder(), "ambush.xml");
+            WithMain(main =>
+            {
+                main.Press("btnMainEncounters");
+                TestEnv.Answer<frmAddEncounter>(() => main.Press("btnEncNew"), f =>
+                {
+                    f.Get<TextBox>("txtName").Text = "Ambush";
+                    f.Press("btnMainAdversaries");
+                    f.Get<DataGridView>("dvgAvailAdv").Rows.Cast<DataGridViewRow>().First(r => ((string)r.Cells[0].Value).StartsWith("Thug")).Selected = true;
+                    f.Press("btnGroupAdd");
+                    f.Press("btnAdd");
+                });
+                TestEnv.ChooseFile(() => main.Press("btnEncExport"), file);
+                TestEnv.Reply(() => main.Press("btnEncRemove"), DialogResult.Yes);
+                Assert.Empty(Column(main, "dvgEnc", 0));
+
+                // A file that is no encounter is refused with a warning.
+                string bad = System.IO.Path.Combine(TestEnv.Root, "bad.xml");
+                System.IO.File.WriteAllText(bad, "<Nothing/>");
+                Assert.Equal("Error loading encounter", TestEnv.Reply(() => TestEnv.ChooseFile(() => main.Press("btnEncImport"), bad), DialogResult.OK));
+                Assert.Empty(Column(main, "dvgEnc", 0));
+
+                TestEnv.ChooseFile(() => main.Press("btnEncImport"), file);
+                Assert.Equal(new[] { "Ambush" }, Column(main, "dvgEnc", 0));
+                main.Get<DataGridView>("dvgEnc").Rows[0].Selected = true;
+                Assert.Contains("Thug", main.Get<SWCharGenWebBrowser>("webEnc").DisplayText);
+            });
+        }
+
+        [Fact]
+        public void GroupMadeWithABaseIsStoredAndLoadsAgain()
+        {
+            Seed(TestEnv.Load(true));
+            WithMain(main =>
+            {
+                main.Press("btnMainGroups");
+                TestEnv.Answer<frmAddGroup>(() => main.Press("btnGroupNew"), g =>
+                {
+                    g.Get<TextBox>("txtName").Text = "Crew";
+                    g.Get<NumericUpDown>("nudCredits").Value = 10000;
+                    g.Press("btnMainCharacters");
+                    g.Get<DataGridView>("dvgCharacters").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[1].Value == "Tess").Selected = true;
+                    g.Press("btnCharAdd");
+                    g.Press("btnMainBase");
+                    var bases = g.Get<EditBases>("editBases1");
+                    // A new base is bought, then opened for editing, where an upgrade is bought.
+                    TestEnv.Answer<frmEditBase>(() => TestEnv.Answer<frmCreateBase>(() => bases.Press("btnNew"), c =>
+                    {
+                        c.Get<TextBox>("txtName").Text = "Home";
+                        TestEnv.Reply(() => TestEnv.Answer<frmSellItem>(() => c.Press("btnPurchase"), s => s.Press("btnSell")), DialogResult.Yes);
+                    }), e =>
+                    {
+                        e.Press("btnMainUpgrade");
+                        TestEnv.Answer<frmAddBaseUpgrade>(() => e.Press("btnUpNew"), u =>
+                        {
+                            u.Get<DataGridView>("dvgUpgrade").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "Hydroponic Garden").Selected = true;
+                            TestEnv.Reply(() => TestEnv.Answer<frmSellItem>(() => u.Press("btnPurchase"), s => s.Press("btnSell")), DialogResult.Yes);
+                        });
+                        e.Press("btnAdd");
+                    });
+                    g.Press("btnAdd");
+                });
+            });
+            WithMain(main =>
+            {
+                var grid = main.Get<DataGridView>("dvgGroup");
+                Assert.Equal(new[] { "Crew" }, Column(main, "dvgGroup", 0));
+                Group grp = TestEnv.Field<GroupListLoader>(main, "GrLoad").FindByKey(grid.Rows[0].Tag as string);
+                Assert.Equal(new[] { "Tess" }, grp.Chars.Select(c => c.Name));
+                // 10,000 less the outpost's 5,000 and the garden's 1,500, at base cost.
+                Assert.Equal(3500, grp.Credits);
+                Assert.Equal(200, grp.Bases.Single().TotalMonthlyIncome);
+            });
+        }
+
+        [Fact]
+        public void VehicleAddedIsStoredAndListedAgain()
+        {
+            WithMain(main =>
+            {
+                main.Press("btnMainVehicles");
+                TestEnv.Answer<frmCreateVehicle>(() => main.Get<Control>("vehEditVehicle").Press("btnNew"), f =>
+                {
+                    f.Get<TextBox>("txtFilterModel").Text = "skiff";
+                    f.Get<DataGridView>("dvgVehicles").Rows.Cast<DataGridViewRow>().First(r => r.Visible).Selected = true;
+                    TestEnv.Reply(() => f.Press("btnAdd"), DialogResult.Yes);
+                });
+            });
+            WithMain(main => Assert.Equal(new[] { "Cargo Skiff" }, Column(main.Get<Control>("vehEditVehicle"), "dvgVehicles", 1)));
+        }
+
+        [Fact]
+        public void ReportEditedIsStoredWithItsFilter()
+        {
+            WithMain(main =>
+            {
+                main.Press("btnMainReports");
+                TestEnv.Answer<frmEditReport>(() => main.Get<Control>("editReports1").Press("btnCharNew"), f =>
+                {
+                    f.Get<TextBox>("txtName").Text = "Cheap Weapons";
+                    var cols = f.Get<CheckedListBox>("chkCollections");
+                    cols.SetItemChecked(cols.Items.Cast<CollectionInfo>().ToList().FindIndex(c => c.Name == "Weapons"), true);
+                    // A filter that does not parse is refused.
+                    f.Get<TextBox>("txtFilter").Text = "Price LessThan (";
+                    TestEnv.Reply(() => f.Press("btnOK"), DialogResult.OK);
+                    f.Get<TextBox>("txtFilter").Text = "Price LessThan 500";
+                    f.Press("btnOK");
+                });
+            });
+            WithMain(main =>
+            {
+                var reports = main.Get<Control>("editReports1");
+                Assert.Equal(new[] { "Cheap Weapons" }, Column(reports, "dvgReports", 0));
+                Report rep = TestEnv.Field<ReportLoader>(main, "RepLoad").FindByKey(reports.Get<DataGridView>("dvgReports").Rows[0].Tag as string);
+                Assert.Equal("Price LessThan 500", rep.Filter);
+            });
+        }
+
+        [Fact]
+        public void TalentTreesOfACareerAreListedAndPrinted()
+        {
+            WithMain(main =>
+            {
+                main.Press("btnMainTrees");
+                var careers = main.Get<ComboBox>("cmbTreeCareer");
+                careers.SelectedIndex = careers.Items.Cast<Career>().ToList().FindIndex(c => c.Key == "MACHINIST");
+                Assert.Equal(new[] { "Deck Warden", "Gearwright" }, Column(main, "dvgTreeSpec", 1));
+                // Print waits for a ticked tree.
+                Assert.False(main.Get<Control>("btnTreePrint").Enabled);
+                TestEnv.Call(main, "dvgTreeSpec_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+                Assert.True(main.Get<Control>("btnTreePrint").Enabled);
+                // With no printer installed, printing says so instead of showing the preview.
+                Assert.Equal("Print", TestEnv.Reply(() => main.Press("btnTreePrint"), DialogResult.OK));
+            });
+        }
+    }
+}
