@@ -313,11 +313,17 @@ namespace SWCharGen
 
             DataGridViewColumn sortColumn = dvgAdversaries.SortedColumn ?? dvgAdversaries.Columns[0];
             SortOrder sortOrder = dvgAdversaries.SortedColumn == null ? SortOrder.Ascending : dvgAdversaries.SortOrder;
-            if (selAdv == null && dvgAdversaries.SelectedRows.Count > 0)
-                selAdv = GetAdversary(dvgAdversaries.SelectedRows[0].Tag as string);
+            string selKey = selAdv == null && dvgAdversaries.SelectedRows.Count > 0 ? dvgAdversaries.SelectedRows[0].Tag as string : null;
 
             dvgAdversaries.SelectionChanged -= dvgAdversaries_SelectionChanged;
             dvgAdversaries.Rows.Clear();
+            // Looked up once the grid is empty: a host that finds the key gone rebuilds the list,
+            // which must not select the same gone row again.
+            if (selKey != null)
+            {
+                selAdv = GetAdversary(selKey);
+                dvgAdversaries.Rows.Clear();
+            }
             DataGridViewRow selectRow = null;
             List<AdversaryDisplay> all = GetDisplayList();
             int shown = 0;

@@ -17,7 +17,7 @@ namespace SWCharGen
                 IEnumerable<DataItem> items = this.dvgItems.Tag as IEnumerable<DataItem>;
                 DataItem item = this.dvgItems.SelectedRows[0].Tag as DataItem;
                 string text = "";
-                if (item.Custom == DataItem.CustomType.User)
+                if (item.Custom == DataItem.CustomType.Custom)
                 {
                     text = this.tr("RemoveAdd", "This will permanently remove this item from your data. Are you sure you want to do this?", new object[0]);
                 }
@@ -31,7 +31,7 @@ namespace SWCharGen
                     // when something still refers to the key, and the handler then returns with
                     // all data left as it was. These checks run after the user has already
                     // confirmed the removal.
-                    if (item.Custom == DataItem.CustomType.User)
+                    if (item.Custom == DataItem.CustomType.Custom)
                     {
                         if (currentButton == this.btnMainCraftTraits && this.CheckForBaseFoci(item.Key))
                         {

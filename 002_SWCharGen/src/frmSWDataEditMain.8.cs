@@ -30,7 +30,7 @@ namespace SWCharGen
 			}
 			if (item is BaseOfOperation)
 			{
-				while (CustDataAll.BaseFoci.Find((BaseFocus ww) => { return ww.Key == "USERBASE" + count.ToString(); }) != null)
+				while (CustDataAll.BaseOfOperations.Find((BaseOfOperation ww) => { return ww.Key == "USERBASE" + count.ToString(); }) != null)
 				{
 					count++;
 				}
@@ -46,7 +46,7 @@ namespace SWCharGen
 			}
 			if (item is BaseUpgrade)
 			{
-				while (CustDataAll.BaseFoci.Find((BaseFocus ww) => { return ww.Key == "USERBASEUP" + count.ToString(); }) != null)
+				while (CustDataAll.BaseUpgrades.Find((BaseUpgrade ww) => { return ww.Key == "USERBASEUP" + count.ToString(); }) != null)
 				{
 					count++;
 				}
@@ -54,7 +54,7 @@ namespace SWCharGen
 			}
 			if (item is CraftDroidTrait)
 			{
-				while (CustDataAll.BaseFoci.Find((BaseFocus ww) => { return ww.Key == "USERDRTRAIT" + count.ToString(); }) != null)
+				while (CustDataAll.CraftDroidTraits.Find((CraftDroidTrait ww) => { return ww.Key == "USERDRTRAIT" + count.ToString(); }) != null)
 				{
 					count++;
 				}
@@ -94,7 +94,7 @@ namespace SWCharGen
 			}
 			if (item is Duty)
 			{
-				while (CustDataAll.Obligations.Find((Obligation ww) => { return ww.Key == "USERDUTY" + count.ToString(); }) != null)
+				while (CustDataAll.Duties.Find((Duty ww) => { return ww.Key == "USERDUTY" + count.ToString(); }) != null)
 				{
 					count++;
 				}
@@ -206,7 +206,7 @@ namespace SWCharGen
 			}
 			if (item is SigAbility)
 			{
-				while (CustDataAll.VehPositions.Find((VehPosition ww) => { return ww.Key == "USERSIGAB" + count.ToString(); }) != null)
+				while (CustDataAll.SigAbilities.Find((SigAbility ww) => { return ww.Key == "USERSIGAB" + count.ToString(); }) != null)
 				{
 					count++;
 				}
@@ -214,7 +214,7 @@ namespace SWCharGen
 			}
 			if (item is SigAbilityNode)
 			{
-				while (CustDataAll.VehPositions.Find((VehPosition ww) => { return ww.Key == "USERSIGABNODE" + count.ToString(); }) != null)
+				while (CustDataAll.SigAbilityNodes.Find((SigAbilityNode ww) => { return ww.Key == "USERSIGABNODE" + count.ToString(); }) != null)
 				{
 					count++;
 				}

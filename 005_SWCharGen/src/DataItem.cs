@@ -29,7 +29,6 @@ namespace SWCharGen
             CustomItem,
             CustomReverted,
             AddedItem,
-            User,
             Removed,
             Description,
             DescOnly,

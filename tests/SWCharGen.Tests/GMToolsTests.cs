@@ -75,6 +75,35 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
+        public void AdversaryDeletedWhileClosedIsGoneFromTheList()
+        {
+            CharData data = TestEnv.Load(true);
+            Seed(data);
+            var adv = new Adversary(data);
+            adv.NewAdversary();
+            // Sorted first, it is the row the list selects and looks up.
+            adv.Name = "Aaa Deserter";
+            var groups = new GroupListLoader(data);
+            groups.Reload();
+            var advs = new AdvListLoader(data, groups);
+            advs.Reload();
+            advs.Add(adv);
+            TestEnv.StopWatching(advs);
+            System.IO.File.Delete(System.IO.Path.Combine("Adversaries", adv.FileName));
+            WithMain(main =>
+            {
+                var pane = main.Get<EditAdversaries>("editAdversaries1");
+                Assert.DoesNotContain("Aaa Deserter", Column(pane, "dvgAdversaries", 0));
+                TestEnv.Answer<frmAddAdversary>(() => pane.Press("btnAdvNew"), f =>
+                {
+                    f.Get<TextBox>("txtName").Text = "Aaa Recruit";
+                    f.Press("btnAdd");
+                });
+                Assert.Contains("Aaa Recruit", Column(pane, "dvgAdversaries", 0));
+            });
+        }
+
+        [Fact]
         public void EncounterExportedAndImportedAgainHoldsItsAdversaries()
         {
             Seed(TestEnv.Load(true));

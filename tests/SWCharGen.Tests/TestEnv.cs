@@ -81,7 +81,8 @@ namespace SWCharGen.Tests
         /// <summary>A control of the form (or control) by its designer name.</summary>
         public static T Get<T>(this Control parent, string name) where T : Control
         {
-            return (T)parent.Controls.Find(name, true).First();
+            // A control of the form itself before one of the same name inside a user control.
+            return (T)(parent.Controls.Find(name, false).FirstOrDefault() ?? parent.Controls.Find(name, true).First());
         }
 
         public static void Press(this Control parent, string name)
@@ -109,23 +110,24 @@ namespace SWCharGen.Tests
         /// Runs show, and when the first new form of type T that it opens is on screen, hands it to
         /// answer (which fills it in and clicks a button, or closes it). Answers may nest for the
         /// dialogs a dialog opens. Forms still open after 60 s are closed and the test fails.
+        /// With times, that many forms of type T opened one after another are answered.
         /// </summary>
-        public static R Answer<T, R>(Func<R> show, Action<T> answer) where T : Form
+        public static R Answer<T, R>(Func<R> show, Action<T> answer, int times = 1) where T : Form
         {
-            return Drive(show, f => f is T, f => answer((T)f), typeof(T).Name);
+            return Drive(show, f => f is T, f => answer((T)f), typeof(T).Name, times);
         }
 
-        public static void Answer<T>(Action show, Action<T> answer) where T : Form
+        public static void Answer<T>(Action show, Action<T> answer, int times = 1) where T : Form
         {
-            Answer<T, bool>(() => { show(); return true; }, answer);
+            Answer<T, bool>(() => { show(); return true; }, answer, times);
         }
 
-        /// <summary>Answers the message box that show opens with result; gives its caption.</summary>
-        public static string Reply(Action show, DialogResult result)
+        /// <summary>Answers the message box (or times boxes) that show opens with result; gives the last caption.</summary>
+        public static string Reply(Action show, DialogResult result, int times = 1)
         {
             string caption = null;
             Drive(() => { show(); return true; }, f => f.GetType().Name == "MessageBoxForm",
-                f => { caption = f.Text; f.DialogResult = result; }, "message box");
+                f => { caption = f.Text; f.DialogResult = result; }, "message box", times);
             return caption;
         }
 
@@ -152,7 +154,7 @@ namespace SWCharGen.Tests
             }
         }
 
-        static R Drive<R>(Func<R> show, Func<Form, bool> match, Action<Form> answer, string what)
+        static R Drive<R>(Func<R> show, Func<Form, bool> match, Action<Form> answer, string what, int times = 1)
         {
             var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             Exception error = null;
@@ -180,7 +182,9 @@ namespace SWCharGen.Tests
                     seen = form;
                     return;
                 }
-                answered = true;
+                answered = --times == 0;
+                if (!answered)
+                    before.Add(form);
                 form.BeginInvoke((Action)(() =>
                 {
                     try { answer(form); }
