@@ -34,7 +34,7 @@ namespace SWCharGen
         {
             BackColor = Color.White;
             DoubleBuffered = true;
-            Width = (int)(1300 * DpiForm.DpiFactor.Width);
+            Width = ScaleWidth(1300);
         }
 
         public void Initialize(Character ch, Specialization spec, bool bw, CharData data, bool print, int maxHeight)

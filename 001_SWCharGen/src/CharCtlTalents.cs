@@ -281,14 +281,6 @@ namespace SWCharGen
 
         #region Table
         /// <summary>
-        /// A width in design (96 DPI) pixels, scaled to the screen.
-        /// </summary>
-        protected int ScaleWidth(int width)
-        {
-            return (int)Math.Round(width * DpiForm.DpiFactor.Width);
-        }
-
-        /// <summary>
         /// Lays the table out: the title (none when empty), the headings (none when null), and the
         /// rows from startIndex that fit under maxHeight. widths are the columns' shares of the
         /// width; each cell is description markup, and a row of one cell spans the table. Returns

@@ -44,6 +44,14 @@ namespace SWCharGen
         }
 
         /// <summary>
+        /// A width in design (96 DPI) pixels, scaled to the screen.
+        /// </summary>
+        public int ScaleWidth(int width)
+        {
+            return (int)Math.Round(width * DpiForm.DpiFactor.Width);
+        }
+
+        /// <summary>
         /// A height in design (96 DPI) pixels, scaled to the screen.
         /// </summary>
         public int ScaleHeight(int height)

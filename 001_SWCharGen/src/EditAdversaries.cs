@@ -47,7 +47,6 @@ namespace SWCharGen
         private string editTitle;
         private Timer nameTimer = new Timer();
 
-        private bool advFirstTime = true;
         private string ShowFilter = "";
         private string Category = "";
         private string NameFilter = "";
@@ -139,7 +138,6 @@ namespace SWCharGen
             NameFilter = NameFilter ?? "";
             ImportDirectory = ImportDirectory ?? "";
 
-            advFirstTime = true;
             CreateAdversaryPanel();
         }
 
@@ -156,18 +154,14 @@ namespace SWCharGen
                 if (!(removing && selKey == key))
                     sel = GetAdversary(selKey);
             }
-            advFirstTime = true;
             CreateAdversaryPanel(sel);
         }
 
         /// <summary>
-        /// Rebuilds the filters and grid only when advFirstTime is set, and clears it.
+        /// Rebuilds the filters and grid.
         /// </summary>
         private void CreateAdversaryPanel(Adversary adv = null)
         {
-            if (!advFirstTime)
-                return;
-
             dvgAdversaries.SelectionChanged -= dvgAdversaries_SelectionChanged;
             dvgAdversaries.CellDoubleClick -= dvgAdversaries_CellDoubleClick;
             cmbShow.SelectedIndexChanged -= Filter_Changed;
@@ -215,9 +209,6 @@ namespace SWCharGen
             }
 
             SetAdversaries(adv);
-            CheckAdvButtons();
-
-            advFirstTime = false;
         }
 
         private List<AdversaryDisplay> GetDisplayList()
@@ -373,11 +364,9 @@ namespace SWCharGen
 
         private void dvgAdversaries_SelectionChanged(object sender, EventArgs e)
         {
-            if (dvgAdversaries.SelectedRows.Count == 0)
-                AdvShowInfo(null);
-            else
-                AdvShowInfo(GetAdversary(dvgAdversaries.SelectedRows[0].Tag as string));
-            CheckAdvButtons();
+            Adversary selAdv = dvgAdversaries.SelectedRows.Count > 0 ? GetAdversary(dvgAdversaries.SelectedRows[0].Tag as string) : null;
+            AdvShowInfo(selAdv);
+            CheckAdvButtons(selAdv);
         }
 
         private void AdvShowInfo(Adversary adv)
@@ -402,7 +391,6 @@ namespace SWCharGen
         private void StoreAdversary(Adversary adv)
         {
             AddNewAdversary(this, adv);
-            advFirstTime = true;
             CreateAdversaryPanel(adv);
         }
 
@@ -458,7 +446,6 @@ namespace SWCharGen
                     if (dvgAdversaries.Rows.Count > 1)
                         next = GetAdversary(dvgAdversaries.Rows[row.Index == dvgAdversaries.Rows.Count - 1 ? row.Index - 1 : row.Index + 1].Tag as string);
                     RemoveAdversary(this, selAdv);
-                    advFirstTime = true;
                     CreateAdversaryPanel(next);
                 }
             }
@@ -487,7 +474,6 @@ namespace SWCharGen
                             AddNewAdversary(this, newAdv);
                             last = newAdv;
                         }
-                        advFirstTime = true;
                         CreateAdversaryPanel(last);
                     }
                 }
@@ -531,7 +517,6 @@ namespace SWCharGen
                     }
                     if (last != null)
                     {
-                        advFirstTime = true;
                         CreateAdversaryPanel(last);
                     }
                 }
@@ -550,7 +535,7 @@ namespace SWCharGen
             }
             MyGlobals.Collect();
 
-            CheckAdvButtons();
+            CheckAdvButtons(dvgAdversaries.SelectedRows.Count > 0 ? GetAdversary(dvgAdversaries.SelectedRows[0].Tag as string) : null);
             if (EnableGUI != null)
                 EnableGUI(this);
         }
@@ -559,9 +544,8 @@ namespace SWCharGen
         /// New, Import and Droid are always on; the rest need a selected adversary, and a player
         /// character only when CanEditPCs is set.
         /// </summary>
-        private void CheckAdvButtons()
+        private void CheckAdvButtons(Adversary selAdv)
         {
-            Adversary selAdv = dvgAdversaries.SelectedRows.Count > 0 ? GetAdversary(dvgAdversaries.SelectedRows[0].Tag as string) : null;
             bool editable = selAdv != null && (!selAdv.IsPC || CanEditPCs);
             btnAdvNew.Enabled = true;
             btnAdvImport.Enabled = true;

@@ -17,7 +17,7 @@ namespace SWCharGen
         {
             BackColor = Color.White;
             DoubleBuffered = true;
-            Size = new Size((int)(1300 * DpiForm.DpiFactor.Width), ScaleHeight(130));
+            Size = new Size(ScaleWidth(1300), ScaleHeight(130));
         }
 
         public void Initialize(bool bw)

@@ -44,7 +44,6 @@ namespace SWCharGen
                 return null;
             AdvItem res = ai.Clone();
             res.Key = "";
-            res.ItemDescriptors = ai.ItemDescriptors.ConvertAll(idi => idi.Clone());
             return res;
         }
 
@@ -56,7 +55,6 @@ namespace SWCharGen
                 return null;
             AdvWeapon res = aw.Clone();
             res.Key = "";
-            res.Descriptors = aw.Descriptors.ConvertAll(idi => idi.Clone());
             return res;
         }
 

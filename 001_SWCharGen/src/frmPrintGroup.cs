@@ -633,8 +633,7 @@ namespace SWCharGen
             }
 
             //Notes
-            Control ctlDestiny = addedCtls.Find(cc => cc is GroupCtlDestiny);
-            AddNotes(top, ctlDestiny == null ? GetBottom(bw) : GetBottom(bw) - ctlDestiny.Height - ScaleHeight(10));
+            AddNotes(top, bot);
 
             // The notes box fills what is left below the last table. Refresh repaints the panel
             // before the final page is captured.

@@ -560,7 +560,6 @@ namespace SWCharGen
             try
             {
                 memoryImage = new Bitmap(myControl.Width, myControl.Height);
-                var myRect = new Rectangle(0, 0, myControl.Width, myControl.Height);
                 DrawControlToBitmap(myControl, memoryImage);
             }
             catch { }

@@ -88,7 +88,7 @@ namespace SWCharGen
                                 Directory.Delete(dir, true);
                             foreach (ZipEntry ze in zip.Where(zz => zz.FileName.StartsWith(part + "/", StringComparison.OrdinalIgnoreCase)))
                             {
-                                if (IsInside(root, ze.FileName))
+                                if (frmSWDataEditMain.IsInsideFolder(root, ze.FileName))
                                     ze.Extract(root, ExtractExistingFileAction.OverwriteSilently);
                             }
                         }
@@ -125,16 +125,6 @@ namespace SWCharGen
             if (OK)
                 chosen.AddRange(clbParts.CheckedItems.Cast<string>());
             return chosen;
-        }
-
-        /// <summary>
-        /// True when the archive entry, extracted to folder, stays inside it.
-        /// </summary>
-        private static bool IsInside(string folder, string entryName)
-        {
-            string root = Path.GetFullPath(folder).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
-            string target = Path.GetFullPath(Path.Combine(root, entryName.Replace('/', Path.DirectorySeparatorChar)));
-            return target.StartsWith(root, StringComparison.OrdinalIgnoreCase);
         }
 
         private void btnOK_Click(object sender, EventArgs e)

@@ -619,7 +619,7 @@ namespace SWCharGen
         /// Returns true only when the entry, resolved against the folder, lands inside it. Any
         /// exception from path handling, such as illegal characters, counts as outside.
         /// </summary>
-        private static bool IsInsideFolder(string folder, string entryName)
+        internal static bool IsInsideFolder(string folder, string entryName)
         {
             try
             {

@@ -188,26 +188,15 @@ namespace SWCharGen
             }
             else if (sender == btnCraft)
             {
-                // With no crafter from the host (the GM tools), a new character of the GM's own
-                // crafts; the wizard's summaries read it from DescriptionProcessing while it runs.
-                Character crafter = myChar;
-                if (crafter == null)
-                {
-                    crafter = new Character(myData);
-                    crafter.NewCharacter();
-                }
-                Character before = DescriptionProcessing.myChar;
-                DescriptionProcessing.myChar = crafter;
                 using (frmCraftItem frm = new frmCraftItem())
                 {
-                    List<CharVehicle> crafted = frm.CreateVehicle(myData, crafter, owner);
+                    List<CharVehicle> crafted = frm.CreateVehicle(myData, myChar, owner);
                     if (crafted != null)
                     {
                         foreach (CharVehicle cveh in crafted)
                             AddVehicle(cveh, 0, 0);
                     }
                 }
-                DescriptionProcessing.myChar = before;
             }
             else if (sender == btnLoad)
             {

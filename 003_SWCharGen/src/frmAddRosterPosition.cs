@@ -10,7 +10,6 @@ namespace SWCharGen
     public partial class frmAddRosterPosition : DpiForm
     {
         private bool OK;
-        private EncRosterPosition existing;
 
         public frmAddRosterPosition()
         {
@@ -25,7 +24,6 @@ namespace SWCharGen
         public EncRosterPosition GetRosterPosition(CharData data, Encounter enc, EncRoster ros, IWin32Window parent, EncRosterPosition existingPos)
         {
             PrepareForm();
-            existing = existingPos;
 
             List<EncRosterPosition> positions = new List<EncRosterPosition>();
             if (existingPos != null)

@@ -26,7 +26,6 @@ namespace SWCharGen
         bool OK;
         AdvListLoader advLoad;
         GroupListLoader grLoad;
-        int Credits;
         int Oblig;
         #endregion
         #region Form Events
@@ -111,7 +110,6 @@ namespace SWCharGen
             // place, not on this clone, so they stay changed whatever button closes the dialog.
             this.myBase = existingBase.Clone();
             this.myGroup = myGroup;
-            this.Credits = Credits;
             this.Oblig = Oblig;
 
             PrepareForm();

@@ -43,7 +43,6 @@ namespace SWCharGen
             {
                 frm.PrintBase(cb, gr, parent, parms);
             }
-            MyGlobals.Collect();
         }
 
         private void btnPrint_Click(object sender, EventArgs e)

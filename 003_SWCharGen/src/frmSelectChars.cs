@@ -72,7 +72,6 @@ namespace SWCharGen
             {
                 frm.PrintGroup(gr, grLoad, parent, parms);
             }
-            MyGlobals.Collect();
         }
 
         private void dvgMembers_CellClick(object sender, DataGridViewCellEventArgs e)

@@ -49,7 +49,6 @@ namespace SWCharGen
             {
                 frm.PrintEnc(enc, parent, parms);
             }
-            MyGlobals.Collect();
         }
 
         private void btnPrint_Click(object sender, EventArgs e)

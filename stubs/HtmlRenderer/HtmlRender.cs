@@ -13,7 +13,11 @@ namespace TheArtOfDev.HtmlRenderer.WinForms
         /// </summary>
         public static SizeF Measure(Graphics g, string html, float maxWidth = 0)
         {
-            string text = HtmlText.ToPlain(html, null);
+            return MeasureText(g, HtmlText.ToPlain(html, null), maxWidth);
+        }
+
+        private static SizeF MeasureText(Graphics g, string text, float maxWidth)
+        {
             if (text.Length == 0)
                 return SizeF.Empty;
             return maxWidth > 0 ? g.MeasureString(text, SystemFonts.DefaultFont, (int)maxWidth) : g.MeasureString(text, SystemFonts.DefaultFont);
@@ -25,13 +29,14 @@ namespace TheArtOfDev.HtmlRenderer.WinForms
         /// </summary>
         public static SizeF Render(Graphics g, string html, PointF location, SizeF maxSize)
         {
-            SizeF size = Measure(g, html, maxSize.Width);
+            string text = HtmlText.ToPlain(html, null);
+            SizeF size = MeasureText(g, text, maxSize.Width);
             if (maxSize.Width > 0)
                 size.Width = maxSize.Width;
             if (maxSize.Height > 0 && size.Height > maxSize.Height)
                 size.Height = maxSize.Height;
             using (var brush = new SolidBrush(SystemColors.ControlText))
-                g.DrawString(HtmlText.ToPlain(html, null), SystemFonts.DefaultFont, brush, new RectangleF(location, size));
+                g.DrawString(text, SystemFonts.DefaultFont, brush, new RectangleF(location, size));
             return size;
         }
     }

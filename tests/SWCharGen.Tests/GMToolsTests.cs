@@ -37,9 +37,22 @@ namespace SWCharGen.Tests
         /// <summary>An adversary and a character stored where the GM tools read them.</summary>
         internal static void Seed(CharData data)
         {
+            StoreAdversary(data, "Thug");
+            var ch = new Character(data);
+            ch.NewCharacter();
+            ch.Description.CharName = "Tess";
+            var chars = new CharListLoader(data);
+            chars.Reload();
+            chars.Add(ch);
+            TestEnv.StopWatching(chars);
+        }
+
+        /// <summary>A new adversary stored where the GM tools read it.</summary>
+        static Adversary StoreAdversary(CharData data, string name)
+        {
             var adv = new Adversary(data);
             adv.NewAdversary();
-            adv.Name = "Thug";
+            adv.Name = name;
             // The groups' characters are loaded first, as the GM tools do: the adversary list
             // keeps the cached adversaries made from them only for the characters it knows of.
             var groups = new GroupListLoader(data);
@@ -48,13 +61,7 @@ namespace SWCharGen.Tests
             advs.Reload();
             advs.Add(adv);
             TestEnv.StopWatching(advs);
-            var ch = new Character(data);
-            ch.NewCharacter();
-            ch.Description.CharName = "Tess";
-            var chars = new CharListLoader(data);
-            chars.Reload();
-            chars.Add(ch);
-            TestEnv.StopWatching(chars);
+            return adv;
         }
 
         [Fact]
@@ -79,16 +86,8 @@ namespace SWCharGen.Tests
         {
             CharData data = TestEnv.Load(true);
             Seed(data);
-            var adv = new Adversary(data);
-            adv.NewAdversary();
             // Sorted first, it is the row the list selects and looks up.
-            adv.Name = "Aaa Deserter";
-            var groups = new GroupListLoader(data);
-            groups.Reload();
-            var advs = new AdvListLoader(data, groups);
-            advs.Reload();
-            advs.Add(adv);
-            TestEnv.StopWatching(advs);
+            Adversary adv = StoreAdversary(data, "Aaa Deserter");
             System.IO.File.Delete(System.IO.Path.Combine("Adversaries", adv.FileName));
             WithMain(main =>
             {
