@@ -238,7 +238,10 @@ namespace SWCharGen.Tests
                 TestEnv.Call(main, "dvgTreeSpec_CellClick", null, new DataGridViewCellEventArgs(0, 0));
                 Assert.True(main.Get<Control>("btnTreePrint").Enabled);
                 // With no printer installed, printing says so instead of showing the preview.
-                Assert.Equal("Print", TestEnv.Reply(() => main.Press("btnTreePrint"), DialogResult.OK));
+                if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0)
+                    Assert.Equal("Print", TestEnv.Reply(() => main.Press("btnTreePrint"), DialogResult.OK));
+                else
+                    TestEnv.Answer<CoolPrintPreviewDialog>(() => main.Press("btnTreePrint"), dlg => dlg.Close());
             });
         }
     }
