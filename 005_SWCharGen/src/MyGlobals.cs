@@ -26,12 +26,12 @@ namespace SWCharGen
         }
 
         /// <summary>
-        /// The user's data folder (MySettings.DataFolderPath), or a folder below it; the folder
-        /// is created when missing.
+        /// The user's data folder (MySettings.DataFolderPath, a relative one under the program's
+        /// folder), or a folder below it; the folder is created when missing.
         /// </summary>
         public static string DataFolder(string subFolder = "")
         {
-            string path = MySettings.DataFolderPath;
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, MySettings.DataFolderPath);
             if (!string.IsNullOrEmpty(subFolder))
                 path = Path.Combine(path, subFolder);
             if (!Directory.Exists(path))
@@ -91,7 +91,7 @@ namespace SWCharGen
         /// </summary>
         private static IEnumerable<string> PictureFolders(string folder)
         {
-            yield return Path.Combine(MySettings.DataFolderPath, folder);
+            yield return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, MySettings.DataFolderPath, folder);
             yield return Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Data", folder);
         }
 

@@ -159,5 +159,24 @@ namespace SWCharGen.Tests
             Assert.Equal("Cached", found.Description.CharName);
             Assert.Equal("Gearwright", found.Career.refStartingSpec.Name);
         }
+
+        [Fact]
+        public void RelativeDataFolderIsUnderTheProgramFolder()
+        {
+            string cwd = Directory.GetCurrentDirectory();
+            string expected = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PortableData");
+            MySettings.DataFolderPath = "PortableData";
+            try
+            {
+                // The programs change into the data folder, then name folders below it.
+                Directory.SetCurrentDirectory(MyGlobals.DataFolder());
+                Assert.Equal(Path.Combine(expected, "Adversaries"), MyGlobals.DataFolder("Adversaries"));
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(cwd);
+                Directory.Delete(expected, true);
+            }
+        }
     }
 }
