@@ -135,6 +135,20 @@ namespace SWCharGen
             Save(Path.Combine("Reports", FileName));
         }
 
+        public override void Delete()
+        {
+            try
+            {
+                string aFileName = Path.Combine("Reports", FileName);
+                if (File.Exists(aFileName))
+                {
+                    File.Delete(aFileName);
+                }
+            }
+            catch
+            { }
+        }
+
         public void Save(string filePath)
         {
             using (FileStream fs = new FileStream(filePath, FileMode.Create))

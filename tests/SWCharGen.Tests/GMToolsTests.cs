@@ -225,6 +225,25 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
+        public void ReportRemovedStaysRemoved()
+        {
+            CharData data = TestEnv.Load(true);
+            // Sorted first, it is the row the list selects.
+            var rep = new Report { Name = "Aaa Old Report", myData = data };
+            var reps = new ReportLoader(data);
+            reps.Reload();
+            reps.Add(rep);
+            TestEnv.StopWatching(reps);
+            WithMain(main =>
+            {
+                main.Press("btnMainReports");
+                TestEnv.Reply(() => main.Get<Control>("editReports1").Press("btnCharRemove"), DialogResult.Yes);
+            });
+            Assert.False(System.IO.File.Exists(System.IO.Path.Combine("Reports", rep.FileName)));
+            WithMain(main => Assert.DoesNotContain("Aaa Old Report", Column(main.Get<Control>("editReports1"), "dvgReports", 0)));
+        }
+
+        [Fact]
         public void TalentTreesOfACareerAreListedAndPrinted()
         {
             WithMain(main =>

@@ -74,5 +74,13 @@ namespace SWCharGen.Tests
             Assert.False(new Parse(new ParsedExpression("(Price GreaterThan 3")).ExpressionIsValid);
             Assert.False(new Parse(new ParsedExpression("Price GreaterThan 3)")).ExpressionIsValid);
         }
+
+        [Fact]
+        public void ComparisonNamingNoPropertyOfTheTypeIsRejected()
+        {
+            // The report editor's check: the filter must also compile against the item type.
+            var rule = new Parse(new ParsedExpression("Cost GreaterThan 1000")).ParseToRule();
+            Assert.Throws<System.FormatException>(() => rule.CompileRule(typeof(Item)));
+        }
     }
 }

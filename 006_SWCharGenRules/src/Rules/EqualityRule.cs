@@ -20,8 +20,10 @@ namespace SWCharGen.Rules
             Expression left = OperandExpression(LeftOperand, item);
             Expression right = OperandExpression(RightOperand, item);
 
+            if (left == null && right == null)
+                throw new FormatException("Neither '" + LeftOperand + "' nor '" + RightOperand + "' is a property of " + item.Type.Name + ".");
             if (left == null)
-                left = ConstantExpression(LeftOperand, right == null ? typeof(String) : right.Type);
+                left = ConstantExpression(LeftOperand, right.Type);
 
             switch (op)
             {
