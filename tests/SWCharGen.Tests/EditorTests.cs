@@ -171,10 +171,20 @@ namespace SWCharGen.Tests
                         c.Get<ComboBox>("cmbLanguages").SelectedItem = german;
                         c.Press("btnChoose");
                     });
+                    // The new translation lists the phrases of the shipped English file.
+                    TestEnv.Answer<frmTranslations>(() => f.Press("btnEdit"), t =>
+                    {
+                        var rows = t.Get<DataGridView>("dvgTrans").Rows.Cast<DataGridViewRow>().ToList();
+                        Assert.Equal(TranslateClass.BaseTrans.Phrases.Count, rows.Count);
+                        rows.First(r => (string)r.Cells[0].Value == "frmSWDataEditMain" && (string)r.Cells[1].Value == "btnReset").Cells[3].Value = "Zurücksetzen";
+                        t.Press("btnSave");
+                        t.Press("btnOK");
+                    });
                     f.Press("btnOK");
                 }));
                 Assert.True(File.Exists(Path.Combine(MySettings.DataFolderPath, "Languages", "Lang-de-DE.xml")));
                 Assert.Equal(german.LCID, MySettings.LocaleID);
+                WithEditor(main => Assert.Equal("Zurücksetzen", main.Get<Control>("btnReset").Text));
             }
             finally
             {
