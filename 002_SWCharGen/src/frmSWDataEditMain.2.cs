@@ -234,10 +234,11 @@ namespace SWCharGen
 		{
 			frmConvert fc = new frmConvert();
 			fc.ShowDialog(this);
-			// Conversion may have changed files on disk, so both data sets are reloaded before the
-			// view is refreshed.
-			MyData=new CharData();
-			CustData = new CharData(CharData.LoadBehavior.LoadCustom);
+			// Conversion may have changed files on disk, so both data sets are reloaded, for the
+			// chosen data set, before the view is refreshed.
+			MyData = new CharData(default(CharData.LoadBehavior), "", true);
+			CustData = new CharData(CharData.LoadBehavior.LoadCustom, DataSet);
+			MyData.Merge(CustData);
 			MainButtonClick(GetCurrentButton(), new EventArgs());
 		}
 

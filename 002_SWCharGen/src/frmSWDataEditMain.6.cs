@@ -415,8 +415,8 @@ namespace SWCharGen {
         private void btnReset_Click(object sender, EventArgs e) {
             if (dirty && MessageBox.Show(tr("Reset", "Data has changed.  If you reset now, you'll lose EVERYTHING.  Are you sure?"),
                 tr("ResetTitle", "Data has Changed"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes) {
-                MyData = new CharData();
-                NewTable();
+                dirty = false;
+                cmbDataSet_SelectedIndexChanged(cmbDataSet, new EventArgs());
             }
         }
 

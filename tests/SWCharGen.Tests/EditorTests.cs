@@ -286,6 +286,23 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
+        public void ResetAfterAnEditLeavesTheItemAsSaved()
+        {
+            TestEnv.Load();
+            WithEditor(main =>
+            {
+                main.Press("btnMainWeapons");
+                Select(main, "COILPISTOL");
+                var desc = main.Get<TextBox>("txtDescription");
+                string saved = desc.Text;
+                desc.Text = "Edited";
+                TestEnv.Reply(() => main.Press("btnReset"), DialogResult.Yes);
+                Assert.Equal((saved, false), (desc.Text, main.Get<Control>("btnSave").Enabled));
+                Assert.Empty(TestEnv.Field<CharData>(main, "CustData").Weapons);
+            });
+        }
+
+        [Fact]
         public void NewKeysAreNotInUse()
         {
             TestEnv.Load();
