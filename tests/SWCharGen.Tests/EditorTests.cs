@@ -171,10 +171,20 @@ namespace SWCharGen.Tests
                         c.Get<ComboBox>("cmbLanguages").SelectedItem = german;
                         c.Press("btnChoose");
                     });
+                    // The new translation lists the phrases of the shipped English file.
+                    TestEnv.Answer<frmTranslations>(() => f.Press("btnEdit"), t =>
+                    {
+                        var rows = t.Get<DataGridView>("dvgTrans").Rows.Cast<DataGridViewRow>().ToList();
+                        Assert.Equal(TranslateClass.BaseTrans.Phrases.Count, rows.Count);
+                        rows.First(r => (string)r.Cells[0].Value == "frmSWDataEditMain" && (string)r.Cells[1].Value == "btnReset").Cells[3].Value = "Zurücksetzen";
+                        t.Press("btnSave");
+                        t.Press("btnOK");
+                    });
                     f.Press("btnOK");
                 }));
                 Assert.True(File.Exists(Path.Combine(MySettings.DataFolderPath, "Languages", "Lang-de-DE.xml")));
                 Assert.Equal(german.LCID, MySettings.LocaleID);
+                WithEditor(main => Assert.Equal("Zurücksetzen", main.Get<Control>("btnReset").Text));
             }
             finally
             {
@@ -273,6 +283,23 @@ namespace SWCharGen.Tests
                 main.Press("btnSave");
             });
             Assert.False(File.Exists(Custom("Species", "USERSPECIES1.xml")));
+        }
+
+        [Fact]
+        public void ResetAfterAnEditLeavesTheItemAsSaved()
+        {
+            TestEnv.Load();
+            WithEditor(main =>
+            {
+                main.Press("btnMainWeapons");
+                Select(main, "COILPISTOL");
+                var desc = main.Get<TextBox>("txtDescription");
+                string saved = desc.Text;
+                desc.Text = "Edited";
+                TestEnv.Reply(() => main.Press("btnReset"), DialogResult.Yes);
+                Assert.Equal((saved, false), (desc.Text, main.Get<Control>("btnSave").Enabled));
+                Assert.Empty(TestEnv.Field<CharData>(main, "CustData").Weapons);
+            });
         }
 
         [Fact]
