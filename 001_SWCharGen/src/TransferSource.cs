@@ -14,7 +14,7 @@ namespace SWCharGen
         public TransferSource(string name, List<CharModdableItem> items, object refParent)
         {
             Name = name;
-            Items = items == null ? new List<CharModdableItem>() : new List<CharModdableItem>(items);
+            Items = items == null ? new List<CharModdableItem>() : items.ConvertAll(ii => ii.Clone());
             this.refParent = refParent;
         }
 

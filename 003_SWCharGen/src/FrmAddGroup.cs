@@ -413,6 +413,7 @@ namespace SWCharGen
             TermObligation();
             TermInventory();
             TermVehicles();
+            TermResources();
             TermBases();
         }
 

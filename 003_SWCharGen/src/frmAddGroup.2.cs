@@ -688,6 +688,24 @@ namespace SWCharGen
             this.btnCharRemove.Enabled = true;
         }
 
+        private void TermResources()
+        {
+            this.btnResVal.Click -= btnResVal_Click;
+            this.cmbResEotEShip.SelectedIndexChanged -= cmbResEotEShip_SelectedIndexChanged;
+            this.cmbResFaDHolo.SelectedIndexChanged -= cmbResFaDHolo_SelectedIndexChanged;
+            this.cmbResFaDShip.SelectedIndexChanged -= cmbResFaDShip_SelectedIndexChanged;
+            this.radResEotEShip.CheckedChanged -= radRes_CheckedChanged;
+            this.radResEotEBase.CheckedChanged -= radRes_CheckedChanged;
+            this.radResAoRBase.CheckedChanged -= radRes_CheckedChanged;
+            this.radResAoRShip.CheckedChanged -= radRes_CheckedChanged;
+            this.radResAoRSquad.CheckedChanged -= radRes_CheckedChanged;
+            this.radResFaDHolo.CheckedChanged -= radRes_CheckedChanged;
+            this.radResFaDMentor.CheckedChanged -= radRes_CheckedChanged;
+            this.radResFaDShip.CheckedChanged -= radRes_CheckedChanged;
+            this.txtResNotes.TextChanged -= txtResNotes_TextChanged;
+            this.cmbCampType.SelectedIndexChanged -= cmbCampType_SelectedIndexChanged;
+        }
+
         /// <summary>
         /// Builds the starship, holocron and campaign-type choices. Each list starts with a
         /// placeholder whose Key is "". A stored group key that matches no entry in its list is

@@ -517,10 +517,10 @@ namespace SWCharGen
 					switch (MyGroup.ResType)
 					{
 						case Group.ResourceType.Ship:
-							radResEotEShip.Checked = true;
 							// Setting "SelectedValue" only takes effect when the current selected index is -1
 							cmbResEotEShip.SelectedIndex = -1;
 							cmbResEotEShip.SelectedValue = MyGroup.ResShipEotEKey;
+							radResEotEShip.Checked = true;
 							break;
 						case Group.ResourceType.Base:
 							radResEotEBase.Checked = true;

@@ -244,5 +244,91 @@ namespace SWCharGen.Tests
                     TestEnv.Answer<CoolPrintPreviewDialog>(() => main.Press("btnTreePrint"), dlg => dlg.Close());
             });
         }
+
+        [Fact]
+        public void MinionRosterOnASinglePilotVehicleHoldsThePilotSeat()
+        {
+            Seed(TestEnv.Load(true));
+            WithMain(main =>
+            {
+                main.Press("btnMainEncounters");
+                TestEnv.Answer<frmAddEncounter>(() => main.Press("btnEncNew"), f =>
+                {
+                    f.Press("btnMainAdversaries");
+                    f.Get<DataGridView>("dvgAvailAdv").Rows.Cast<DataGridViewRow>().First(r => ((string)r.Cells[0].Value).StartsWith("Thug")).Selected = true;
+                    f.Press("btnGroupAdd");
+                    f.Press("btnMainVehicles");
+                    TestEnv.Answer<frmCreateVehicle>(() => f.Get<Control>("vehEdit").Press("btnNew"), v =>
+                    {
+                        v.Get<TextBox>("txtFilterModel").Text = "hornet";
+                        v.Get<DataGridView>("dvgVehicles").Rows.Cast<DataGridViewRow>().First(r => r.Visible).Selected = true;
+                        TestEnv.Reply(() => v.Press("btnAdd"), DialogResult.Yes);
+                    });
+                    f.Press("btnMainRoster");
+                    // The roster's Minion box hands the whole vehicle to the minion group.
+                    TestEnv.Answer<frmSelectRosMinion>(() => TestEnv.Call(f.Get<EditRoster>("rosterEdit"), "dvgVehicles_CellClick", null, new DataGridViewCellEventArgs(1, 0)), m => m.Press("btnOK"));
+                    Assert.Contains("PILOT", TestEnv.Field<Encounter>(f, "enc").Rosters.Single().Positions.Select(p => p.VehPosKey));
+                    f.Press("btnCancel");
+                });
+            });
+        }
+
+        /// <summary>Runs job in a new group's dialog that has Tess as its member.</summary>
+        static void WithNewGroup(frmSWGMToolMain main, System.Action<frmAddGroup> job)
+        {
+            main.Press("btnMainGroups");
+            TestEnv.Answer<frmAddGroup>(() => main.Press("btnGroupNew"), g =>
+            {
+                g.Press("btnMainCharacters");
+                g.Get<DataGridView>("dvgCharacters").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[1].Value == "Tess").Selected = true;
+                g.Press("btnCharAdd");
+                job(g);
+            });
+        }
+
+        [Fact]
+        public void CancelledTransferLeavesTheGroupsItems()
+        {
+            CharData data = TestEnv.Load(true);
+            Seed(data);
+            WithMain(main => WithNewGroup(main, g =>
+            {
+                var items = TestEnv.Field<Group>(g, "MyGroup").AllEquipment;
+                items.Add(new CharGear { ItemKey = "MEDKIT", refItem = data.Gear.FindByKey("MEDKIT"), Count = 3 });
+                g.Press("btnMainInventory");
+                TestEnv.Answer<frmTransferEquipment>(() => g.Get<EditEquipment>("equipEdit").Press("btnTransfer"), t =>
+                {
+                    t.Press("btnEquipGear");
+                    t.Get<DataGridView>("dvgDest").Rows[0].Selected = true;
+                    // The whole stack goes to Tess, then the transfer is cancelled.
+                    TestEnv.Answer<frmGetQuantity>(() => t.Press("btnMoveToSource"), q => q.Press("btnOK"));
+                    t.Press("btnCancel");
+                });
+                Assert.Equal(3, items.Single().Count);
+                g.Press("btnCancel");
+            }));
+        }
+
+        [Fact]
+        public void GroupWithAStarshipKeepsItWhenUpdated()
+        {
+            Seed(TestEnv.Load(true));
+            WithMain(main =>
+            {
+                WithNewGroup(main, g =>
+                {
+                    g.Get<TextBox>("txtName").Text = "Flyers";
+                    g.Press("btnMainResources");
+                    g.Get<ComboBox>("cmbResEotEShip").SelectedValue = "YT1300";
+                    g.Press("btnAdd");
+                });
+                // Loaded again in the dialog and updated unchanged.
+                TestEnv.Answer<frmAddGroup>(() => main.Press("btnGroupModify"), g => g.Press("btnAdd"));
+                var grid = main.Get<DataGridView>("dvgGroup");
+                Assert.Equal("YT1300", TestEnv.Field<GroupListLoader>(main, "GrLoad").FindByKey(grid.SelectedRows[0].Tag as string).ResShipEotEKey);
+                // Other tests count the groups of the shared folder.
+                TestEnv.Reply(() => main.Press("btnGroupRemove"), DialogResult.Yes);
+            });
+        }
     }
 }
