@@ -8,9 +8,10 @@ namespace SWCharGen
 {
     /// <summary>
     /// A talent tree drawn for printing: the specialization's talents (or the force power's or
-    /// signature ability's abilities) in their rows and four columns, each row's experience cost
-    /// at its left, and the links between boxes as bars. The boxes share out the height given.
-    /// With a character, the boxes it has bought are shaded; printing adds each box's description.
+    /// signature ability's abilities) in their rows and four columns, each talent row's experience
+    /// cost at its left (each ability's in its box), and the links between boxes as bars. The boxes
+    /// share out the height given. With a character, the boxes it has bought are shaded; printing
+    /// adds each box's description.
     /// </summary>
     public class CharCtlSpecTree : DpiUserControl
     {
@@ -90,7 +91,7 @@ namespace SWCharGen
         /// <summary>
         /// The boxes of ability rows: each ability spans the columns its row gives it.
         /// </summary>
-        private static List<Box> AbilityBoxes(List<AbilityRow> rows, Func<string, DataItem> find, Func<int, int, string, bool> bought)
+        private List<Box> AbilityBoxes(List<AbilityRow> rows, Func<string, DataItem> find, Func<int, int, string, bool> bought)
         {
             List<Box> list = new List<Box>();
             for (int r = 0; r < rows.Count; r++)
@@ -102,7 +103,7 @@ namespace SWCharGen
                     DataItem item = find(row.Abilities[a]);
                     int span = a < row.AbilitySpan.Count && row.AbilitySpan[a] > 0 ? row.AbilitySpan[a] : 1;
                     Box box = new Box { Row = r, Col = col, Span = span, Dir = a < row.Directions.Count ? row.Directions[a] : new Direction(),
-                        Bought = bought(r, col, row.Abilities[a]) };
+                        Bought = bought(r, col, row.Abilities[a]), Info = tr("Cost", "{0} XP", a < row.Costs.Count ? row.Costs[a] : 0) };
                     if (item != null)
                     {
                         box.Name = item.Name;
@@ -117,8 +118,8 @@ namespace SWCharGen
 
         private void Setup(List<Box> list, List<AbilityRow> rows, bool bw, bool print, int maxHeight)
         {
-            // An ability row's cost is that of its first ability.
-            Setup(list, rows.Select(rr => rr.Costs.Count > 0 ? rr.Costs[0] : 0).ToList(), bw, print, maxHeight);
+            // An ability row has no cost of its own (-1): each ability shows its own in its box.
+            Setup(list, rows.Select(rr => -1).ToList(), bw, print, maxHeight);
         }
 
         private void Setup(List<Box> list, List<int> rowCosts, bool bw, bool print, int maxHeight)
@@ -141,7 +142,7 @@ namespace SWCharGen
 
         private int CostWidth
         {
-            get { return ScaleHeight(110); }
+            get { return costs.Exists(c => c >= 0) ? ScaleHeight(110) : 0; }
         }
 
         private int ColWidth
@@ -167,7 +168,7 @@ namespace SWCharGen
             using (Brush costText = new SolidBrush(bw ? Color.Black : Color.White))
             using (StringFormat center = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
             {
-                for (int r = 0; r < costs.Count; r++)
+                for (int r = 0; r < costs.Count && CostWidth > 0; r++)
                 {
                     Rectangle cost = new Rectangle(Gap, Gap + r * (boxHeight + Gap), CostWidth, boxHeight);
                     if (bw)

@@ -146,7 +146,7 @@ namespace SWCharGen
             SetPageSize();
 
             // A null theInfo means layout must restart from the first table. This happens on the
-            // first page and after any style or page setup change.
+            // first page of each run and after any style or page setup change.
             if (theInfo == null)
             {
                 theInfo = new PageInfo(rep);
@@ -173,9 +173,12 @@ namespace SWCharGen
             }
 
             // The next page is built right away so HasMorePages can be known now. When nothing
-            // remains, CurrentPage becomes null or Finished is set, and printing stops.
+            // remains, CurrentPage becomes null or Finished is set, and printing stops; the layout
+            // is dropped, so a print after the preview starts again from the first table.
             GenerateReportSheet(theInfo);
             e.HasMorePages = (!theInfo.Finished && theInfo.CurrentPage != null);
+            if (!e.HasMorePages)
+                theInfo = null;
         }
 
         #endregion
@@ -546,8 +549,10 @@ namespace SWCharGen
             var bm = theInfo.CurrentPage;
             var pc = GetControlBitmap(pgCtl);
             pc.MakeTransparent();
-            var g = Graphics.FromImage(bm);
-            g.DrawImage(pc, (bm.Width - pc.Width) / 2, GetBottom(bw) + ScaleHeight(20));
+            // Disposed here: under Mono a graphics left to the finalizer after its page is disposed
+            // crashes the program.
+            using (var g = Graphics.FromImage(bm))
+                g.DrawImage(pc, (bm.Width - pc.Width) / 2, GetBottom(bw) + ScaleHeight(20));
         }
 
         /// <summary>

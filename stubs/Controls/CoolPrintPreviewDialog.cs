@@ -167,13 +167,21 @@ namespace SWCharGen
                 if (dlg.ShowDialog(this) != DialogResult.OK)
                     return;
             }
+            // Mono's preview leaves its own controller on the document, which only draws the preview
+            // again: the pages go to the printer through a standard one, and the preview's comes back.
+            PrintController controller = Document.PrintController;
             try
             {
+                Document.PrintController = new StandardPrintController();
                 Document.Print();
             }
             catch (Exception ex)
             {
                 MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                Document.PrintController = controller;
             }
         }
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -127,6 +128,50 @@ namespace SWCharGen.Tests
 
             var trees = new PrintTreeData(data) { car = data.Careers.FindByKey("MACHINIST"), SpecTrees = { "GEARWRIGHT", "TRAIL" } };
             Assert.Equal(2, PageCount(new frmPrintTrees(), "treeData", trees));
+        }
+
+        /// <summary>The pages one run of doc draws, kept as the preview keeps them, each as PNG bytes.</summary>
+        static List<byte[]> PrintedPages(PrintDocument doc)
+        {
+            var keep = new PreviewPrintController();
+            doc.PrintController = keep;
+            doc.Print();
+            return keep.GetPreviewPageInfo().Select(p =>
+            {
+                var png = new System.IO.MemoryStream();
+                p.Image.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                return png.ToArray();
+            }).ToList();
+        }
+
+        [Fact]
+        public void PrintAfterTheReportPreviewPrintsItsRowsAgain()
+        {
+            // Mono lays pages out only for an installed printer; without one there is nothing to print.
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+                return;
+            var rep = new Report { myData = TestEnv.Load(), ReportCollections = { new ReportCollection { CollectionName = "Weapons" } },
+                Columns = { new ReportColumn { Property = "Price" } } };
+            rep.Relink();
+            using (var frm = new frmPrintReport())
+            {
+                TestEnv.SetField(frm, "rep", rep);
+                frm.Show();
+                var doc = TestEnv.Field<PrintDocument>(frm, "myDoc");
+                doc.PrintPage += (s, e) => TestEnv.Call(frm, "myDoc_PrintPage", s, e);
+                Assert.Equal(PrintedPages(doc), PrintedPages(doc));
+            }
+        }
+
+        [Fact]
+        public void ForcePowerBoxesShowTheirOwnCosts()
+        {
+            var pwr = new ForcePower { AbilityRows = { new AbilityRow { Abilities = { "KINESISRANGE", "EMPATHYDEPTH" }, Costs = { 5, 10 } } } };
+            using (var tree = new CharCtlSpecTree())
+            {
+                tree.Initialize(null, pwr, false, TestEnv.Load(), true, 1000);
+                Assert.Equal(new[] { "5 XP", "10 XP" }, TestEnv.Field<System.Collections.IList>(tree, "boxes").Cast<object>().Select(b => b.GetType().GetField("Info").GetValue(b)));
+            }
         }
     }
 }
