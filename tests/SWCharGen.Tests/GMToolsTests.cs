@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -138,7 +139,11 @@ namespace SWCharGen.Tests
         [Fact]
         public void GroupMadeWithABaseIsStoredAndLoadsAgain()
         {
-            Seed(TestEnv.Load(true));
+            // The sample characters, copied where the GM tools read them, as the README says.
+            string[] names = { "Brannock Tull", "Kael Varro", "Ysolde Marr" };
+            string chars = Directory.CreateDirectory(Path.Combine(TestEnv.Shared, "Characters")).FullName;
+            foreach (string file in Directory.GetFiles(Path.Combine(Path.GetDirectoryName(typeof(CharData).Assembly.Location), "SampleCharacters")))
+                File.Copy(file, Path.Combine(chars, Path.GetFileName(file)), true);
             WithMain(main =>
             {
                 main.Press("btnMainGroups");
@@ -146,8 +151,10 @@ namespace SWCharGen.Tests
                 {
                     g.Get<TextBox>("txtName").Text = "Crew";
                     g.Get<NumericUpDown>("nudCredits").Value = 10000;
+                    TestEnv.Answer<frmChoosePort>(() => g.Press("btnSelectPort"), c => c.Press("btnStock"));
                     g.Press("btnMainCharacters");
-                    g.Get<DataGridView>("dvgCharacters").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[1].Value == "Tess").Selected = true;
+                    foreach (DataGridViewRow r in g.Get<DataGridView>("dvgCharacters").Rows)
+                        r.Cells[0].Value = names.Contains((string)r.Cells[1].Value);
                     g.Press("btnCharAdd");
                     g.Press("btnMainBase");
                     var bases = g.Get<EditBases>("editBases1");
@@ -174,7 +181,8 @@ namespace SWCharGen.Tests
                 var grid = main.Get<DataGridView>("dvgGroup");
                 Assert.Equal(new[] { "Crew" }, Column(main, "dvgGroup", 0));
                 Group grp = TestEnv.Field<GroupListLoader>(main, "GrLoad").FindByKey(grid.Rows[0].Tag as string);
-                Assert.Equal(new[] { "Tess" }, grp.Chars.Select(c => c.Name));
+                Assert.Equal(names, grp.Chars.Select(c => c.Name).OrderBy(n => n));
+                Assert.NotNull(grp.Portrait);
                 // 10,000 less the outpost's 5,000 and the garden's 1,500, at base cost.
                 Assert.Equal(3500, grp.Credits);
                 Assert.Equal(200, grp.Bases.Single().TotalMonthlyIncome);
