@@ -348,9 +348,9 @@ namespace SWCharGen
       lblAttribSoakTalent.Text = attrib.SoakValue.TalentRanks.ToString();
       lblAttribSoakChar.Text = attrib.SoakValue.CharRanks.ToString();
 
-      // Strain values appear only for a Minion. Every other type shows "--" in all six strain
+      // Strain values appear only for a Nemesis. Every other type shows "--" in all six strain
       // labels.
-      if (MyAdv.Type == Adversary.AdversaryType.Minion)
+      if (MyAdv.Type == Adversary.AdversaryType.Nemesis)
       {
         lblAttribStrainBuy.Text = attrib.StrainThreshold.PurchasedRanks.ToString();
         lblAttribStrainFinal.Text = attrib.StrainThreshold.FinalRank.ToString();
@@ -403,9 +403,9 @@ namespace SWCharGen
       else
         btnAttribSoakSub.Enabled = true;
 
-      // For a Minion, strain plus is always on and minus follows the zero rule. Every other type
+      // For a Nemesis, strain plus is always on and minus follows the zero rule. Every other type
       // has both strain buttons off.
-      if (MyAdv.Type == Adversary.AdversaryType.Minion)
+      if (MyAdv.Type == Adversary.AdversaryType.Nemesis)
       {
         btnAttribStrainAdd.Enabled = true;
         if (attrib.StrainThreshold.FinalRank <= 0)

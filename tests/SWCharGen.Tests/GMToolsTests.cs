@@ -252,5 +252,24 @@ namespace SWCharGen.Tests
                     TestEnv.Answer<CoolPrintPreviewDialog>(() => main.Press("btnTreePrint"), dlg => dlg.Close());
             });
         }
+
+        [Fact]
+        public void NemesisStrainRaisedInTheDialogIsStored()
+        {
+            WithMain(main =>
+            {
+                var pane = main.Get<EditAdversaries>("editAdversaries1");
+                TestEnv.Answer<frmAddAdversary>(() => pane.Press("btnAdvNew"), f =>
+                {
+                    f.Get<TextBox>("txtName").Text = "Warlord";
+                    f.Get<ComboBox>("cmbType").SelectedItem = Adversary.AdversaryType.Nemesis;
+                    f.Press("btnMainAttrib");
+                    f.Press("btnAttribStrainAdd");
+                    f.Press("btnAdd");
+                });
+                Adversary adv = TestEnv.Field<AdvListLoader>(main, "AdvLoad").Find(a => a.Name == "Warlord");
+                Assert.Equal(1, adv.Attributes.StrainThreshold.PurchasedRanks);
+            });
+        }
     }
 }
