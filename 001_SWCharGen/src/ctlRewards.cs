@@ -17,6 +17,7 @@ namespace SWCharGen
         {
             RewardsExist = false;
             InitializeComponent();
+            dvgReward.EditingControlShowing += dvgReward_EditingControlShowing;
         }
 
         public bool RewardsExist { get; set; }
@@ -185,6 +186,17 @@ namespace SWCharGen
         void dvgReward_CurrentCellDirtyStateChanged(object sender, EventArgs e)
         {
             dvgReward.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        /// <summary>
+        /// Mono's combo editing control never marks the cell dirty, so a pick commits as the dirty
+        /// state would. The editing control is reused, so its handler is attached once.
+        /// </summary>
+        void dvgReward_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            ComboBox cb = (ComboBox)e.Control;
+            cb.SelectionChangeCommitted -= dvgReward_CurrentCellDirtyStateChanged;
+            cb.SelectionChangeCommitted += dvgReward_CurrentCellDirtyStateChanged;
         }
 
         private void dvgReward_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -393,7 +405,9 @@ namespace SWCharGen
                 if (r.Tag != null)
                 {
                     this.currCrew = r.Tag as CharReward;
-                    Reward rw = r.Cells[0].Value as Reward;
+                    // Mono's combo cell keeps the name picked, not the reward the value member gives.
+                    Reward rw = r.Cells[0].Value as Reward ?? ((List<Reward>)((DataGridViewComboBoxColumn)dvgReward.Columns[0]).DataSource)
+                        .Find(rr => rr.Name == r.Cells[0].Value as string);
                     if (rw != null)
                     {
                         // ChangeReward runs when the reward in the grid differs from the stored

@@ -119,20 +119,22 @@ namespace SWCharGen
         /// </summary>
         protected IEnumerable<Bitmap> Equipment()
         {
-            List<CharModdableItem> items = ch.Weapons.Cast<CharModdableItem>().Concat(ch.Armor).Concat(ch.Gear).ToList();
-            if (ch.Weapons.Count > 0)
+            // The equipment as relinked; the typed lists are rebuilt from it only when the
+            // character is saved.
+            List<CharModdableItem> items = ch.AllEquipment;
+            if (items.Exists(ee => ee is CharWeapon))
             {
                 foreach (Bitmap page in PlaceTable(() => new CharCtlTalents(), (ctl, height, start) =>
                     ctl.Initialize<CharWeapon>(items, ch, tr("Weapons", "WEAPONS"), bw, height, start, false)))
                     yield return page;
             }
-            if (ch.Armor.Count > 0)
+            if (items.Exists(ee => ee is CharArmor))
             {
                 foreach (Bitmap page in PlaceTable(() => new CharCtlTalents(), (ctl, height, start) =>
                     ctl.Initialize<CharArmor>(items, ch, tr("Armor", "ARMOR"), bw, height, start, false)))
                     yield return page;
             }
-            if (ch.Gear.Count > 0)
+            if (items.Exists(ee => ee is CharGear))
             {
                 foreach (Bitmap page in PlaceTable(() => new CharCtlTalents(), (ctl, height, start) =>
                     ctl.Initialize<CharGear>(items, ch, tr("Gear", "GEAR"), bw, height, start, false)))

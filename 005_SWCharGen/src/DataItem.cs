@@ -94,6 +94,12 @@ namespace SWCharGen
         }
 
         /// <summary>
+        /// The item itself, for lists that bind their value member to the item (ValueMember "This").
+        /// </summary>
+        [XmlIgnore]
+        public DataItem This => this;
+
+        /// <summary>
         /// Runs after the item has been read from its file; derived items fill values that the
         /// XML holds in another form.
         /// </summary>
