@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -127,6 +128,74 @@ namespace SWCharGen.Tests
 
             var trees = new PrintTreeData(data) { car = data.Careers.FindByKey("MACHINIST"), SpecTrees = { "GEARWRIGHT", "TRAIL" } };
             Assert.Equal(2, PageCount(new frmPrintTrees(), "treeData", trees));
+        }
+
+        /// <summary>A sample character file, as shipped beside the library.</summary>
+        static readonly string Sample = Path.Combine(Path.GetDirectoryName(typeof(CharData).Assembly.Location), "SampleCharacters", "Sample_Kael.xml");
+
+        [Fact]
+        public void PrintLaysOutTheCharactersPages()
+        {
+            CharData data = TestEnv.Load(true);
+            using (var frm = new frmPrintCharacter())
+            {
+                TestEnv.SetField(frm, "ch", new CharListLoader(data).Load(Sample));
+                frm.Show();
+                Assert.True(frm.GeneratePages().Count(p => p != null) > 0);
+            }
+        }
+
+        /// <summary>
+        /// Runs the character dialogs example with job on a copy of the sample character, answering
+        /// the form of type T it opens; gives the character as it saved it.
+        /// </summary>
+        static Character RunExample<T>(string job, System.Action<T> answer) where T : Form
+        {
+            CharData data = TestEnv.Load(true);
+            string file = Path.Combine(TestEnv.NewFolder(), "Kael.xml");
+            File.Copy(Sample, file);
+            TestEnv.Answer<T>(() => CharDialogs.Program.Main(new[] { file, job }), answer);
+            return new CharListLoader(data).Load(file);
+        }
+
+        [Fact]
+        public void RewardChosenIsOnTheSavedCharacter()
+        {
+            Character ch = RunExample<Form>("rewards", f =>
+            {
+                var rewards = (ctlRewards)f.Controls[0];
+                var grid = rewards.Get<DataGridView>("dvgReward");
+                rewards.Press("btnRewardNew");
+                // The new row starts as the first reward; another is picked from its list, then
+                // one of its options.
+                var cb = (ComboBox)grid.EditingControl;
+                cb.SelectedIndex = cb.FindStringExact("Local Renown");
+                TestEnv.Call(cb, "OnSelectionChangeCommitted", System.EventArgs.Empty);
+                Assert.True(rewards.Get<Panel>("panRewardOptions").Visible);
+                rewards.Get<ComboBox>("cmbRewardOptions").SelectedIndex = 1;
+                f.Close();
+            });
+            Assert.Equal("RENOWN", ch.Rewards.Single().RewardKey);
+            Assert.Equal("RENOWNMECH", ch.Rewards.Single().SelectedOptions.Single().OptionKey);
+        }
+
+        [Fact]
+        public void TwoWeaponSetsAreKept()
+        {
+            Character ch = RunExample<frmTwoWeaponSets>("weapons", f =>
+            {
+                TestEnv.Answer<frmTwoWeapons>(() => f.Press("btnBaseNew"), t => t.Press("btnWeapOK"));
+                f.Press("btnWeapOK");
+            });
+            Assert.Equal("UNARMED", ch.Weapons.Single(w => w.ItemKey == "COILPISTOL").TwoWeaponSets.Single().SecondKey);
+        }
+
+        [Fact]
+        public void CraftedFortificationIsOnTheCharacter()
+        {
+            Character ch = RunExample<frmCraftItem>("fortification", f =>
+                TestEnv.Reply(() => f.Press("btnFinish"), DialogResult.No));
+            Assert.Equal("Crafted Bunker", ch.Vehicles.Single().refVehicle.Name);
         }
     }
 }
