@@ -359,7 +359,7 @@ namespace SWCharGen
             CharItemAttachment cia = citem.PurchaseAttachment(att);
             if (citem is CharWeapon)
             {
-                foreach (ItemDescInfo idi in cia.BaseMods)
+                foreach (ItemDescInfo idi in cia.AllMods)
                 {
                     ItemDescriptor id = myData.GetDescriptor(idi);
                     if (id != null && id.ChooseActiveQuality)

@@ -418,6 +418,7 @@ public class EditReports : DpiUserControl
       // The copy is added with an empty key. The row search below finds it only if AddNewReport
       // gives newrep a key; otherwise newrow stays 0 and the grid scrolls to the top.
       newrep.Key = "";
+      newrep.FileName = "";
       AddNewReport(this, newrep);
 
       repFirstTime = true;

@@ -176,15 +176,15 @@ namespace SWCharGen
                     from.Items.Remove(moditem);
                 }
 
+                from.Dirty = true;
+                to.Dirty = true;
+
                 // SetGrid leaves every row visible, so both grids must be filtered again by the
                 // current type.
                 SetGrid(fromGrid, from);
                 SetGrid(toGrid, to);
                 FilterGrid(dvgSource, currType);
                 FilterGrid(dvgDest, currType);
-
-                from.Dirty = true;
-                to.Dirty = true;
             }
         }
 

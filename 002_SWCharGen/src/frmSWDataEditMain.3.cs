@@ -20,10 +20,9 @@ namespace SWCharGen
             // button.
             var currentButton = GetCurrentButton();
 
-            // Any custom value other than Off becomes On, so a finer custom state on the old entry
-            // is not carried over. For example, an entry that is custom but not Off comes back as
-            // plain On.
-            var custom = item.Custom == DataItem.CustomType.Off ? DataItem.CustomType.Off : DataItem.CustomType.On;
+            // An added item (Custom) stays added and Off stays Off; any other custom value becomes
+            // On, so a finer custom state on the old entry is not carried over.
+            var custom = item.Custom == DataItem.CustomType.Off || item.Custom == DataItem.CustomType.Custom ? item.Custom : DataItem.CustomType.On;
 
             // Each category is tested with its own if rather than else-if. Because currentButton
             // holds a single reference, at most one branch runs unless two button fields refer to

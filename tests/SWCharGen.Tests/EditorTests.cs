@@ -247,6 +247,17 @@ namespace SWCharGen.Tests
                     f.Get<TextBox>("txtName").Text = "Forge";
                     f.Press("btnAdd");
                 });
+                // Modified and saved, it is still an added item when the editor starts again.
+                Select(main, "USERFOCUS1");
+                TestEnv.Answer<frmAddBaseFocus>(() => main.Press("btnModify"), f =>
+                {
+                    f.Get<TextBox>("txtName").Text = "Great Forge";
+                    f.Press("btnAdd");
+                });
+                main.Press("btnSave");
+            });
+            WithEditor(main =>
+            {
                 main.Press("btnMainBase");
                 Select(main, "OUTPOST");
                 TestEnv.Answer<frmAddBaseOfOperations>(() => main.Press("btnModify"), f =>

@@ -238,17 +238,31 @@ namespace SWCharGen.Tests
             CharData data = TestEnv.Load(true);
             // Sorted first, it is the row the list selects.
             var rep = new Report { Name = "Aaa Old Report", myData = data };
+            var kept = new Report { Name = "Aab Kept Report", myData = data };
             var reps = new ReportLoader(data);
             reps.Reload();
             reps.Add(rep);
+            reps.Add(kept);
             TestEnv.StopWatching(reps);
             WithMain(main =>
             {
                 main.Press("btnMainReports");
-                TestEnv.Reply(() => main.Get<Control>("editReports1").Press("btnCharRemove"), DialogResult.Yes);
+                var pane = main.Get<Control>("editReports1");
+                TestEnv.Reply(() => pane.Press("btnCharRemove"), DialogResult.Yes);
+                // A copy removed takes its own file, not the original's.
+                TestEnv.Reply(() => pane.Press("btnCharCopy"), DialogResult.No);
+                pane.Get<DataGridView>("dvgReports").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "Copy of Aab Kept Report").Selected = true;
+                TestEnv.Reply(() => pane.Press("btnCharRemove"), DialogResult.Yes);
             });
             Assert.False(System.IO.File.Exists(System.IO.Path.Combine("Reports", rep.FileName)));
-            WithMain(main => Assert.DoesNotContain("Aaa Old Report", Column(main.Get<Control>("editReports1"), "dvgReports", 0)));
+            Assert.True(System.IO.File.Exists(System.IO.Path.Combine("Reports", kept.FileName)));
+            WithMain(main =>
+            {
+                string[] names = Column(main.Get<Control>("editReports1"), "dvgReports", 0);
+                Assert.DoesNotContain("Aaa Old Report", names);
+                Assert.DoesNotContain("Copy of Aab Kept Report", names);
+                Assert.Contains("Aab Kept Report", names);
+            });
         }
 
         [Fact]
@@ -329,9 +343,34 @@ namespace SWCharGen.Tests
                     t.Get<DataGridView>("dvgDest").Rows[0].Selected = true;
                     // The whole stack goes to Tess, then the transfer is cancelled.
                     TestEnv.Answer<frmGetQuantity>(() => t.Press("btnMoveToSource"), q => q.Press("btnOK"));
+                    Assert.True(t.Get<Control>("btnTrans").Enabled);
                     t.Press("btnCancel");
                 });
                 Assert.Equal(3, items.Single().Count);
+                g.Press("btnCancel");
+            }));
+        }
+
+        [Fact]
+        public void ActiveQualityChosenForAnAttachmentIsNamedOnTheWeapon()
+        {
+            CharData data = TestEnv.Load(true);
+            Seed(data);
+            WithMain(main => WithNewGroup(main, g =>
+            {
+                var group = TestEnv.Field<Group>(g, "MyGroup");
+                group.Credits = 1000;
+                group.AllEquipment.Add(new CharWeapon { ItemKey = "SHOCKBATON", refItem = data.Weapons.FindByKey("SHOCKBATON"), Count = 1 });
+                TestEnv.Call(g, "UpdateInventory");
+                g.Press("btnMainInventory");
+                var pane = g.Get<EditEquipment>("equipEdit");
+                TestEnv.Answer<frmGetActiveQuality>(() => TestEnv.Answer<frmSellItem>(() => TestEnv.Answer<frmChooseAttachment>(() => pane.Press("btnAttach"),
+                    a => a.Press("btnChoose")), s => s.Press("btnSell")), q =>
+                {
+                    q.Get<ComboBox>("cmbActiveQuality").SelectedValue = "DISORIENT";
+                    q.Press("btnOK");
+                });
+                Assert.Contains("Tuned Power Cell[i] (1 Dazing +1 Mod)", pane.Get<SWCharGenWebBrowser>("webDesc").DisplayText);
                 g.Press("btnCancel");
             }));
         }
