@@ -265,7 +265,7 @@ public class EditReports : DpiUserControl
       OldSortOrder = SortOrder.Ascending;
     }
 
-    if (dvgReports.SelectedRows.Count > 0)
+    if (dvgReports.Rows.Count > 0)
       dvgReports.Rows.Clear();
 
     foreach (var rep in GetDisplayList())
