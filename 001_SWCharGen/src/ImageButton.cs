@@ -276,10 +276,12 @@ namespace SWCharGen
                 }
 
                 g.DrawImage(defImg, rectDraw, 0, 0, defImg.Width, defImg.Height, GraphicsUnit.Pixel, attr);
+                defImg.Dispose();
             }
 
             // The text is drawn straight onto the screen after the buffer, so it is never stored
             // in the buffer.
+            g.Dispose();
             e.Graphics.DrawImage(m_bmpOffscreen, 0, 0);
 
             Rectangle drawArea;
@@ -516,8 +518,10 @@ namespace SWCharGen
         /// </summary>
         private Color BackgroundImageColor(Image image)
         {
-            Bitmap bmp = new Bitmap(image);
-            return bmp.GetPixel(0, 0);
+            using (Bitmap bmp = new Bitmap(image))
+            {
+                return bmp.GetPixel(0, 0);
+            }
         }
 
         /// <summary>
