@@ -71,9 +71,6 @@ namespace SWCharGen
             OnPageStart(mPde);
             OnPrintDoc(mPde);
             OnPageEnd(mPde);
-            mGraphics.Dispose();
-            // Nulled so the next job's OnPageStart does not dispose it a second time.
-            mGraphics = null;
             mPde = null;
             // True when no PrintDoc handler exists or the handler set Cancel, which stops the job
             // before any page prints.
@@ -157,8 +154,11 @@ namespace SWCharGen
         /// <param name="e">A PrintDocEventArgs object containing data relating to this event.</param>
         protected void OnPageEnd(PrintDocEventArgs e)
         {
-            // Disposing the recording metafile completes it in the buffer's stream, and it cannot
-            // be reopened by Open until then.
+            // Disposing the recording Graphics completes the metafile in the buffer's stream, and
+            // it cannot be reopened by Open until then.
+            mGraphics.Dispose();
+            // Nulled so OnPageStart does not dispose it a second time.
+            mGraphics = null;
             mBuffer[mPage].Close();
         }
 
