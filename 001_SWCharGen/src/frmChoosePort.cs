@@ -271,6 +271,10 @@ namespace SWCharGen
 		private void cmbStock_DrawItem(object sender, DrawItemEventArgs e)
 		{
 			e.DrawBackground();
+			if (e.Index < 0)
+			{
+				return;
+			}
 			Bitmap bitmap = this.cmbStock.Items[e.Index] as Bitmap;
 			e.Graphics.DrawImage(bitmap, e.Bounds);
 			e.DrawFocusRectangle();
