@@ -24,6 +24,7 @@ namespace SWCharGen
         private CharTalent ctal;
         private Character myChar;
         private int maxCount;
+        private bool careerMode;
         private int ranks;
         private SkillChoice SkillChoice;
         private ChooseCareerSkills ChooseCareerSkills;
@@ -208,13 +209,13 @@ namespace SWCharGen
             }
         }
         /// <summary>
-        /// The career count wins whenever it is above zero, even if the dialog was filled in skill
-        /// mode. Otherwise a per-rank choice allows one pick per rank (ranks = 3 gives 3), and a
+        /// The career count applies when the dialog was filled in career mode. Otherwise a
+        /// per-rank choice allows one pick per rank (ranks = 3 gives 3), and a
         /// fixed choice allows SkillCount.
         /// </summary>
         private int GetRealCount()
         {
-            if (ChooseCareerSkills.SkillCount > 0)
+            if (careerMode)
                 return ChooseCareerSkills.SkillCount;
             if (SkillChoice.AddSkillsPerRank)
                 return ranks;
@@ -288,6 +289,7 @@ namespace SWCharGen
 
         private void FillGrid(bool doCareer)
         {       
+            this.careerMode = doCareer;
             this.dvgNonCareer.Rows.Clear();
 
             if (!doCareer)
