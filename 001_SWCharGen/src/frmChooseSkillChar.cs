@@ -33,7 +33,8 @@ namespace SWCharGen
             cmbSkill.SelectedIndex = -1;
             // Resetting to -1 first makes index 0 a real change, so the handler fills the
             // characteristic list for the first skill even when binding had already selected it.
-            cmbSkill.SelectedIndex = 0;
+            if (cmbSkill.Items.Count > 0)
+                cmbSkill.SelectedIndex = 0;
             OK = false;
             ShowDialog(parent);
             if (OK)
