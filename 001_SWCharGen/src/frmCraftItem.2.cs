@@ -63,8 +63,11 @@ namespace SWCharGen
                         // its discounts are zeroed for the same reason as itemTemp's.
                         assemTemp = GetAssemblyTemplate();
 
-                        assemTemp.PercentDiscount = 0;
-                        assemTemp.PercentTimeDiscount = 0;
+                        if (assemTemp != null)
+                        {
+                            assemTemp.PercentDiscount = 0;
+                            assemTemp.PercentTimeDiscount = 0;
+                        }
                     }
                     break;
                 case CraftTypeEnum.ctVehicleEngine:
@@ -108,8 +111,11 @@ namespace SWCharGen
                     break;
                 case CraftTypeEnum.ctVehicleAssembly:
                     assemTemp = GetAssemblyTemplate();
-                    assemTemp.PercentDiscount = 0;
-                    assemTemp.PercentTimeDiscount = 0;
+                    if (assemTemp != null)
+                    {
+                        assemTemp.PercentDiscount = 0;
+                        assemTemp.PercentTimeDiscount = 0;
+                    }
                     break;
             }
             SelectCustomVehicle();
