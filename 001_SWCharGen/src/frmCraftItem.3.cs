@@ -109,7 +109,7 @@ namespace SWCharGen
                 {
                     ItemDescInfo tempMod = new ItemDescInfo();
                     tempMod.Key = "MELEEDEFSUB";
-                    tempMod.Count = ci.MDefChange * ii.count;
+                    tempMod.Count = -ci.MDefChange * ii.count;
 
                     DescriptionProcessing.UpdateList(vehMods, tempMod, true, false);
                 }
@@ -118,7 +118,7 @@ namespace SWCharGen
                 {
                     ItemDescInfo tempMod = new ItemDescInfo();
                     tempMod.Key = "RANGEDEFSUB";
-                    tempMod.Count = ci.RDefChange * ii.count;
+                    tempMod.Count = -ci.RDefChange * ii.count;
 
                     DescriptionProcessing.UpdateList(vehMods, tempMod, true, false);
                 }
