@@ -153,6 +153,7 @@ namespace SWCharGen
                             }
                             else if (next > advAvail)
                             {
+                                lightAvail -= ii.imp.CostLightDark;
                                 retval.Light += ii.imp.CostLightDark;
                             }
                             else
@@ -189,6 +190,7 @@ namespace SWCharGen
                             }
                             else if (next > thrAvail)
                             {
+                                darkAvail -= Math.Abs(ii.imp.CostLightDark);
                                 retval.Dark += Math.Abs(ii.imp.CostLightDark);
                             }
                             else
@@ -609,14 +611,11 @@ namespace SWCharGen
                 switch (page)
                 {
                     case 1:
-                        LeavePage1();
-                        break;
+                        return LeavePage1();
                     case 2:
-                        LeavePage2();
-                        break;
+                        return LeavePage2();
                     case 3:
-                        LeavePage3();
-                        break;
+                        return LeavePage3();
                     default:
                         break;
                 }
@@ -810,7 +809,10 @@ namespace SWCharGen
             allTemps = new List<CraftTemplate>() { itemTemp };
             _SymbolsAvailable.Template = itemTemp;
             allAvailable = new List<SymbolCosts>() { _SymbolsAvailable };
+            CraftTypeEnum mainSaveType = currType;
+            currType = itemTemp.TempType;
             SymbolCosts myCosts = UsedSymbols;
+            currType = mainSaveType;
             myCosts.Template = itemTemp;
             allUsed = new List<SymbolCosts>() { myCosts };
             // UsedSymbols only counts improvements of currType. currType is switched to each
