@@ -228,7 +228,7 @@ namespace SWCharGen
 				}
 				while (startIndex >= 0);
 			}
-			if (enc.EncGroups.Count>0 && !showGroup)//was a page, but never yielded
+			if (addedCtls.Count > 0)//was a page, but never yielded
 			{
 				AddNotes(cury, GetBottom(bw));
 				yield return GetControlBitmap(panBackground);
@@ -319,7 +319,7 @@ namespace SWCharGen
 				}
 				while (startIndex >= 0);
 			}
-			if (enc.Rosters.Count > 0)
+			if (addedCtls.Count > 0)
 			{
 				AddNotes(cury, GetBottom(bw,true));
 				yield return GetControlBitmap(panBackground);
