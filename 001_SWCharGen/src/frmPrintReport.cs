@@ -111,6 +111,7 @@ namespace SWCharGen
                     dlg.StyleChanged += dlg_StyleChanged;
                     dlg.PageSetupChanged += dlg_PageSetupChanged;
                     myDoc.PrintPage += myDoc_PrintPage;
+                    myDoc.BeginPrint += (s, be) => { currentPage = 0; theInfo = null; };
 
                     dlg.SheetStyle = sheetStyle;
                     UseBackground = dlg.UseBackground;
@@ -276,6 +277,7 @@ namespace SWCharGen
                     if (nextItemStartIndex == theInfo.ItemStartIndex)
                     {
                         //wouldnt fit on empty page
+                        var emptyPage = theInfo.AddedCtls.Count == 1;
                         thePage = null;
                         memFull = !AddPage(ref thePage, theInfo.AddedCtls, ref theInfo.bot, bw, ctl);
                         if (memFull)
@@ -288,6 +290,12 @@ namespace SWCharGen
                         {
                             theInfo.ReportTableStartIndex = tt;
                             theInfo.CurrentPage = thePage;
+                            // An item too tall for an empty page is skipped so layout moves on.
+                            if (emptyPage && ++theInfo.ItemStartIndex >= rt.Items.Count)
+                            {
+                                theInfo.ItemStartIndex = 0;
+                                theInfo.ReportTableStartIndex = tt + 1;
+                            }
                         }
                         return theInfo;
                     }
