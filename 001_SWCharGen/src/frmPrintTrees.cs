@@ -199,9 +199,9 @@ namespace SWCharGen
           // Each ability gets its own header control, so the shared header is hidden while these
           // pages are built.
           treeHeader.Visible = false;
-          // Space is divided by the total ability count, not by abilities per page. With 1600 px
-          // available, 4 abilities and a 148 px header, each tree gets 1600/4 - 148 = 252.
-          int height = (GetBottom(bw) - currTop) / theList.Count - treeHeader.Height;
+          // Space is divided by the abilities per page, at most two. With 1600 px available, two
+          // or more abilities and a 148 px header, each tree gets 1600/2 - 148 = 652.
+          int height = (GetBottom(bw) - currTop) / (theList.Count < 2 ? theList.Count : 2) - treeHeader.Height;
           for (int count = 0; count < theList.Count; count++)
           {
             var sig = theList[count];
