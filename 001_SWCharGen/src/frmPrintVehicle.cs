@@ -101,6 +101,8 @@ namespace SWCharGen
 
         public override IEnumerable<Bitmap> GeneratePages()
         {
+            // Places the header first, as the restricted icon is set beside it.
+            SetTop(bw);
             DoDescription();
 
             foreach (Bitmap page in DoVehiclePages())
@@ -136,10 +138,10 @@ namespace SWCharGen
 
             picRestricted.SendToBack();
             picRestricted.Visible = cveh.refItem.Restricted;
-            // lblCost.Right is relative to the table, so tablayDesc.Left is added to place the
-            // icon in panBackground coordinates, 4 units right of the cost text.
+            // lblCost's position is relative to the table, so tablayDesc's Left and Top are added to
+            // place the icon in panBackground coordinates, 4 units right of the cost text.
             picRestricted.Left = tablayDesc.Left + lblCost.Right + ScaleWidth(4);
-            picRestricted.Top = lblCost.Top + (lblCost.Height - picRestricted.Height) / 2;
+            picRestricted.Top = tablayDesc.Top + lblCost.Top + (lblCost.Height - picRestricted.Height) / 2;
         }
 
         /// <summary>
