@@ -47,7 +47,8 @@ namespace SWCharGen
 				newItem.Count = 1;
 				citem.Count = 1;
 				itemList.Add(newItem);
-				newItem.Key = itemList.LastIndexOf(citem).ToString();
+				// An empty key reads back as a fresh one, so a new stack never shares the original's key.
+				newItem.Key = "";
 				return;
 			}
 
@@ -66,7 +67,7 @@ namespace SWCharGen
 					npc.Count = count;
 					citem.Count -= count;
 					itemList.Add(npc);
-					npc.Key = itemList.LastIndexOf(citem).ToString();
+					npc.Key = "";
 				}
 				else
 				{
@@ -81,7 +82,7 @@ namespace SWCharGen
 						npc.Count = newStackcount;
 						citem.Count -= newStackcount;
 						itemList.Add(npc);
-						npc.Key = itemList.LastIndexOf(citem).ToString();
+						npc.Key = "";
 					}
 				}
 			}
