@@ -395,7 +395,8 @@ namespace SWCharGen
             {
                 // This keeps the exact-type test from FilterGrid. SelectedIndex 0 shows every row
                 // of that type.
-                dr.Visible = (dr.Tag.GetType() == currType && (((CharModdableItem)dr.Tag).refItem.Categories.Exists(ss => ss == (string)cmbCat.SelectedValue) || cmbCat.SelectedIndex == 0));
+                dr.Visible = (dr.Tag.GetType() == currType && (((CharModdableItem)dr.Tag).refItem.Categories.Exists(ss => ss == (string)cmbCat.SelectedValue) || cmbCat.SelectedIndex == 0))
+                    && !(dr.Tag is CharWeapon && (((CharWeapon)dr.Tag).refWeap.Type == "Vehicle" || ((CharWeapon)dr.Tag).refWeap.Ordnance));
                 if (!dr.Visible)
                 {
                     if (dr.Selected)
