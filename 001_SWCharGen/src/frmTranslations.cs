@@ -61,6 +61,7 @@ namespace SWCharGen
 			{
 				try
 				{
+					CheckSave();
 					TranslateClass trans = TranslateClass.Load(oDlg.FileName);
 					if (trans == null)
 					{
@@ -141,6 +142,7 @@ namespace SWCharGen
 				TranslateClass newTrans = frmLangs.ChooseNewLanguage(this, -1);
 				if (newTrans != null)
 				{
+					CheckSave();
 					SetCombo(newTrans);
 				}
 			}
