@@ -67,7 +67,7 @@ namespace SWCharGen
 
             ShowDialog();
 
-            if (OK)
+            if (OK && dvgWeapons.SelectedRows.Count > 0)
             {
                 // Build return object
                 CharVehicleWeaponUpgrade cvwu = new CharVehicleWeaponUpgrade();
@@ -95,7 +95,7 @@ namespace SWCharGen
                     {
                         // Only a count above the weapon's built-in linked total adds qualities; an
                         // equal count returns none, leaving the catalog values.
-                        int diff = (int)nudLinked.Value - descInfo.Count;
+                        int diff = (int)nudLinked.Value - (descInfo.Count + 1);
                         if (diff > 0)
                         {
                             // Create a new linked weapon
