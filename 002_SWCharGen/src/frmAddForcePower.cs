@@ -133,13 +133,23 @@ namespace SWCharGen
                         {
                             ComboBox cc = c as ComboBox;
                             ForceAbility ff = cc.SelectedItem as ForceAbility;
+                            ForceAbility none = cc.Items.OfType<ForceAbility>().FirstOrDefault(
+                                delegate(ForceAbility aa) { return aa.Key == ""; });
                             cc.Items.Clear();
                             cc.Items.AddRange(newAbilities);
+                            if (none != null)
+                            {
+                                cc.Items.Insert(0, none);
+                            }
                             // Keeps each cell's current ability when the filtered list contains
-                            // it, otherwise picks the first item.
+                            // it, otherwise picks the no-ability entry.
                             if (newAbilities.Contains<ForceAbility>(ff))
                             {
                                 cc.SelectedItem = ff;
+                            }
+                            else if (none != null)
+                            {
+                                cc.SelectedItem = none;
                             }
                             else
                             {
