@@ -63,7 +63,10 @@ namespace SWCharGen
             } else
             {
                 // A new Morality defaults to Strength with the first listed weakness.
-                cmbWeak.SelectedIndex = 0;
+                if (cmbWeak.Items.Count > 0)
+                {
+                    cmbWeak.SelectedIndex = 0;
+                }
                 radStrength.Checked = true;
             }
             // Runs after the radio buttons are set, so the enabled state matches the loaded type.
@@ -84,7 +87,15 @@ namespace SWCharGen
                 if (radStrength.Checked)
                 {
                     newMor.Type = Morality.MoralityType.Strength;
-                    newMor.WeakKey = (cmbWeak.SelectedValue as Morality).Key;
+                    Morality weak = cmbWeak.SelectedValue as Morality;
+                    if (weak != null)
+                    {
+                        newMor.WeakKey = weak.Key;
+                    }
+                    else if (existingMor != null)
+                    {
+                        newMor.WeakKey = existingMor.WeakKey;
+                    }
                     //get the alternate pairs
                     foreach(DataGridViewRow row in dvgPairs.Rows)
                     {
