@@ -203,7 +203,7 @@ namespace SWCharGen
             foreach (TalentSkillChar tsc in tal.SkillChars)
             {
                 DataGridViewRow newRow = dvgSkillChar.Rows[dvgSkillChar.Rows.Add()];
-                newRow.Tag = tsc; ;
+                newRow.Tag = new TalentSkillChar() { SkillKey = tsc.SkillKey, SkillType = tsc.SkillType, CharKey = tsc.CharKey }; ;
 
                 var skillCell = ((DataGridViewComboBoxCell)newRow.Cells[0]);
                 skillCell.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
@@ -428,10 +428,13 @@ namespace SWCharGen
 
             if (chkChooseChar.Checked)
             {
-                CharacteristicChoice cc = new CharacteristicChoice();
-                cc.Bonus = Convert.ToInt32(nupChar.Value);
-                tal.CharacteristicChoices.Add(cc);
+                // Only the first choice is shown, so it is updated in place and keeps its list.
+                if (tal.CharacteristicChoices.Count == 0)
+                    tal.CharacteristicChoices.Add(new CharacteristicChoice());
+                tal.CharacteristicChoices[0].Bonus = Convert.ToInt32(nupChar.Value);
             }
+            else
+                tal.CharacteristicChoices.Clear();
             tal.AddlHP = Convert.ToInt32(nupHP.Value);
             tal.HPPerItem = Convert.ToInt32(nudHPItem.Value);
 
@@ -460,7 +463,7 @@ namespace SWCharGen
             cmbSkillType.ValueMember = "Value";
             cmbSkillType.SelectedIndex = 0;
 
-            cmbCarSkillType.DataSource = list;
+            cmbCarSkillType.DataSource = list.ToList();
             cmbCarSkillType.DisplayMember = "Display";
             cmbCarSkillType.ValueMember = "Value";
             cmbCarSkillType.SelectedIndex = 0;
