@@ -718,8 +718,16 @@ namespace SWCharGen
                     string text="";
                     string title="";
                     // GetCultureInfo throws for a name after "Lang-" that is not a known culture.
-                    // Nothing here catches it.
-                    CultureInfo ci = CultureInfo.GetCultureInfo(lang_id);
+                    // Such a name skips the language file offer.
+                    CultureInfo ci;
+                    try
+                    {
+                        ci = CultureInfo.GetCultureInfo(lang_id);
+                    }
+                    catch (ArgumentException)
+                    {
+                        return;
+                    }
                     string tll = ci.DisplayName;
                     if (!File.Exists(xfile))
                     {
