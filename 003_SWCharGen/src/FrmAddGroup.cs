@@ -679,8 +679,11 @@ namespace SWCharGen
         private void editBases1_SaveGroup(object sender, Group myGroup)
         {
             groupLoad.Add(myGroup);
+            MyGroup.GroupChanged -= new Group.GroupChangedEventHandler(MyGroup_GroupChanged);
             MyGroup = null;
             MyGroup = myGroup.Clone(groupLoad);
+            MyGroup.GroupChanged += new Group.GroupChangedEventHandler(MyGroup_GroupChanged);
+            UpdateObligations();
             MyGroup.ChangeGroup();
         }
 
