@@ -1044,7 +1044,7 @@ namespace SWCharGen
             }
             if (e.Y >= screenpt.Y + dvgCurrAdv.Height - 10)
             {
-                if (dvgCurrAdv.FirstDisplayedScrollingRowIndex < dvgCurrAdv.RowCount)
+                if (dvgCurrAdv.FirstDisplayedScrollingRowIndex < dvgCurrAdv.RowCount - 1)
                 {
                     go = true;
                     up = false;
@@ -1084,7 +1084,7 @@ namespace SWCharGen
             }
             else
             {
-                if (dvgCurrAdv.FirstDisplayedScrollingRowIndex < dvgCurrAdv.RowCount)
+                if (dvgCurrAdv.FirstDisplayedScrollingRowIndex < dvgCurrAdv.RowCount - 1)
                 {
                     dvgCurrAdv.FirstDisplayedScrollingRowIndex++;
                 }
