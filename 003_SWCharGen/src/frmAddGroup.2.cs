@@ -84,10 +84,10 @@ namespace SWCharGen
         {
             this.cmbCampaign.TextChanged -= cmbCampaign_TextChanged;
             this.txtName.TextChanged -= txtName_TextChanged;
-            this.txtBase.TextChanged += txtBase_TextChanged;
-            this.txtNotes.TextChanged += txtNotes_TextChanged;
-            this.chkUsePortrait.CheckedChanged += chkUsePortrait_CheckedChanged;
-            nudCredits.ValueChanged += nudCredits_ValueChanged;
+            this.txtBase.TextChanged -= txtBase_TextChanged;
+            this.txtNotes.TextChanged -= txtNotes_TextChanged;
+            this.chkUsePortrait.CheckedChanged -= chkUsePortrait_CheckedChanged;
+            nudCredits.ValueChanged -= nudCredits_ValueChanged;
         }
 
         private void InitDescription()
@@ -286,6 +286,10 @@ namespace SWCharGen
                 foreach (CharacterDisplay chd in this.MyGroup.Chars)
                 {
                     Character ch = this.groupLoad.AllChars.FindByKey(chd.Key);
+                    if (ch == null)
+                    {
+                        continue;
+                    }
 
                     // Reset the character duties
                     foreach (CharDuty duty in ch.Duties)
