@@ -133,6 +133,7 @@ namespace SWCharGen
 
         private void FillCombo()
         {
+            if (!asGroup) cmbStock.DrawMode = DrawMode.Normal;
             if (asVehicle)
             {
                 List<Vehicle> lV = new List<Vehicle>();
