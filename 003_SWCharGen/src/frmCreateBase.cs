@@ -135,7 +135,7 @@ namespace SWCharGen
             // Resetting to -1 first makes the handler run on the next assignment even if the index
             // is unchanged. The handler ignores -1.
             cmbType.SelectedIndex = -1;
-            Int32 iIndex = mData.BaseOfOperations.IndexOf(mData.BaseOfOperations.FindByKey(myBase.refBase.Key));
+            Int32 iIndex = qBase.IndexOf(mData.BaseOfOperations.FindByKey(myBase.refBase.Key));
             cmbType.SelectedIndex = iIndex;
             if (baseKey.Length > 0)
                 cmbType.Enabled = false;
