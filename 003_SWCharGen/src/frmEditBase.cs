@@ -408,6 +408,7 @@ namespace SWCharGen
             txtNotes.Text = myBase.Description;
             // The list is bound before SelectedIndexChanged is hooked up. The binding's default
             // selection therefore cannot overwrite the base's career skill with the first entry.
+            cmbCareer.SelectedIndexChanged -= cmbCareer_SelectedIndexChanged;
             cmbCareer.DataSource = myBase.AvailableCareerSkills;
             cmbCareer.DisplayMember = "Name";
             cmbCareer.ValueMember = "Key";
