@@ -162,7 +162,14 @@ namespace SWCharGenLauncher
          {
             // Resolves relative text against the install folder, e.g. "C:\App\" + "Data" gives
             // "C:\App\Data".
-            selectedPath = Path.GetFullPath( Path.Combine( AppDomain.CurrentDomain.BaseDirectory, txtPath.Text ) );
+            try
+            {
+               selectedPath = Path.GetFullPath( Path.Combine( AppDomain.CurrentDomain.BaseDirectory, txtPath.Text ) );
+            }
+            catch ( Exception ) //Malformed text is an invalid path, so fall back to the install folder
+            {
+               selectedPath = AppDomain.CurrentDomain.BaseDirectory;
+            }
          }
          // Tests the raw text, so an existing rooted path is offered as typed.
          if ( Directory.Exists( txtPath.Text ) )
