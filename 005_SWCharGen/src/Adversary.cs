@@ -462,17 +462,11 @@ namespace SWCharGen
             // The typed lists are refreshed from AllEquipment because only they are serialised;
             // AllEquipment is ignored by the serializer.
             ParseAllEquipment();
-            try
-            {
-                FileStream fs = new FileStream(filePath, FileMode.Create);
-                XmlSerializer x = new XmlSerializer(typeof(Adversary), new XmlRootAttribute("Adversary"));
-                x.Serialize(fs, this);
-                fs.Close();
-                Dirty = false;
-            }
-            catch
-            {
-            }
+            FileStream fs = new FileStream(filePath, FileMode.Create);
+            XmlSerializer x = new XmlSerializer(typeof(Adversary), new XmlRootAttribute("Adversary"));
+            x.Serialize(fs, this);
+            fs.Close();
+            Dirty = false;
         }
 
         internal void ParseAllEquipment()
