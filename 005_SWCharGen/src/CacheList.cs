@@ -248,6 +248,9 @@ namespace SWCharGen
                                 SqlCeCommand delCmd = new SqlCeCommand("DELETE FROM [" + table + "] WHERE ([Key] NOT IN (" +
                                     delItemString + ")) OR (LastWrite IS NULL)", sqlConnection);
                                 delCmd.ExecuteNonQuery();
+                                delCmd = new SqlCeCommand("DELETE FROM [" + table + "Disp] WHERE [Key] NOT IN (SELECT [Key] FROM [" +
+                                    table + "])", sqlConnection);
+                                delCmd.ExecuteNonQuery();
                             }
                             catch { }
                         }
@@ -256,6 +259,8 @@ namespace SWCharGen
                             try
                             {
                                 SqlCeCommand delCmd = new SqlCeCommand("DELETE FROM [" + table + "]", sqlConnection);
+                                delCmd.ExecuteNonQuery();
+                                delCmd = new SqlCeCommand("DELETE FROM [" + table + "Disp]", sqlConnection);
                                 delCmd.ExecuteNonQuery();
                             }
                             catch { }
@@ -1128,9 +1133,8 @@ namespace SWCharGen
             try
             {
                 item.FileName = item.FileName;
-                // The bytes are taken before FileName and LastChanged change below, so the stored
-                // image holds the values the item had on entry.
-                byte[] data = GetItemData(item);
+                // The bytes are taken after FileName and LastChanged change below, so the stored
+                // image holds the values assigned by Save.
                 DateTime lastwrite = item.LastChanged;
                 if (ItemExists(item.Key))
                     doUpdate = true;
@@ -1145,6 +1149,7 @@ namespace SWCharGen
                 else
                     lastwrite = DateTime.Now;
 
+                byte[] data = GetItemData(item);
                 AddDataToDB(data, item.Key, lastwrite, doUpdate);
                 AddToCache(item);
                 AddToDisplay(item);
