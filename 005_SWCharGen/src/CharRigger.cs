@@ -88,7 +88,7 @@ namespace SWCharGen
 				if (r.SilhouetteBase > 0)
 					baseSil = r.SilhouetteBase;
 				if (r.SilhouetteAdd > 0)
-					bonusSil += r.SilhouetteAdd * ct.Ranks;
+					bonusSil += r.SilhouetteAdd * (ct.Ranks > 0 ? ct.Ranks : 1);
 				if (r.ChooseVehicle)
 					custRigger.ChooseVehicle = true;
 				if (r.ChooseWeapon)
@@ -135,7 +135,7 @@ namespace SWCharGen
 				}
 			}
 			MaxSilhouette = baseSil + bonusSil;
-			if (CheckGrLoad() && custRigger.ChooseVehicle)
+			if (CheckGrLoad())
 			{
 				string priorKey = VehicleKey;
 				// A signature vehicle that is missing or too large is cleared, and
