@@ -328,18 +328,12 @@ namespace SWCharGen
             // Edits are made through AllEquipment, so the typed lists that get serialized must be
             // rebuilt first.
             ParseAllEquipment();
-            // Any failure is swallowed. Dirty is cleared only after a successful write.
-            try
-            {
-                FileStream myFileStream = new FileStream(filePath, FileMode.Create);
-                XmlSerializer xs = new XmlSerializer(typeof(CharVehicle), new XmlRootAttribute("CharVehicle"));
-                xs.Serialize(myFileStream, this);
-                myFileStream.Close();
-                this.Dirty = false;
-            }
-            catch
-            {
-            }
+            // Any failure is passed on to the caller. Dirty is cleared only after a successful write.
+            FileStream myFileStream = new FileStream(filePath, FileMode.Create);
+            XmlSerializer xs = new XmlSerializer(typeof(CharVehicle), new XmlRootAttribute("CharVehicle"));
+            xs.Serialize(myFileStream, this);
+            myFileStream.Close();
+            this.Dirty = false;
         }
 
         /// <summary>
