@@ -129,14 +129,13 @@ namespace SWCharGen
                 if (idi.Key == "CRITSUB")
                     crit -= idi.Count;
             }
-            // Base mods move crit by exactly 1 each and ignore their Count, unlike attachment
-            // descriptors.
+            // Base mods move crit by their mod count, where a Count of 0 counts as 1.
             foreach (ItemDescInfo idi in refItem.BaseMods)
             {
                 if (idi.Key == "CRITADD")
-                    crit += 1;
+                    crit += GetModCount(idi);
                 if (idi.Key == "CRITSUB")
-                    crit -= 1;
+                    crit -= GetModCount(idi);
             }
             // Also use info from Talents
             if (talents != null)
