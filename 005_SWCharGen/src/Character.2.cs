@@ -193,10 +193,11 @@ namespace SWCharGen
                     continue;
                 foreach (ItemDescInfo id in si.ChangeWeapon.AddQualities)
                 {
-                    // count is computed but not used; the clone keeps the count from the
-                    // definition.
+                    // With UseForceRating the count equals the character's final Force Rating
+                    // rank instead of the count from the definition.
                     int count = id.UseForceRating ? Attributes.ForceRating.FinalRank : id.Count;
                     ItemDescInfo newQual = id.Clone();
+                    newQual.Count = count;
                     ItemDescInfo prevID = qualList.Find(ii => ii.Key == id.Key);
                     if (prevID == null)
                         qualList.Add(newQual);
@@ -848,8 +849,9 @@ namespace SWCharGen
             }
             else
             {   // Doesn't have HP, it's stackable
-                // The search compares the stack Key, which is an index string, with the item key.
-                cgr = Gear.Find(gg => gg.Key == gear.Key);
+                // The search compares each stack's ItemKey with the item key; custom gear has no
+                // key and always gets a new entry.
+                cgr = Gear.Find(gg => !string.IsNullOrEmpty(gear.Key) && gg.ItemKey == gear.Key);
                 if (cgr == null) // Not found
                 {
                     cgr = new CharGear();
