@@ -246,10 +246,13 @@ namespace SWCharGen
                         }
                     }
                 }
-                // If no listed specialization qualifies, spec is still null here and this line
-                // throws.
-                Career.StartingSpecKey = spec.Key;
-                Career.refStartingSpec = spec;
+                // If no listed specialization qualifies, spec is still null here and the starting
+                // spec is left unset.
+                if (spec != null)
+                {
+                    Career.StartingSpecKey = spec.Key;
+                    Career.refStartingSpec = spec;
+                }
                 this.Career.CareerSkills.Clear();
                 this.Career.CareerSpecSkills.Clear();
                 Recalc(ChangeEnum.Career, true);
@@ -475,11 +478,13 @@ namespace SWCharGen
             {
                 CSPEC.isStartingSpec = startingSpec;
                 CSPEC.refSpec = spec;
-                // These lines set the starting spec even when startingSpec is false, so re-adding
-                // an owned spec makes it the starting one in the career record; its flag says
-                // otherwise until UpdateAllSpecializations runs.
-                Career.StartingSpecKey = CSPEC.refSpec.Key;
-                Career.refStartingSpec = CSPEC.refSpec;
+                // The career record only takes this spec as the starting one when startingSpec
+                // is set.
+                if (startingSpec)
+                {
+                    Career.StartingSpecKey = CSPEC.refSpec.Key;
+                    Career.refStartingSpec = CSPEC.refSpec;
+                }
                 if (specChanged)
                 {
                     Recalc(ChangeEnum.Specialization, true);
