@@ -502,7 +502,11 @@ namespace SWCharGen
 								else
 								{
 									if (!idc.IsBoolean && idi.Count > idi1.Count)
-										idi1.Count = idi.Count;
+									{
+										ItemDescInfo idi2 = w2.Qualities.Find(ii => ii.Key == idi.Key);
+										if (idi2 != null)
+											idi2.Count = idi.Count;
+									}
 								}
 							}
 					}
