@@ -2830,18 +2830,18 @@ namespace SWCharGen
                 desc += "[FORCE]";
             }
             // Force pips are written only when the pool has force dice. Each pip loop counts
-            // ForceCount plus its own extra.
+            // the skill's own pips of that kind plus its own extra.
             if (csk.ForceCount + forceAddl > 0)
             {
-                for (int i = 0; i < csk.ForceCount + FPAddl; i++)
+                for (int i = 0; i < csk.ForcePip + FPAddl; i++)
                 {
                     desc += "[FP]";
                 }
-                for (int i = 0; i < csk.ForceCount + lightFPAddl; i++)
+                for (int i = 0; i < csk.ForcePipLight + lightFPAddl; i++)
                 {
                     desc += "[LI]";
                 }
-                for (int i = 0; i < csk.ForceCount + darkFPAddl; i++)
+                for (int i = 0; i < csk.ForcePipDark + darkFPAddl; i++)
                 {
                     desc += "[DA]";
                 }
