@@ -60,7 +60,7 @@ namespace SWCharGen
 
         /// <summary>
         /// Every font is queued first so the largest size is known, then one shared unmanaged
-        /// buffer is allocated, reused for each font, and freed once all fonts are added.
+        /// buffer is allocated and freed once all fonts are added; each font gets its own block.
         /// </summary>
         static EmbeddedFonts()
         {
@@ -154,8 +154,7 @@ namespace SWCharGen
         }
 
         /// <summary>
-        /// Zeroes the whole buffer before each font is copied in, so no bytes of a larger earlier
-        /// font remain past the end of a smaller one.
+        /// Zeroes the whole shared buffer before each font is added.
         /// </summary>
         private static void InitializeFontBuffer()
         {
@@ -184,9 +183,11 @@ namespace SWCharGen
             {
                 InitializeFontBuffer();
                 //Copy the private font to a unmanaged memory pointer
-                Marshal.Copy(font, 0, fontBuffer, font.Length);
+                // Each font gets its own block, kept for the collection's lifetime.
+                IntPtr fontPtr = Marshal.AllocHGlobal(font.Length);
+                Marshal.Copy(font, 0, fontPtr, font.Length);
                 //Add the font to the PrivateFontCollection
-                myFonts.AddMemoryFont(fontBuffer, font.Length);
+                myFonts.AddMemoryFont(fontPtr, font.Length);
             }
             catch (Exception ex)
             {
