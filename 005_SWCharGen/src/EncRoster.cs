@@ -126,7 +126,7 @@ namespace SWCharGen
                 // on the position key alone.
                 if (this.refVehPos.ForWeapon)
                 {
-                    if (!Weapon.Equals(calcObj))
+                    if (!object.Equals(Weapon, calcObj.Weapon))
                         return false;
 
                     if (this.VehWeaponIndex != calcObj.VehWeaponIndex)
