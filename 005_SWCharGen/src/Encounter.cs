@@ -166,15 +166,20 @@ namespace SWCharGen
 
         public void Save(string filePath)
         {
+            FileStream xmlstr = null;
             try
             {
-                FileStream xmlstr = new FileStream(filePath, FileMode.Create);
+                xmlstr = new FileStream(filePath, FileMode.Create);
                 XmlSerializer mySerializer = new XmlSerializer(typeof(Encounter), new XmlRootAttribute("Encounter"));
                 mySerializer.Serialize(xmlstr, this);
                 xmlstr.Close();
                 this.Dirty = false;
             }
-            catch { }
+            catch
+            {
+                if (xmlstr != null) xmlstr.Close();
+                throw;
+            }
         }
 
         public Encounter Load()
@@ -203,10 +208,11 @@ namespace SWCharGen
         private Encounter RealLoad(string filePath)
         {
             Encounter enc;
+            FileStream xmlstr = null;
 
             try
             {
-                FileStream xmlstr = new FileStream(filePath, FileMode.Open);
+                xmlstr = new FileStream(filePath, FileMode.Open);
                 XmlTextReader xmlReader = new XmlTextReader(xmlstr);
                 xmlReader.Normalization = false;
                 // No resolver, so external resources named in the file are not fetched while
@@ -219,6 +225,7 @@ namespace SWCharGen
             }
             catch
             {
+                if (xmlstr != null) xmlstr.Close();
                 return null;
             }
 
