@@ -49,6 +49,7 @@ namespace SWCharGen
         }
 
         [DefaultValue(false)]
+        [XmlIgnore()]
         public bool FreeFR { 
             get 
             {
@@ -60,7 +61,16 @@ namespace SWCharGen
             }
         }
 
+        [DefaultValue(false)]
+        [XmlElement("FreeFR")]
+        public bool StoredFreeFR
+        {
+            get { return _FreeFR;  }
+            set { _FreeFR = value; }
+        }
+
         [DefaultValue(0)]
+        [XmlIgnore()]
         public int FreeFRCount
         { 
             get
@@ -82,7 +92,16 @@ namespace SWCharGen
             }
         }
 
+        [DefaultValue(0)]
+        [XmlElement("FreeFRCount")]
+        public int StoredFreeFRCount
+        {
+            get { return _FreeFR ? (_FreeFRCount == 0 ? 1 : _FreeFRCount) : 0;  }
+            set { _FreeFRCount = value; }
+        }
+
         [DefaultValue(false)]
+        [XmlIgnore()]
         public bool TalentCharWound
         {
             get { return UseGrants && _TalentCharWound;  }
@@ -90,9 +109,26 @@ namespace SWCharGen
         }
 
         [DefaultValue(false)]
+        [XmlElement("TalentCharWound")]
+        public bool StoredTalentCharWound
+        {
+            get { return _TalentCharWound;  }
+            set { _TalentCharWound = value; }
+        }
+
+        [DefaultValue(false)]
+        [XmlIgnore()]
         public bool TalentCharStrain
         {
             get { return UseGrants && _TalentCharStrain;  }
+            set { _TalentCharStrain = value; }
+        }
+
+        [DefaultValue(false)]
+        [XmlElement("TalentCharStrain")]
+        public bool StoredTalentCharStrain
+        {
+            get { return _TalentCharStrain;  }
             set { _TalentCharStrain = value; }
         }
 
@@ -109,6 +145,7 @@ namespace SWCharGen
 
         private int _maxDefense = 4;
         [DefaultValue(4)]
+        [XmlIgnore()]
         public int MaxDefense
         {
             get
@@ -124,6 +161,14 @@ namespace SWCharGen
             {
                 _maxDefense = value;
             }
+        }
+
+        [DefaultValue(4)]
+        [XmlElement("MaxDefense")]
+        public int StoredMaxDefense
+        {
+            get { return _maxDefense;  }
+            set { _maxDefense = value; }
         }
 
         public GMGrants()
