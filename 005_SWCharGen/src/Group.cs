@@ -743,7 +743,7 @@ namespace SWCharGen
 
         /// <summary>
         /// The typed lists are refilled from AllEquipment before writing, and base totals are
-        /// recalculated. Any error is swallowed, leaving Dirty set; if the serializer throws, the
+        /// recalculated. Any error is passed on to the caller, leaving Dirty set; if the serializer throws, the
         /// stream is not closed.
         /// </summary>
         public void Save(string filePath)
@@ -753,17 +753,11 @@ namespace SWCharGen
             foreach (CharBase cb in Bases)
                 cb.ReCalc();
 
-            try
-            {
-                var fs = new System.IO.FileStream(filePath, System.IO.FileMode.Create);
-                var ser = new System.Xml.Serialization.XmlSerializer(typeof(Group), new System.Xml.Serialization.XmlRootAttribute("Group"));
-                ser.Serialize(fs, this);
-                fs.Close();
-                Dirty = false;
-            }
-            catch
-            {
-            }
+            var fs = new System.IO.FileStream(filePath, System.IO.FileMode.Create);
+            var ser = new System.Xml.Serialization.XmlSerializer(typeof(Group), new System.Xml.Serialization.XmlRootAttribute("Group"));
+            ser.Serialize(fs, this);
+            fs.Close();
+            Dirty = false;
         }
 
         /// <summary>
