@@ -9,8 +9,7 @@ namespace SWCharGen
     {
         /// <summary>
         /// Writes one PNG-backed icon, scaling the image to fit within size while keeping its
-        /// aspect ratio. OpenOrCreate does not truncate, so a longer existing file keeps its tail
-        /// bytes.
+        /// aspect ratio. An existing file at iconPath is replaced.
         /// </summary>
         public static bool SaveImageToIcon(Image img, string iconPath, int size)
         {
@@ -18,7 +17,7 @@ namespace SWCharGen
             img.Save(pngStream, ImageFormat.Png);
             pngStream.Seek(0, SeekOrigin.Begin);
 
-            var iconStream = new FileStream(iconPath, FileMode.OpenOrCreate);
+            var iconStream = new FileStream(iconPath, FileMode.Create);
             bool result = ConvertToIcon(pngStream, iconStream, size, true);
 
             pngStream.Close();
@@ -30,7 +29,7 @@ namespace SWCharGen
 
         public static bool SaveImagesToIcon(Image[] imgs, string iconPath)
         {
-            var iconStream = new FileStream(iconPath, FileMode.OpenOrCreate);
+            var iconStream = new FileStream(iconPath, FileMode.Create);
             bool result = ConvertToIcon(imgs, iconStream);
 
             iconStream.Close();
@@ -218,7 +217,7 @@ namespace SWCharGen
         {
             using (var inputStream = new FileStream(inputPath, FileMode.Open))
             {
-                using (var outputStream = new FileStream(outputPath, FileMode.OpenOrCreate))
+                using (var outputStream = new FileStream(outputPath, FileMode.Create))
                 {
                     return ConvertToIcon(inputStream, outputStream, size, preserveAspectRatio);
                 }
