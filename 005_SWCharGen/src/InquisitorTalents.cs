@@ -21,17 +21,12 @@ namespace SWCharGen
 
         public void Save(string filePath)
         {
-            try
-            {
-                var fs = new FileStream(filePath, FileMode.Create);
-                XmlRootAttribute xRoot = new XmlRootAttribute();
-                xRoot.ElementName = "InquisitorTalents";
-                XmlSerializer xCharacterSerializer = new XmlSerializer(typeof(InquisitorTalents), xRoot);
-                xCharacterSerializer.Serialize(fs, this);
-                fs.Close();
-            }
-            catch
-            { }
+            var fs = new FileStream(filePath, FileMode.Create);
+            XmlRootAttribute xRoot = new XmlRootAttribute();
+            xRoot.ElementName = "InquisitorTalents";
+            XmlSerializer xCharacterSerializer = new XmlSerializer(typeof(InquisitorTalents), xRoot);
+            xCharacterSerializer.Serialize(fs, this);
+            fs.Close();
         }
 
         /// <summary>
