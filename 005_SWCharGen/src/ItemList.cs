@@ -29,20 +29,17 @@ namespace SWCharGen
 
         /// <summary>
         /// Overwrites or creates the file, with the root element named after the runtime type. Any
-        /// failure is swallowed, and a stream left open by an exception is not closed.
+        /// failure is passed to the caller, and the file is only opened once serialization has succeeded.
         /// </summary>
         public void Save(string filePath)
         {
-            try
+            XmlSerializer mySerializer = new
+                XmlSerializer(GetType(), new XmlRootAttribute(GetType().Name));
+            MemoryStream buffer = new MemoryStream();
+            mySerializer.Serialize(buffer, this);
+            using (Stream myFileStream = new FileStream(filePath, FileMode.Create))
             {
-                Stream myFileStream = new FileStream(filePath, FileMode.Create);
-                XmlSerializer mySerializer = new
-                    XmlSerializer(GetType(), new XmlRootAttribute(GetType().Name));
-                mySerializer.Serialize(myFileStream, this);
-                myFileStream.Close();
-            }
-            catch
-            {
+                buffer.WriteTo(myFileStream);
             }
         }
 
