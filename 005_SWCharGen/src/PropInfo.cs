@@ -98,10 +98,10 @@ namespace SWCharGen
             if (cInfo.IsEnumerable || typeof(System.Collections.IEnumerable).IsAssignableFrom(item.GetType()))
             {
                 var lResult = new List<object>();
-                // The "as" cast gives null for collections of value types, such as List<int>.
-                var eItem = newItem as IEnumerable<object>;
-                // An empty collection gives null rather than an empty list.
-                if (eItem.Count() == 0)
+                // Collections of value types, such as List<int>, are read through the non-generic interface.
+                var eItem = newItem is System.Collections.IEnumerable ? ((System.Collections.IEnumerable)newItem).Cast<object>() : null;
+                // A missing or empty collection gives null rather than an empty list.
+                if (eItem == null || eItem.Count() == 0)
                     return null;
 
                 foreach (var subItem in eItem)
@@ -210,7 +210,7 @@ namespace SWCharGen
         }
 
         /// <summary>
-        /// Checks the parent's base type name first, then continues up through pi.Parent.
+        /// Checks the parent's base type name first, then continues up through parent.Parent.
         /// </summary>
         private static bool IsCircularReference(PropInfo pi, PropInfo parent)
         {
@@ -218,7 +218,7 @@ namespace SWCharGen
                 return false;
             if (parent.BaseTypeName == pi.BaseTypeName)
                 return true;
-            return IsCircularReference(pi, pi.Parent);
+            return IsCircularReference(pi, parent.Parent);
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace SWCharGen
                             typeof(UInt32), typeof(UInt64) };
             var ptype = info.PropertyType;
             var result = ptype.Name;
-            if (ptype == typeof(Array) || (ptype.IsGenericType && (ptype.GetGenericTypeDefinition() == typeof(System.Collections.Generic.List<>) ||
+            if (typeof(Array).IsAssignableFrom(ptype) || (ptype.IsGenericType && (ptype.GetGenericTypeDefinition() == typeof(System.Collections.Generic.List<>) ||
                  ptype.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IList<>) ||
                  ptype.GetGenericTypeDefinition() == typeof(System.Collections.ObjectModel.Collection<>) ||
                  ptype.GetGenericTypeDefinition() == typeof(System.Collections.Generic.ICollection<>) ||
@@ -250,9 +250,10 @@ namespace SWCharGen
             {
                 IsGenericList = true;
                 // Writes List<Weapon> as "List of Weapon".
-                result = ptype.GetGenericTypeDefinition().Name.Split("`".ToCharArray())[0] + " of " +
-                    String.Join(",", ptype.GetGenericArguments().ToList().ConvertAll(ss => ss.Name));
-                GenericTypes = info.PropertyType.GetGenericArguments().ToList().FindAll((gt) => !gt.IsSealed);
+                var elementTypes = ptype.IsArray ? new List<Type> { ptype.GetElementType() } : ptype.GetGenericArguments().ToList();
+                result = (ptype.IsGenericType ? ptype.GetGenericTypeDefinition().Name.Split("`".ToCharArray())[0] : "Array") + " of " +
+                    String.Join(",", elementTypes.ConvertAll(ss => ss.Name));
+                GenericTypes = elementTypes.FindAll((gt) => !gt.IsSealed);
             }
             else if (primTypes.Any((tt) => tt.IsAssignableFrom(ptype)))
             {
