@@ -139,6 +139,8 @@ namespace SWCharGen
             bool retval = true;
             if (this.SilhLow != -1 && veh.Silhouette < this.SilhLow) retval = false;
             if (this.SilhHigh != -1 && veh.Silhouette > this.SilhHigh) retval = false;
+            if (this.SpeedLow != -1 && veh.Speed < this.SpeedLow) retval = false;
+            if (this.SpeedHigh != -1 && veh.Speed > this.SpeedHigh) retval = false;
             if (this.RequiresSpeed && veh.Speed == 0) retval = false;
             if (this.VehicleOnly && veh.VehicleType != VehicleTypeEnum.vtVehicle) retval = false;
             return (retval);
