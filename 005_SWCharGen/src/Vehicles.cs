@@ -98,8 +98,7 @@ namespace SWCharGen
       EncumbranceCapacity = 0;
       Passengers = 0;
       Consumables = "";
-      // Silhouette starts at 2 though its DefaultValue is 0, so a written 0 is omitted and reloads
-      // as 2.
+      // Silhouette starts at 2, matching its DefaultValue, so a 0 is written and reloads as 0.
       Silhouette = 2;
       Speed = 0;
       Handling = 0;
@@ -198,7 +197,7 @@ namespace SWCharGen
     [DefaultValue("")]
     public string Consumables { get; set; }
 
-    [DefaultValue(0)]
+    [DefaultValue(2)]
     public int Silhouette{ get; set; }
 
     [DefaultValue(0)]
