@@ -227,6 +227,10 @@ namespace SWCharGen.Tests
             {
                 var reports = main.Get<Control>("editReports1");
                 Assert.Equal(new[] { "Cheap Weapons" }, Column(reports, "dvgReports", 0));
+                // Listed again with no row selected, it is still listed once.
+                reports.Get<DataGridView>("dvgReports").ClearSelection();
+                TestEnv.Call(reports, "cmbCollections_SelectedIndexChanged", null, System.EventArgs.Empty);
+                Assert.Equal(new[] { "Cheap Weapons" }, Column(reports, "dvgReports", 0));
                 Report rep = TestEnv.Field<ReportLoader>(main, "RepLoad").FindByKey(reports.Get<DataGridView>("dvgReports").Rows[0].Tag as string);
                 Assert.Equal("Price LessThan 500", rep.Filter);
             });
