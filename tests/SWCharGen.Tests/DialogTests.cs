@@ -121,6 +121,8 @@ namespace SWCharGen.Tests
             enc.AddGroup(advs.FindByKey(advs.DisplayList[0].Key), false, false);
             var parms = new SelectCharParams();
             Assert.True(PageCount(new frmPrintEnc(), "enc", enc, "parms", parms) > 0);
+            // Notes with no group still get their page.
+            Assert.Equal(1, PageCount(new frmPrintEnc(), "enc", new Encounter(data, advs) { Name = "Briefing", Notes = "Meet at the docks." }, "parms", parms));
 
             var gr = new Group(data) { Name = "Crew" };
             gr.AddOrReplaceChar(groups.AllChars.DisplayList[0]);
