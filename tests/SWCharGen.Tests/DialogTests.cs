@@ -167,6 +167,27 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
+        public void ReportRowTallerThanAPageDoesNotStopTheReport()
+        {
+            CharData data = TestEnv.Load();
+            // A name that wraps past the foot of an empty page.
+            data.Weapons.FindByKey("KNUCKLES").Name = string.Join(" ", Enumerable.Repeat("Spiked", 20000));
+            var rep = new Report { myData = data, ReportCollections = { new ReportCollection { CollectionName = "Weapons" } },
+                Columns = { new ReportColumn { Property = "Name" } } };
+            rep.Relink();
+            using (var frm = new frmPrintReport())
+            {
+                TestEnv.SetField(frm, "rep", rep);
+                frm.Show();
+                var info = System.Activator.CreateInstance(typeof(frmPrintReport).GetNestedType("PageInfo", System.Reflection.BindingFlags.NonPublic), rep);
+                var finished = info.GetType().GetField("Finished");
+                for (int sheets = 0; sheets < 10 && !(bool)finished.GetValue(info); sheets++)
+                    TestEnv.Call(frm, "GenerateReportSheet", info);
+                Assert.True((bool)finished.GetValue(info));
+            }
+        }
+
+        [Fact]
         public void ForcePowerBoxesShowTheirOwnCosts()
         {
             var pwr = new ForcePower { AbilityRows = { new AbilityRow { Abilities = { "KINESISRANGE", "EMPATHYDEPTH" }, Costs = { 5, 10 } } } };
