@@ -29,6 +29,25 @@ namespace SWCharGen.Tests
             }
         }
 
+        [Fact]
+        public void ChosenSkillModeKeepsItsOwnLimit()
+        {
+            CharData data = TestEnv.Load();
+            var choice = new SkillChoice { SkillCount = 1, SkillList = { "PILOTSP", "PILOTPL", "MECH" } };
+            var career = new ChooseCareerSkills { SkillCount = 3 };
+            using (var frm = new frmChooseSkill())
+            {
+                // The career choice of three is not the one asked for, so the second click is refused.
+                List<string> picked = TestEnv.Answer<frmChooseSkill, List<string>>(() => frm.ChooseSkill(data, null, choice, career, forceSkill: true), f =>
+                {
+                    TestEnv.Call(f, "dvgNonCareer_CellClick", null, new DataGridViewCellEventArgs(0, 2));
+                    TestEnv.Call(f, "dvgNonCareer_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+                    f.Press("btnChoose");
+                });
+                Assert.Equal(new[] { "PILOTSP" }, picked);
+            }
+        }
+
         /// <summary>The rows frmPrintReport lays out for a report, table by table.</summary>
         static List<string> ReportRows(CharData data, string filter)
         {
