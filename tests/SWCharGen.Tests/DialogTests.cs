@@ -48,6 +48,16 @@ namespace SWCharGen.Tests
             }
         }
 
+        [Fact]
+        public void ChooseSkillCharOpensWithNoSkillToOffer()
+        {
+            CharData data = TestEnv.Load();
+            var ch = new Character(data);
+            ch.NewCharacter();
+            using (var frm = new frmChooseSkillChar())
+                Assert.False(TestEnv.Answer<frmChooseSkillChar, bool>(() => frm.ChooseSkillChar(ch, data, null), f => f.Press("btnCancel")));
+        }
+
         /// <summary>The rows frmPrintReport lays out for a report, table by table.</summary>
         static List<string> ReportRows(CharData data, string filter)
         {
