@@ -58,6 +58,18 @@ namespace SWCharGen.Tests
                 Assert.False(TestEnv.Answer<frmChooseSkillChar, bool>(() => frm.ChooseSkillChar(ch, data, null), f => f.Press("btnCancel")));
         }
 
+        [Fact]
+        public void SplitStackGivesTheNewStackItsOwnKey()
+        {
+            CharData data = TestEnv.Load();
+            var kit = new CharGear { ItemKey = "MEDKIT", refItem = data.Gear.FindByKey("MEDKIT"), Count = 2 };
+            var items = new List<CharModdableItem> { kit };
+            // A stack of two splits without asking.
+            using (var frm = new frmSplitStack())
+                frm.SplitStack(kit, items, null);
+            Assert.Equal(2, items.Select(i => i.Key).Distinct().Count());
+        }
+
         /// <summary>The rows frmPrintReport lays out for a report, table by table.</summary>
         static List<string> ReportRows(CharData data, string filter)
         {
