@@ -137,6 +137,21 @@ namespace SWCharGen.Tests
             Assert.Contains(crafter.Schematics, s => s.TemplateKey == "TMPVEST");
         }
 
+        [Fact]
+        public void CraftedVehicleLosesTheDefenseItsImprovementTakes()
+        {
+            // The defense losses are gathered as descriptors, which the sample data does not hold.
+            CharData data = TestEnv.Load();
+            data.ItemDescriptors.AddRange(new[] { new ItemDescriptor { Key = "MELEEDEFSUB" }, new ItemDescriptor { Key = "RANGEDEFSUB" } });
+            var veh = new Vehicle { DefMelee = 2, DefRanged = 2 };
+            using (var frm = new frmCraftItem())
+            {
+                TestEnv.Field<List<ImprovementInfo>>(frm, "currImps").Add(new ImprovementInfo(new CraftImprovement { MDefChange = -1, RDefChange = -1 }, 1));
+                TestEnv.Call(frm, "AddToVehicle", veh);
+            }
+            Assert.Equal(new[] { 1, 1 }, new[] { veh.DefMelee, veh.DefRanged });
+        }
+
         /// <summary>The pages a print form lays out, as its print method sets it up.</summary>
         static int PageCount(PrintForm frm, params object[] fields)
         {
