@@ -152,6 +152,21 @@ namespace SWCharGen.Tests
             Assert.Equal(new[] { 1, 1 }, new[] { veh.DefMelee, veh.DefRanged });
         }
 
+        [Fact]
+        public void CraftingPaysWithTriumphOnceTheLightIsSpent()
+        {
+            using (var frm = new frmCraftItem())
+            {
+                TestEnv.Field<SymbolCosts>(frm, "_SymbolsAvailable").Light = 2;
+                TestEnv.SetField(frm, "currType", CraftTypeEnum.ctRanged);
+                var imp = new CraftImprovement { TempType = CraftTypeEnum.ctRanged, CostAdvThr = 1, CostLightDark = 1, CostTriDes = 1 };
+                TestEnv.Field<List<ImprovementInfo>>(frm, "currImps").Add(new ImprovementInfo(imp, 3));
+                var used = (SymbolCosts)typeof(frmCraftItem).GetProperty("UsedSymbols", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(frm);
+                // Two units take the two Light, the third a Triumph.
+                Assert.Equal(new[] { 2, 1 }, new[] { used.Light, used.Triumph });
+            }
+        }
+
         /// <summary>The pages a print form lays out, as its print method sets it up.</summary>
         static int PageCount(PrintForm frm, params object[] fields)
         {
