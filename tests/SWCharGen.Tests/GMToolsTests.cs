@@ -318,6 +318,31 @@ namespace SWCharGen.Tests
             });
         }
 
+        [Fact]
+        public void DragToTheBottomOfAOneGroupListStaysOnItsRow()
+        {
+            Seed(TestEnv.Load(true));
+            WithMain(main =>
+            {
+                main.Press("btnMainEncounters");
+                TestEnv.Answer<frmAddEncounter>(() => main.Press("btnEncNew"), f =>
+                {
+                    f.Press("btnMainAdversaries");
+                    f.Get<DataGridView>("dvgAvailAdv").Rows.Cast<DataGridViewRow>().First(r => ((string)r.Cells[0].Value).StartsWith("Thug")).Selected = true;
+                    f.Press("btnGroupAdd");
+                    var grid = f.Get<DataGridView>("dvgCurrAdv");
+                    int bottom = grid.Parent.PointToScreen(grid.Location).Y + grid.Height - 5;
+                    TestEnv.Call(f, "dvgCurrAdv_DragOver", grid, new DragEventArgs(null, 0, 0, bottom, DragDropEffects.Move, DragDropEffects.Move));
+                    // A tick of any scrolling the drag started.
+                    var timer = TestEnv.Field<Timer>(f, "scrolltim");
+                    if (timer != null)
+                        TestEnv.Call(f, "scrolltim_Tick", timer, System.EventArgs.Empty);
+                    Assert.Equal(0, grid.FirstDisplayedScrollingRowIndex);
+                    f.Press("btnCancel");
+                });
+            });
+        }
+
         /// <summary>Runs job in a new group's dialog that has Tess as its member.</summary>
         static void WithNewGroup(frmSWGMToolMain main, System.Action<frmAddGroup> job)
         {
