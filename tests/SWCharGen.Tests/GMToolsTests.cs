@@ -381,6 +381,54 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
+        public void UpgradeBoughtAfterABaseTransferIsStoredWithTheGroup()
+        {
+            CharData data = TestEnv.Load(true);
+            Seed(data);
+            WithMain(main =>
+            {
+                WithNewGroup(main, g =>
+                {
+                    g.Get<TextBox>("txtName").Text = "Haulers";
+                    g.Get<NumericUpDown>("nudCredits").Value = 10000;
+                    TestEnv.Field<Group>(g, "MyGroup").AllEquipment.Add(new CharGear { ItemKey = "MEDKIT", refItem = data.Gear.FindByKey("MEDKIT"), Count = 3 });
+                    g.Press("btnMainBase");
+                    var bases = g.Get<EditBases>("editBases1");
+                    TestEnv.Answer<frmEditBase>(() => TestEnv.Answer<frmCreateBase>(() => bases.Press("btnNew"), c =>
+                    {
+                        c.Get<TextBox>("txtName").Text = "Depot";
+                        TestEnv.Reply(() => TestEnv.Answer<frmSellItem>(() => c.Press("btnPurchase"), s => s.Press("btnSell")), DialogResult.Yes);
+                    }), e =>
+                    {
+                        // The group's medkits go to the base, which stores the group.
+                        e.Press("btnMainEquip");
+                        TestEnv.Reply(() => TestEnv.Answer<frmTransferEquipment>(() => e.Get<EditEquipment>("equipEdit").Press("btnTransfer"), t =>
+                        {
+                            t.Press("btnEquipGear");
+                            t.Get<DataGridView>("dvgSource").Rows[0].Selected = true;
+                            TestEnv.Answer<frmGetQuantity>(() => t.Press("btnMoveToDest"), q => q.Press("btnOK"));
+                            t.Press("btnTrans");
+                        }), DialogResult.Yes);
+                        e.Press("btnMainUpgrade");
+                        TestEnv.Answer<frmAddBaseUpgrade>(() => e.Press("btnUpNew"), u =>
+                        {
+                            u.Get<DataGridView>("dvgUpgrade").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "Hydroponic Garden").Selected = true;
+                            TestEnv.Reply(() => TestEnv.Answer<frmSellItem>(() => u.Press("btnPurchase"), s => s.Press("btnSell")), DialogResult.Yes);
+                        });
+                        e.Press("btnAdd");
+                    });
+                    g.Press("btnAdd");
+                });
+                var grid = main.Get<DataGridView>("dvgGroup");
+                Group grp = TestEnv.Field<GroupListLoader>(main, "GrLoad").FindByKey(grid.SelectedRows[0].Tag as string);
+                Assert.Equal(3500, grp.Credits);
+                Assert.Equal(200, grp.Bases.Single().TotalMonthlyIncome);
+                // Other tests count the groups of the shared folder.
+                TestEnv.Reply(() => main.Press("btnGroupRemove"), DialogResult.Yes);
+            });
+        }
+
+        [Fact]
         public void ActiveQualityChosenForAnAttachmentIsNamedOnTheWeapon()
         {
             CharData data = TestEnv.Load(true);
