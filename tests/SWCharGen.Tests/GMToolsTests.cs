@@ -429,6 +429,40 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
+        public void CareerSkillChosenForABaseStaysWhenAnUpgradeIsBought()
+        {
+            Seed(TestEnv.Load(true));
+            WithMain(main => WithNewGroup(main, g =>
+            {
+                g.Get<NumericUpDown>("nudCredits").Value = 10000;
+                g.Press("btnMainBase");
+                TestEnv.Answer<frmEditBase>(() => TestEnv.Answer<frmCreateBase>(() => g.Get<EditBases>("editBases1").Press("btnNew"), c =>
+                {
+                    c.Get<TextBox>("txtName").Text = "Library";
+                    // Archive, whose career skill is Old Lore.
+                    c.Get<ComboBox>("cmbFocus").SelectedIndex = 0;
+                    TestEnv.Reply(() => TestEnv.Answer<frmSellItem>(() => c.Press("btnPurchase"), s => s.Press("btnSell")), DialogResult.Yes);
+                }), e =>
+                {
+                    System.Action<string> buy = name => TestEnv.Answer<frmAddBaseUpgrade>(() => e.Press("btnUpNew"), u =>
+                    {
+                        u.Get<DataGridView>("dvgUpgrade").Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == name).Selected = true;
+                        TestEnv.Reply(() => TestEnv.Answer<frmSellItem>(() => u.Press("btnPurchase"), s => s.Press("btnSell")), DialogResult.Yes);
+                    });
+                    e.Press("btnMainUpgrade");
+                    // The workbench adds Engineering, which is then chosen.
+                    buy("Workbench");
+                    var careers = e.Get<ComboBox>("cmbCareer");
+                    careers.SelectedValue = "MECH";
+                    buy("Hydroponic Garden");
+                    Assert.Equal("MECH", TestEnv.Field<CharBase>(e, "myBase").CareerSkillKey);
+                    e.Press("btnCancel");
+                });
+                g.Press("btnCancel");
+            }));
+        }
+
+        [Fact]
         public void ActiveQualityChosenForAnAttachmentIsNamedOnTheWeapon()
         {
             CharData data = TestEnv.Load(true);
