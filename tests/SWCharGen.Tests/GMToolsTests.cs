@@ -463,6 +463,26 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
+        public void RebelBaseAddedForAnAoRGroupIsOfferedAsThatType()
+        {
+            Seed(TestEnv.Load(true));
+            WithMain(main => WithNewGroup(main, g =>
+            {
+                g.Press("btnMainResources");
+                g.Get<ComboBox>("cmbCampType").SelectedValue = Group.CampaignType.AoR;
+                g.Get<RadioButton>("radResAoRBase").Checked = true;
+                string type = null;
+                TestEnv.Reply(() => TestEnv.Answer<frmCreateBase>(() => g.Press("btnResVal"), c =>
+                {
+                    type = c.Get<ComboBox>("cmbType").Text;
+                    c.Press("btnCancel");
+                }), DialogResult.Yes);
+                Assert.Equal("Hidden Resistance Base", type);
+                g.Press("btnCancel");
+            }));
+        }
+
+        [Fact]
         public void ActiveQualityChosenForAnAttachmentIsNamedOnTheWeapon()
         {
             CharData data = TestEnv.Load(true);
