@@ -486,7 +486,17 @@ namespace SWCharGen
                     dlg.FileName = MyGlobals.MakeValidFileName((selAdv.Name.Length == 0 ? "Exported Adversary" : selAdv.Name) + ".xml");
                     dlg.RestoreDirectory = true;
                     if (dlg.ShowDialog(parent) == DialogResult.OK)
-                        selAdv.Save(dlg.FileName);
+                    {
+                        try
+                        {
+                            selAdv.Save(dlg.FileName);
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(tr("AdvExportError", "Error saving adversary: {0}", ex.Message), tr("AdvExportErrorTitle", "Error Saving Adversary"),
+                                MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        }
+                    }
                 }
             }
             else if (sender == btnAdvStat && selAdv != null)

@@ -186,7 +186,7 @@ namespace SWCharGen
 
         void editAdversaries1_AddNewAdversary(object sender, Adversary newAdv)
         {
-            newAdv.Save("");
+            newAdv.PrepareToStore();
 
             // An NPC with the same Key is replaced at its old position; otherwise the new one is
             // appended.
