@@ -604,7 +604,16 @@ namespace SWCharGen
                 if (frmDialog.ShowDialog(this) == DialogResult.OK)
                 {
                     // Get name
-                    enc.Save(frmDialog.FileName);
+                    try
+                    {
+                        enc.Save(frmDialog.FileName);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(tr("ExpEncErr", "Error saving encounter: {0}", ex.Message),
+                                        tr("ExpEncErrTitle", "Error saving encounter"),
+                                        MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    }
                 }
 
             }
