@@ -18,21 +18,16 @@ namespace SWCharGen
         public List<InquisitorAbility> Abilities = new List<InquisitorAbility>();
 
         /// <summary>
-        /// Errors are swallowed; the caller cannot tell whether the file was written.
+        /// Errors are passed on to the caller.
         /// </summary>
         public void Save(string filePath)
         {
-            try
-            {
-                var fs = new FileStream(filePath, FileMode.Create);
-                XmlRootAttribute xRoot = new XmlRootAttribute();
-                xRoot.ElementName = "InquisitorAbilities";
-                XmlSerializer xCharacterSerializer = new XmlSerializer(typeof(InquisitorAbilities), xRoot);
-                xCharacterSerializer.Serialize(fs, this);
-                fs.Close();
-            }
-            catch
-            { }
+            var fs = new FileStream(filePath, FileMode.Create);
+            XmlRootAttribute xRoot = new XmlRootAttribute();
+            xRoot.ElementName = "InquisitorAbilities";
+            XmlSerializer xCharacterSerializer = new XmlSerializer(typeof(InquisitorAbilities), xRoot);
+            xCharacterSerializer.Serialize(fs, this);
+            fs.Close();
         }
 
         /// <summary>
