@@ -20,17 +20,12 @@ namespace SWCharGen
 
         public void Save(string filePath)
         {
-            try
-            {
-                var fs = new FileStream(filePath, FileMode.Create);
-                XmlRootAttribute xRoot = new XmlRootAttribute();
-                xRoot.ElementName = "InquisitorEquipment";
-                XmlSerializer xCharacterSerializer = new XmlSerializer(typeof(InquisitorEquipment), xRoot);
-                xCharacterSerializer.Serialize(fs, this);
-                fs.Close();
-            }
-            catch
-            { }
+            var fs = new FileStream(filePath, FileMode.Create);
+            XmlRootAttribute xRoot = new XmlRootAttribute();
+            xRoot.ElementName = "InquisitorEquipment";
+            XmlSerializer xCharacterSerializer = new XmlSerializer(typeof(InquisitorEquipment), xRoot);
+            xCharacterSerializer.Serialize(fs, this);
+            fs.Close();
         }
 
         /// <summary>
