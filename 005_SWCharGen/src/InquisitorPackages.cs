@@ -27,22 +27,16 @@ namespace SWCharGen
         }
 
         /// <summary>
-        /// Every failure is swallowed, so a failed save leaves no sign of it and may leave a partly
-        /// written file.
+        /// Every failure is passed on to the caller; a failed save may leave a partly written file.
         /// </summary>
         public void Save(string filePath)
         {
-            try
-            {
-                var fs = new FileStream(filePath, FileMode.Create);
-                XmlRootAttribute xRoot = new XmlRootAttribute();
-                xRoot.ElementName = "InquisitorPackages";
-                XmlSerializer xCharacterSerializer = new XmlSerializer(typeof(InquisitorPackages), xRoot);
-                xCharacterSerializer.Serialize(fs, this);
-                fs.Close();
-            }
-            catch
-            { }
+            var fs = new FileStream(filePath, FileMode.Create);
+            XmlRootAttribute xRoot = new XmlRootAttribute();
+            xRoot.ElementName = "InquisitorPackages";
+            XmlSerializer xCharacterSerializer = new XmlSerializer(typeof(InquisitorPackages), xRoot);
+            xCharacterSerializer.Serialize(fs, this);
+            fs.Close();
         }
 
         /// <summary>
