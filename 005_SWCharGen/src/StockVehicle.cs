@@ -119,23 +119,16 @@ namespace SWCharGen
         public void Save(string filePath)
         {
             veh.ParseAllEquipment();
-            try
-            {
-                // FileMode.Create truncates any existing file. If serializing fails, the stream is
-                // not closed and the error is swallowed.
-                System.IO.FileStream fs = new System.IO.FileStream(filePath, System.IO.FileMode.Create);
-                // Construct an instance of the XmlSerializer with the type
-                XmlSerializer ser = new XmlSerializer(typeof(StockVehicle), new XmlRootAttribute("StockVehicle"));
+            // FileMode.Create truncates any existing file. If serializing fails, the stream is
+            // not closed and the error is passed on to the caller.
+            System.IO.FileStream fs = new System.IO.FileStream(filePath, System.IO.FileMode.Create);
+            // Construct an instance of the XmlSerializer with the type
+            XmlSerializer ser = new XmlSerializer(typeof(StockVehicle), new XmlRootAttribute("StockVehicle"));
 
-                // Serialize
-                ser.Serialize(fs, this);
-                // Close up shop
-                fs.Close();
-            }
-            catch
-            {
-                // Don't bother saving....
-            }
+            // Serialize
+            ser.Serialize(fs, this);
+            // Close up shop
+            fs.Close();
         }
 
         public override void Delete()
