@@ -148,6 +148,7 @@ namespace SWCharGen.Tests
             CharListLoader list = new CharListLoader(data);
             list.Reload();
             list.Add(ch);
+            list.Add(NewCharacter(data, "Kept"));
 
             // A new list holds nothing in memory, so the item comes from the database.
             CharListLoader again = new CharListLoader(data);
@@ -158,6 +159,15 @@ namespace SWCharGen.Tests
             TestEnv.StopWatching(again);
             Assert.Equal("Cached", found.Description.CharName);
             Assert.Equal("Gearwright", found.Career.refStartingSpec.Name);
+
+            // A file deleted while no list is open is gone from the list loaded next, while the
+            // others stay.
+            File.Delete(Path.Combine("Characters", ch.FileName));
+            CharListLoader after = new CharListLoader(data);
+            after.Reload();
+            TestEnv.StopWatching(after);
+            Assert.DoesNotContain(after.DisplayList, dd => dd.Key == ch.Key);
+            Assert.Contains(after.DisplayList, dd => dd.Name == "Kept");
         }
 
         [Fact]
