@@ -99,6 +99,7 @@ namespace SWCharGen
 		#endregion
 
 		#region Public Properties
+		[XmlIgnore]
 		public bool UseGrants
 		{
 			get
@@ -118,6 +119,23 @@ namespace SWCharGen
 				Grants.UseGrants = value;
 				if (before != Grants.UseGrants)
 					Recalc(ChangeEnum.Attributes, false);
+			}
+		}
+		// The stored flag is written, not the one gated by the global setting.
+		[XmlElement("UseGrants")]
+		public bool StoredUseGrants
+		{
+			get
+			{
+				if (Grants == null)
+					Grants = new GMGrants();
+				return Grants.StoredUseGrants;
+			}
+			set
+			{
+				if (Grants == null)
+					Grants = new GMGrants();
+				Grants.StoredUseGrants = value;
 			}
 		}
 		public int MaxCybernetics
