@@ -128,10 +128,24 @@ namespace SWCharGen.Tests
             CharData data = TestEnv.Load();
             Character ch = NewCharacter(data, "Tess");
             ch.Credits = 750;
+            // GM grants are stored while the setting that allows them is off (as it starts).
+            ch.Grants.UseGrants = true;
+            ch.Grants.FreeFR = true;
+            ch.Grants.FreeFRCount = 2;
+            ch.Grants.MaxDefense = 5;
             string file = Path.Combine(MySettings.DataFolderPath, "tess.xml");
             ch.Save(file);
 
             Character back = new Character { myData = data }.Load(file);
+            MySettings.AllowGMGrants = true;
+            try
+            {
+                Assert.Equal(new[] { 2, 5 }, new[] { back.Grants.FreeFRCount, back.Grants.MaxDefense });
+            }
+            finally
+            {
+                MySettings.AllowGMGrants = false;
+            }
             Assert.Equal("Tess", back.Description.CharName);
             Assert.Equal(750, back.Credits);
             Assert.Equal("MACHINIST", back.Career.refCareer.Key);
