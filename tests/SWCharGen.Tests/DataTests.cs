@@ -47,13 +47,18 @@ namespace SWCharGen.Tests
             nerves.Custom = DataItem.CustomType.Custom;
             Species human = (Species)core.Species.FindByKey("HUMAN").Clone();
             human.StartingAttrs.WoundThreshold = 12;
+            Vehicle skiff = (Vehicle)core.Vehicles.FindByKey("SKIFF").Clone();
+            skiff.Silhouette = 0;
+            skiff.Custom = DataItem.CustomType.Custom;
             custom.Talents.Add(nerves);
             custom.Species.Add(human);
+            custom.Vehicles.Add(skiff);
             custom.Save();
 
             CharData merged = new CharData();
             Assert.Equal("Changed", merged.Talents.FindByKey("NERVES").Description);
             Assert.Equal(12, merged.Species.FindByKey("HUMAN").StartingAttrs.WoundThreshold);
+            Assert.Equal(0, merged.Vehicles.FindByKey("SKIFF").Silhouette);
 
             // Saving a folder collection drops the files of the items it no longer holds.
             custom.Species.RemoveByKey("HUMAN");
