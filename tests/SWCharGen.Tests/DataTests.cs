@@ -190,6 +190,52 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
+        public void StackableGearBoughtAgainJoinsItsStack()
+        {
+            CharData data = TestEnv.Load();
+            Character ch = NewCharacter(data, "Tess");
+            ch.PurchaseGear(data.Gear.FindByKey("MEDKIT"), true);
+            ch.PurchaseGear(data.Gear.FindByKey("MEDKIT"), true);
+            Assert.Equal(2, Assert.Single(ch.Gear).Count);
+        }
+
+        [Fact]
+        public void CareerWhoseSpecializationsAllNeedTheForceIsTaken()
+        {
+            CharData data = TestEnv.Load();
+            Character ch = NewCharacter(data, "Tess");
+            Career outrider = data.Careers.FindByKey("OUTRIDER");
+            // None of its specializations is open to a character without the Force.
+            foreach (string key in outrider.Specializations)
+                data.Specializations.FindByKey(key).Attributes.Requirement.MinForceRating = 1;
+            ch.UpdateCareer(outrider);
+            Assert.Equal("OUTRIDER", ch.Career.CareerKey);
+        }
+
+        [Fact]
+        public void BaseModsMoveCritByTheirCount()
+        {
+            TestEnv.Load();
+            Weapon weap = new Weapon { Crit = 4 };
+            weap.BaseMods.Add(new ItemDescInfo { Key = "CRITSUB", Count = 2 });
+            Assert.Equal(2, new CharWeapon { refItem = weap }.CritAfterAttachments());
+        }
+
+        [Fact]
+        public void ForceDiceWithoutPipsShowNoPips()
+        {
+            TestEnv.Load();
+            Assert.Equal("[FORCE][FORCE]", DescriptionProcessing.GetSpecialDice(new CharSkill { ForceCount = 2 }));
+        }
+
+        [Fact]
+        public void VehicleActionKeepsToItsSpeedRange()
+        {
+            TestEnv.Load();
+            Assert.False(new VehAction { SpeedHigh = 2 }.Allowed(new Vehicle { Speed = 4 }));
+        }
+
+        [Fact]
         public void RelativeDataFolderIsUnderTheProgramFolder()
         {
             string cwd = Directory.GetCurrentDirectory();
