@@ -314,6 +314,96 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
+        public void TalentEditedKeepsItsTwoSkillTypesAndOneCharacteristicChoice()
+        {
+            TestEnv.Load();
+            WithEditor(main =>
+            {
+                main.Press("btnMainTalents");
+                TestEnv.Answer<frmAddTalent>(() => main.Press("btnAdd"), f =>
+                {
+                    f.Get<TextBox>("txtName").Text = "Scholar";
+                    f.Get<RadioButton>("radSkillType").Checked = true;
+                    f.Get<NumericUpDown>("nupSkillCount").Value = 1;
+                    f.Get<ComboBox>("cmbSkillType").SelectedValue = SkillTypeEnum.stKnowledge;
+                    f.Get<RadioButton>("radCareerSkill").Checked = true;
+                    f.Get<NumericUpDown>("nupCareerSkill").Value = 1;
+                    f.Get<RadioButton>("radCarSkillType").Checked = true;
+                    f.Get<ComboBox>("cmbCarSkillType").SelectedValue = SkillTypeEnum.stCombat;
+                    f.Get<CheckBox>("chkChooseChar").Checked = true;
+                    f.Press("btnAdd");
+                });
+                Select(main, "USERTALENT1");
+                TestEnv.Answer<frmAddTalent>(() => main.Press("btnModify"), f => f.Press("btnAdd"));
+                Talent tal = TestEnv.Field<CharData>(main, "CustData").Talents.Single();
+                Assert.Equal((SkillTypeEnum.stKnowledge, SkillTypeEnum.stCombat), (tal.SkillChoice.TypeValue, tal.ChooseCareerSkills.TypeValue));
+                Assert.Single(tal.CharacteristicChoices);
+                main.Press("btnSave");
+            });
+        }
+
+        [Fact]
+        public void TalentEditCancelledKeepsItsSkillCharacteristic()
+        {
+            TestEnv.Load();
+            WithEditor(main =>
+            {
+                main.Press("btnMainTalents");
+                TestEnv.Answer<frmAddTalent>(() => main.Press("btnAdd"), f =>
+                {
+                    f.Get<TextBox>("txtName").Text = "Brawler";
+                    f.Press("btnNew");
+                    f.Press("btnAdd");
+                });
+                Talent tal = TestEnv.Field<CharData>(main, "CustData").Talents.Single();
+                string charKey = tal.SkillChars.Single().CharKey;
+                Select(main, "USERTALENT1");
+                TestEnv.Answer<frmAddTalent>(() => main.Press("btnModify"), f =>
+                {
+                    // The first entry is "Any Characteristic".
+                    var cell = (DataGridViewComboBoxCell)f.Get<DataGridView>("dvgSkillChar").Rows[0].Cells[1];
+                    cell.Value = cell.Items[0];
+                    f.Press("btnCancel");
+                });
+                Assert.Equal(charKey, tal.SkillChars.Single().CharKey);
+                main.Press("btnSave");
+            });
+        }
+
+        [Fact]
+        public void ForcePowerFilterLeavesEmptyCellsWithoutAbility()
+        {
+            TestEnv.Load();
+            WithEditor(main =>
+            {
+                main.Press("btnMainForcePowers");
+                TestEnv.Answer<frmAddForcePower>(() => main.Press("btnAdd"), f =>
+                {
+                    f.Get<TextBox>("txtName").Text = "Calm";
+                    f.Get<ComboBox>("cmbFilter").SelectedIndex = 1;
+                    f.Press("btnAdd");
+                });
+                Assert.Empty(TestEnv.Field<CharData>(main, "CustData").ForcePowers.Single().AbilityRows);
+                main.Press("btnSave");
+            });
+        }
+
+        [Fact]
+        public void LanguageDataSetWithAnUnknownLanguageIsMade()
+        {
+            TestEnv.Load();
+            WithEditor(main =>
+            {
+                TestEnv.Answer<frmGetValue>(() => main.Press("btnDSNew"), f =>
+                {
+                    f.Get<TextBox>("txtValue").Text = "Lang-Huttese";
+                    f.Press("btnOK");
+                });
+                Assert.Equal("Lang-Huttese", main.Get<ComboBox>("cmbDataSet").SelectedValue);
+            });
+        }
+
+        [Fact]
         public void NewKeysAreNotInUse()
         {
             TestEnv.Load();
