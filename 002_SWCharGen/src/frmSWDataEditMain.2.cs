@@ -23,15 +23,17 @@ namespace SWCharGen
 				bool AddLang=false;
 				//Check out language.
 				var LangMatch = System.Text.RegularExpressions.Regex.Match(FileName, @"(?m)(?<=\bLang-).*$");
+				// A name after "Lang-" that is not a culture name the framework knows is exported as
+				// a plain data set.
+				System.Globalization.CultureInfo ci = null;
 				if (LangMatch.Success)
+					try { ci = System.Globalization.CultureInfo.GetCultureInfo(LangMatch.Value); } catch (ArgumentException) { }
+				if (ci != null)
 				{
 					Lang = LangMatch.Value;
 					LangFilename = Path.Combine("Languages", "Lang-" + Lang + ".xml");
 					if (!File.Exists(LangFilename))
 					{
-						// Throws if the text after "Lang-" is not a culture name the framework
-						// knows.
-						System.Globalization.CultureInfo ci = System.Globalization.CultureInfo.GetCultureInfo(Lang);
 						string Language = ci.DisplayName;
 						string message =  tr("ExportNoLang","This is a language data set, but a custom language file for {0} was not found.  Do you wish to create and edit the translations before exporting and include the language file with the data set? Click Yes to edit, No to continue with the export, or Cancel to cancel the export.",Language);
 						string caption =  tr("ExportNoLangTitle","Language File Not Found");
@@ -69,7 +71,7 @@ namespace SWCharGen
 					}
 					else
 					{
-						string Language = System.Globalization.CultureInfo.GetCultureInfo(Lang).DisplayName;
+						string Language = ci.DisplayName;
 						string message =  tr("ExportIncLang","This is a language data set for {0}.  Would you like to include the translation file?",Language);
 						string caption = tr("ExportIncLangTitle","Include Language File");
 						System.Windows.Forms.DialogResult result;
