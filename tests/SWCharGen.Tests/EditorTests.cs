@@ -389,9 +389,10 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
-        public void LanguageDataSetWithAnUnknownLanguageIsMade()
+        public void LanguageDataSetWithAnUnknownLanguageIsMadeAndExported()
         {
             TestEnv.Load();
+            string zip = Path.Combine(TestEnv.NewFolder(), "set.zip");
             WithEditor(main =>
             {
                 TestEnv.Answer<frmGetValue>(() => main.Press("btnDSNew"), f =>
@@ -400,7 +401,10 @@ namespace SWCharGen.Tests
                     f.Press("btnOK");
                 });
                 Assert.Equal("Lang-Huttese", main.Get<ComboBox>("cmbDataSet").SelectedValue);
+                try { TestEnv.ChooseFile(() => main.Press("btnDSExport"), zip); }
+                catch (System.ComponentModel.Win32Exception) { }
             });
+            Assert.True(File.Exists(zip));
         }
 
         [Fact]
