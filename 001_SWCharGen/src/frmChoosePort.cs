@@ -186,28 +186,28 @@ namespace SWCharGen
 		{
 			if (this.asVehicle)
 			{
-				List<Vehicle> list = new List<Vehicle>();
-				foreach (Vehicle current in this.mData.Vehicles)
+				List<Vehicle> vehicles = new List<Vehicle>();
+				foreach (Vehicle veh in this.mData.Vehicles)
 				{
 					// Only entries with a stock picture are offered.
-					if (MyGlobals.PictureExists("VehicleImages", current.Key))
+					if (MyGlobals.PictureExists("VehicleImages", veh.Key))
 					{
-						list.Add(current);
+						vehicles.Add(veh);
 					}
 				}
-				this.cmbStock.DataSource = list;
+				this.cmbStock.DataSource = vehicles;
 			}
 			else if (this.asBase)
 			{
-				List<BaseFocus> list2 = new List<BaseFocus>();
-				foreach (BaseFocus current2 in this.mData.BaseFoci)
+				List<BaseFocus> baseFoci = new List<BaseFocus>();
+				foreach (BaseFocus focus in this.mData.BaseFoci)
 				{
-					if (MyGlobals.PictureExists("BaseImages", current2.Key))
+					if (MyGlobals.PictureExists("BaseImages", focus.Key))
 					{
-						list2.Add(current2);
+						baseFoci.Add(focus);
 					}
 				}
-				this.cmbStock.DataSource = list2;
+				this.cmbStock.DataSource = baseFoci;
 			}
 			else if (this.asGroup)
 			{
@@ -231,15 +231,15 @@ namespace SWCharGen
 			}
 			else
 			{
-				List<Species> list3 = new List<Species>();
-				foreach (Species current3 in this.mData.Species)
+				List<Species> species = new List<Species>();
+				foreach (Species sp in this.mData.Species)
 				{
-					if (MyGlobals.PictureExists("SpeciesImages", current3.Key))
+					if (MyGlobals.PictureExists("SpeciesImages", sp.Key))
 					{
-						list3.Add(current3);
+						species.Add(sp);
 					}
 				}
-				this.cmbStock.DataSource = list3;
+				this.cmbStock.DataSource = species;
 			}
 			// SelectedIndex is set only when the list is not empty, because 0 is out of range
 			// otherwise.
@@ -253,11 +253,11 @@ namespace SWCharGen
 		/// Converts a client-area height into a form height. Border = (361 - 345) / 2 = 8. Extra =
 		/// 302 - 264 - 2 * 8 = 22. A panel bottom of 280 becomes 302.
 		/// </summary>
-		private int GetRealHeight(int Height)
+		private int GetRealHeight(int clientHeight)
 		{
-			int num = (this.Width - this.ClientSize.Width) / 2;
-			int num2 = this.Height - this.ClientSize.Height - 2 * num;
-			return Height + num2;
+			int border = (this.Width - this.ClientSize.Width) / 2;
+			int extraHeight = this.Height - this.ClientSize.Height - 2 * border;
+			return clientHeight + extraHeight;
 		}
 
 		private void cmbStock_MeasureItem(object sender, MeasureItemEventArgs e)
