@@ -613,8 +613,8 @@ namespace SWCharGen
                             {
                                 if (!string.IsNullOrEmpty(newInfo.MiscDesc))
                                 {
-                                    string starCount = "";
-                                    string boldCount = "";
+                                    string setbackSymbols = "";
+                                    string boostSymbols = "";
                                     // In MiscDesc, {0} is count × multiplier, {1} is that many
                                     // [SE] markers and {2} that many [BO] markers. For example,
                                     // count 2 and multiplier 3 give 6 and six markers of each. The
@@ -622,10 +622,10 @@ namespace SWCharGen
                                     int mult = idi.CraftMultiplier > 0 ? idi.CraftMultiplier : 1;
                                     foreach (int num in Enumerable.Range(1, ii.count * mult))
                                     {
-                                        starCount += "[SE]";
-                                        boldCount += "[BO]";
+                                        setbackSymbols += "[SE]";
+                                        boostSymbols += "[BO]";
                                     }
-                                    newInfo.MiscDesc = string.Format(newInfo.MiscDesc, ii.count * mult, starCount, boldCount);
+                                    newInfo.MiscDesc = string.Format(newInfo.MiscDesc, ii.count * mult, setbackSymbols, boostSymbols);
                                     if (ii.count == 1)
                                     {
                                         newInfo.MiscDesc = newInfo.MiscDesc.Replace("(s)", "");

@@ -639,14 +639,14 @@ namespace SWCharGen
                         // that many [BO] symbols. A count of 2 gives "[SE][SE]" and "[BO][BO]".
                         if (newab.Description.Contains("{0}") || newab.Description.Contains("{1}") || newab.Description.Contains("{2}"))
                         {
-                            var t1 = "";
-                            var t2 = "";
+                            var setbackSymbols = "";
+                            var boostSymbols = "";
                             foreach (int i in Enumerable.Range(1, ii.count))
                             {
-                                t1 += "[SE]";
-                                t2 += "[BO]";
+                                setbackSymbols += "[SE]";
+                                boostSymbols += "[BO]";
                             }
-                            newab.Description = string.Format(newab.Description, ii.count, t1, t2);
+                            newab.Description = string.Format(newab.Description, ii.count, setbackSymbols, boostSymbols);
                         }
                         droid.AddAbility(newab, true);
                     }
