@@ -64,9 +64,9 @@ namespace SWCharGen
         /// One renderer per kind of target. The item renderer serves both plain and character-owned
         /// items.
         /// </summary>
-        private AdvStatBlock myStat = new AdvStatBlock();
-        private VehicleSummPrint myStat2 = new VehicleSummPrint();
-        private ItemStatBlock myStat3 = new ItemStatBlock();
+        private AdvStatBlock advStat = new AdvStatBlock();
+        private VehicleSummPrint vehStat = new VehicleSummPrint();
+        private ItemStatBlock itemStat = new ItemStatBlock();
         private System.Windows.Forms.ComboBox cmbStatStyle;
         private System.Windows.Forms.Label lblStatStyle;
 
@@ -86,7 +86,7 @@ namespace SWCharGen
             radDispNemesis.Text = tr("AdvOption", "With Strain");
             this.adv = adv;
             this.myParams = myParams;
-            MySettings.CurrentTranslate.TranslateControl(myStat);
+            MySettings.CurrentTranslate.TranslateControl(advStat);
 
             // The target and params must be assigned before this, because SetControls renders the
             // first preview through HandleCharPortrait.
@@ -110,7 +110,7 @@ namespace SWCharGen
             this.cveh = cveh;
             this.myParams = myParams;
 
-            MySettings.CurrentTranslate.TranslateControl(myStat2);
+            MySettings.CurrentTranslate.TranslateControl(vehStat);
             // Vehicles have no stat-block style choice, so the two style radios move up into the
             // rows used by the format radios and the style combo is hidden.
             radStyleColor.Top = radFormatGraphical.Top;
@@ -137,7 +137,7 @@ namespace SWCharGen
             panColor.Left = panDisplay.Left + (width - panColor.Width)/2;
             this.item = item;
             this.myParams = myParams;
-            MySettings.CurrentTranslate.TranslateControl(myStat3);
+            MySettings.CurrentTranslate.TranslateControl(itemStat);
             
             SetControls();
             SetEvents();
@@ -154,7 +154,7 @@ namespace SWCharGen
             this.citem = item;
             this.myParams = myParams;
             this.ch = ch;
-            MySettings.CurrentTranslate.TranslateControl(myStat3);
+            MySettings.CurrentTranslate.TranslateControl(itemStat);
 
             SetControls();
             SetEvents();
@@ -210,13 +210,13 @@ namespace SWCharGen
             try
             {
                 if(adv != null)
-                    Clipboard.SetImage(myStat.GetBitmap());
+                    Clipboard.SetImage(advStat.GetBitmap());
                 else if (item != null)
-                    Clipboard.SetImage(myStat3.GetBitmap());
+                    Clipboard.SetImage(itemStat.GetBitmap());
                 else if(citem != null)
-                    Clipboard.SetImage(myStat3.GetBitmap());
+                    Clipboard.SetImage(itemStat.GetBitmap());
                 else
-                    Clipboard.SetImage(myStat2.GetBitmap());
+                    Clipboard.SetImage(vehStat.GetBitmap());
                 MessageBox.Show(tr("Copy", "Image Copied to Clipboard"), tr("CopyTitle", "Copied"), MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (Exception)
@@ -242,13 +242,13 @@ namespace SWCharGen
             {
                 Bitmap bit = null;
                 if (adv != null)
-                    bit = myStat.GetBitmap();
+                    bit = advStat.GetBitmap();
                 else if (item != null)
-                    bit = myStat3.GetBitmap();
+                    bit = itemStat.GetBitmap();
                 else if (citem != null)
-                    bit = myStat3.GetBitmap();
+                    bit = itemStat.GetBitmap();
                 else
-                    bit = myStat2.GetBitmap();
+                    bit = vehStat.GetBitmap();
                 string fileName = save.FileName;
                 // Only the last three characters pick the format, case-insensitively. Any ending
                 // other than PNG, GIF or JPG, including "jpeg", is written as a bitmap.
@@ -417,26 +417,26 @@ namespace SWCharGen
             // vehicle. Each DoStatblock overload sets only its own field.
             if (adv != null)
             {
-                myStat.Initialize(adv, myParams);
-                bit = myStat.GetBitmap();
+                advStat.Initialize(adv, myParams);
+                bit = advStat.GetBitmap();
             }
             else if (item != null)
             {
-                myStat3.Initialize(item, myParams);
-                bit = myStat3.GetBitmap();
+                itemStat.Initialize(item, myParams);
+                bit = itemStat.GetBitmap();
             }
             else if (citem != null)
             {
                 // A character-owned item also needs its owning character to render.
-                myStat3.Initialize(citem, ch, myParams);
-                bit = myStat3.GetBitmap();
+                itemStat.Initialize(citem, ch, myParams);
+                bit = itemStat.GetBitmap();
             }
             else
             {
-                myStat2.Initialize(cveh, myParams);
-                bit = myStat2.GetBitmap();
+                vehStat.Initialize(cveh, myParams);
+                bit = vehStat.GetBitmap();
             }
-            panCharPort.BackColor = myStat.BackColor;
+            panCharPort.BackColor = advStat.BackColor;
             // AutoSize first so the picture box takes the bitmap's natural size; that size is read
             // back below before switching to StretchImage.
             picCharPort.SizeMode = PictureBoxSizeMode.AutoSize;
