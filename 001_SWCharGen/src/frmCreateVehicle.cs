@@ -76,11 +76,9 @@ namespace SWCharGen
         private void btnAdd_Click(object sender, EventArgs e)
         {
             // An empty ItemKey means no vehicle is chosen, and the button then does nothing.
-            bool flag = this.cveh.ItemKey.Length == 0;
-            if (!flag)
+            if (this.cveh.ItemKey.Length != 0)
             {
-                DialogResult dialogResult = MessageBox.Show(tr("Add", "Add {0}.  Are you sure?", this.cveh.refVehicle.Name), tr("AddTitle", "Add Vehicle"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                if (dialogResult == DialogResult.Yes)
+                if (MessageBox.Show(tr("Add", "Add {0}.  Are you sure?", this.cveh.refVehicle.Name), tr("AddTitle", "Add Vehicle"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     this.OK = true;
                     this.Close();
@@ -91,16 +89,14 @@ namespace SWCharGen
         private void btnPurchase_Click(object sender, EventArgs e)
         {
             // An empty ItemKey means no vehicle is chosen, and the button then does nothing.
-            bool flag = this.cveh.ItemKey.Length == 0;
-            if (!flag)
+            if (this.cveh.ItemKey.Length != 0)
             {
                 int cost = 0;
                 int disc = 0;
-                frmSellItem item = new frmSellItem();
+                frmSellItem sellDialog = new frmSellItem();
                 // frmSellItem fills in cost and disc. A false result means the sale was abandoned,
                 // so nothing changes.
-                bool addCost = item.PurchaseItem(cveh.refVehicle, ref cost, ref disc, this,false);
-                DialogResult dialogResult;
+                bool addCost = sellDialog.PurchaseItem(cveh.refVehicle, ref cost, ref disc, this,false);
                 if (addCost)
                 {
                     // The cost may equal the available credits. Anything above that only warns,
@@ -111,8 +107,7 @@ namespace SWCharGen
                     }
                     else
                     {
-                        dialogResult = MessageBox.Show(tr("Purchase", "Purchase {0} for {1} Credits.  Are you sure?", cveh.refVehicle.Name, cost.ToString("N0")), tr("PurchaseTitle", "Purchase Vehicle"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                        if (dialogResult == DialogResult.Yes)
+                        if (MessageBox.Show(tr("Purchase", "Purchase {0} for {1} Credits.  Are you sure?", cveh.refVehicle.Name, cost.ToString("N0")), tr("PurchaseTitle", "Purchase Vehicle"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             // Credits are deducted only after the Yes confirmation. For example,
                             // 10,000 credits with a cost of 8,500 leaves 1,500, which NewVehicle
@@ -130,37 +125,31 @@ namespace SWCharGen
         {
             // Negative row indices are skipped, and e.Handled stays false for them so the grid
             // falls back to its own comparison.
-            bool flag = e.RowIndex1 < 0 || e.RowIndex2 < 0;
-            if (!flag)
+            if (e.RowIndex1 >= 0 && e.RowIndex2 >= 0)
             {
                 DataGridView dvg = sender as DataGridView;
                 DataGridViewRow row = dvg.Rows[e.RowIndex1];
                 DataGridViewRow row2 = dvg.Rows[e.RowIndex2];
-                bool flag2 = row.Tag != null && row2.Tag != null;
-                if (flag2)
+                if (row.Tag != null && row2.Tag != null)
                 {
-                    Vehicle mod = row.Tag as Vehicle;
-                    Vehicle eqp2 = row2.Tag as Vehicle;
+                    Vehicle vehA = row.Tag as Vehicle;
+                    Vehicle vehB = row2.Tag as Vehicle;
 
-                    bool flag3 = mod == null || eqp2 == null;
-                    if (!flag3)
+                    if (vehA != null && vehB != null)
                     {
                         // Column 3 is the Price column, which holds "N0"-formatted text. Sorting
                         // that text would put "1,000" before "900", so the rows are compared by
                         // the numeric Vehicle.Price from their Tags instead. All other columns
                         // keep the default text sort.
-                        bool flag5 = e.Column.Index == 3;
-                        if (flag5)
+                        if (e.Column.Index == 3)
                         {
-                            bool flag6 = mod.Price > eqp2.Price;
-                            if (flag6)
+                            if (vehA.Price > vehB.Price)
                             {
                                 e.SortResult = 1;
                             }
                             else
                             {
-                                bool flag7 = eqp2.Price > mod.Price;
-                                if (flag7)
+                                if (vehB.Price > vehA.Price)
                                 {
                                     e.SortResult = -1;
                                 }
@@ -201,27 +190,22 @@ namespace SWCharGen
             {
                 // A null typeFilter admits every vehicle. Only vehicles passing it feed the
                 // category, type and source lists.
-                bool flag6 = (!typeFilter.HasValue || (typeFilter.HasValue && veh.VehicleType == typeFilter.Value));
-
-                if (flag6)
+                if (!typeFilter.HasValue || (typeFilter.HasValue && veh.VehicleType == typeFilter.Value))
                 {
-                    bool flag7 = !types.Exists((string cc) => cc == veh.Type);
-                    if (flag7)
+                    if (!types.Exists((string cc) => cc == veh.Type))
                     {
                         types.Add(veh.Type);
                     }
                     foreach (string cat in veh.Categories)
                     {
-                        bool flag8 = cats.Find((string cc) => cc == cat) == null;
-                        if (flag8)
+                        if (cats.Find((string cc) => cc == cat) == null)
                         {
                             cats.Add(cat);
                         }
                     }
                     foreach (Source src in veh.AllSources)
                     {
-                        bool flag9 = sources.Find((string cc) => cc == src.SourceName) == null;
-                        if (flag9)
+                        if (sources.Find((string cc) => cc == src.SourceName) == null)
                         {
                             sources.Add(src.SourceName);
                         }
@@ -276,8 +260,7 @@ namespace SWCharGen
         {
             // A RowIndex of -1 is the header row. Double-clicking a data row goes through the same
             // confirmation as Add.
-            bool flag = e.RowIndex >= 0 && dvgVehicles.SelectedRows.Count > 0;
-            if (flag)
+            if (e.RowIndex >= 0 && dvgVehicles.SelectedRows.Count > 0)
             {
                 this.btnAdd_Click(this.btnAdd, EventArgs.Empty);
             }
@@ -285,20 +268,19 @@ namespace SWCharGen
 
         void dvgVehicles_SelectionChanged(object sender, EventArgs e)
         {
-            bool flag = dvgVehicles.SelectedRows.Count > 0;
-            if (flag)
+            if (dvgVehicles.SelectedRows.Count > 0)
             {
                 DataGridViewRow row = dvgVehicles.SelectedRows[0];
-                Vehicle eqp = row.Tag as Vehicle;
+                Vehicle veh = row.Tag as Vehicle;
                 // A fresh CharVehicle is built for each selection, and the previous one is
                 // discarded.
-                CharVehicle eqp2 = new CharVehicle();
-                eqp2.ItemKey = eqp.Key;
-                eqp2.SetCharData(AllData);
-                cveh = eqp2;
+                CharVehicle newVeh = new CharVehicle();
+                newVeh.ItemKey = veh.Key;
+                newVeh.SetCharData(AllData);
+                cveh = newVeh;
                 // Purchase is offered only when credits were supplied (not negative) and the
                 // vehicle is not a unique item.
-                btnPurchase.Visible = currCredits >= 0 && !eqp2.refItem.UniqueItem;
+                btnPurchase.Visible = currCredits >= 0 && !newVeh.refItem.UniqueItem;
                 UpdateAll();
             }
         }
@@ -319,9 +301,9 @@ namespace SWCharGen
             foreach (DataGridViewRow row in dvgVehicles.Rows)
             {
                 Vehicle veh = row.Tag as Vehicle;
-                bool flag8 = (this.radAvAll.Checked || (this.radAvRest.Checked && veh.Restricted) || (this.radAvUnrest.Checked && !veh.Restricted));
-                bool flag9 = (this.radVehAll.Checked || (this.radVehStarships.Checked && veh.Starship) || (this.radVehNonStarships.Checked && !veh.Starship));
-                if (flag8 && flag9)
+                bool availMatches = (this.radAvAll.Checked || (this.radAvRest.Checked && veh.Restricted) || (this.radAvUnrest.Checked && !veh.Restricted));
+                bool kindMatches = (this.radVehAll.Checked || (this.radVehStarships.Checked && veh.Starship) || (this.radVehNonStarships.Checked && !veh.Starship));
+                if (availMatches && kindMatches)
                 {
                     // The model filter is a case-insensitive substring match on the name. Empty
                     // text matches every row.
@@ -336,37 +318,36 @@ namespace SWCharGen
                         // Rows first pass the availability and kind radios, then the model text,
                         // then the combos. When all three combos are at "All", the combo checks
                         // are skipped.
-                        bool flag10 = this.cmbFilterType.SelectedIndex == 0 && 
+                        if (this.cmbFilterType.SelectedIndex == 0 && 
                             this.cmbFilterCat.SelectedIndex == 0 && 
-                            this.cmbFilterSource.SelectedIndex == 0;
-                        if (flag10)
+                            this.cmbFilterSource.SelectedIndex == 0)
                         {
                             row.Visible = true;
                         }
                         else
                         {
-                            bool flag11 = true;
+                            bool combosMatch = true;
                             if (this.cmbFilterCat.SelectedIndex != 0)
                             {
                                 bool catSelected = veh.Categories.Exists((string cc) => cc == (string)this.cmbFilterCat.SelectedItem);
                                 if (!catSelected)
                                 {
-                                    flag11 = false;
+                                    combosMatch = false;
                                 }
                             }
                             if (this.cmbFilterType.SelectedIndex != 0 && veh.Type != (string)this.cmbFilterType.SelectedItem)
                             {
-                                flag11 = false;
+                                combosMatch = false;
                             }
                             if (this.cmbFilterSource.SelectedIndex != 0)
                             {
                                 bool sourceSelected = veh.AllSources.Exists((Source cc) => cc.SourceName == (string)this.cmbFilterSource.SelectedItem);
                                 if (!sourceSelected)
                                 {
-                                    flag11 = false;
+                                    combosMatch = false;
                                 }
                             }
-                            row.Visible = flag11;
+                            row.Visible = combosMatch;
                             row.Selected = false;
                         }
                     }
@@ -430,8 +411,7 @@ namespace SWCharGen
                 {
                     foreach (string ct in veh.Categories)
                     {
-                        bool flag5 = !cats.Exists((string ss) => ss == ct);
-                        if (flag5)
+                        if (!cats.Exists((string ss) => ss == ct))
                         {
                             cats.Add(ct);
                         }
@@ -439,8 +419,7 @@ namespace SWCharGen
                 }
                 if (row.Visible || (this.cmbFilterCat.SelectedIndex == 0 && cmbFilterSource.SelectedIndex == 0))
                 {
-                    bool flag5 = !types.Exists((string ss) => ss == veh.Type);
-                    if (flag5)
+                    if (!types.Exists((string ss) => ss == veh.Type))
                     {
                         types.Add(veh.Type);
                     }
@@ -449,8 +428,7 @@ namespace SWCharGen
                 {
                     foreach (Source srce in veh.AllSources)
                     {
-                        bool flag5 = !sources.Exists((string ss) => ss == srce.SourceName);
-                        if (flag5)
+                        if (!sources.Exists((string ss) => ss == srce.SourceName))
                         {
                             sources.Add(srce.SourceName);
                         }
@@ -528,8 +506,7 @@ namespace SWCharGen
 
         protected override void Dispose(bool disposing)
         {
-            bool flag = disposing && this.components != null;
-            if (flag)
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }
