@@ -316,8 +316,6 @@ namespace SWCharGen
 						checkCell.Value = bval;
 					}
 
-					int ccnt = CheckedCount();
-
 					UpdateItemTotal();
 				}
 			}
