@@ -135,21 +135,21 @@ namespace SWCharGen
                 CharModdableItem moditem = fromGrid.SelectedRows[0].Tag as CharModdableItem;
                 if (moditem.refItem.HP == 0)
                 {
-                    int num = 0;
+                    int quantity = 0;
 
                     if (moditem.Count == 1)
                     {
-                        num = 1;
+                        quantity = 1;
                     }
                     else
                     {
                         frmGetQuantity dd = new frmGetQuantity();
-                        num = dd.GetQuantity(tr("SelectQuant", "SELECT QUANTITY:"), moditem.Count, this, moditem.Count, true);
+                        quantity = dd.GetQuantity(tr("SelectQuant", "SELECT QUANTITY:"), moditem.Count, this, moditem.Count, true);
                     }
 
                     // A quantity of 0 or less moves nothing, but the grids are still rebuilt and
                     // both sides marked Dirty.
-                    if (num > 0)
+                    if (quantity > 0)
                     {
                         // Counts join an existing entry with the same Key, unless NoStack is set,
                         // in which case each move makes a new entry. For example, moving 3 of 5
@@ -161,9 +161,9 @@ namespace SWCharGen
                             cit.Count = 0;
                             to.Items.Add(cit);
                         }
-                        cit.Count += num;
+                        cit.Count += quantity;
 
-                        moditem.Count -= num;
+                        moditem.Count -= quantity;
                         if (moditem.Count == 0)
                         {
                             from.Items.Remove(moditem);
