@@ -172,7 +172,7 @@ namespace SWCharGen
 
 			// Set while nudSell has no ValueChanged handler, so radSell stays unchecked. The
 			// amount must lie within nudSell's 0 to 10,000,000 range, or setting Value throws.
-			this.nudSell.Value = Convert.ToDecimal((string)this.rad2.Tag.ToString());
+			this.nudSell.Value = Convert.ToDecimal(this.rad2.Tag.ToString());
 			// The stored percentage must lie within nudCust's 1 to 500 range, or setting Value
 			// throws.
 			this.nudCust.Value = MySettings.SellPercent;
@@ -235,7 +235,7 @@ namespace SWCharGen
 			this.rad4.Text = tr("BuyText4", "Buy at 200% (Black Market) ({0} Credits)",
 				GetTagCredits(this.rad4.Tag));
 
-			this.nudSell.Value = Convert.ToDecimal((string)this.rad2.Tag.ToString());
+			this.nudSell.Value = Convert.ToDecimal(this.rad2.Tag.ToString());
 			this.nudCust.Value = MySettings.BuyPercent;
 			this.rad2.Checked = true;
 			this.radSell.Text = tr("BuyFor", "Buy for");
@@ -402,7 +402,7 @@ namespace SWCharGen
 			this.rad4.Text = tr("BuyText4", "Buy at 200% (Black Market) ({0} Credits)",
 				GetTagCredits(this.rad4.Tag));
 
-			this.nudSell.Value = Convert.ToDecimal((string)this.rad2.Tag.ToString());
+			this.nudSell.Value = Convert.ToDecimal(this.rad2.Tag.ToString());
 			this.nudCust.Value = MySettings.BuyPercent;
 			this.rad2.Checked = true;
 			this.radSell.Text = tr("BuyFor", "Buy for");
