@@ -727,7 +727,7 @@ namespace SWCharGen
             // FindAll builds its whole result before AddRange runs. Exists therefore only tests
             // against the fixed ships added above, so those are never listed twice. The rest are
             // sorted by name.
-            eoteShipList.AddRange(((List<Vehicle>)this.myData.Vehicles).FindAll(
+            eoteShipList.AddRange(this.myData.Vehicles.FindAll(
                 delegate(Vehicle vv) { return vv.Price <= 120000 && vv.Starship && 
                     !eoteShipList.Exists(delegate(Vehicle v2) {return v2.Key == vv.Key; }); })
                         .OrderBy((Vehicle v3) => { return v3.Name; }));
@@ -754,7 +754,7 @@ namespace SWCharGen
             fadShipList.Add(myData.Vehicles.FindByKey("G9RIGGER"));
 
             // Same pattern as the first ship list, with a 60000 price limit and one fixed entry.
-            fadShipList.AddRange(((List<Vehicle>)this.myData.Vehicles).FindAll(
+            fadShipList.AddRange(this.myData.Vehicles.FindAll(
                     delegate(Vehicle vv) { return vv.Price <= 60000 && vv.Starship &&
                     !fadShipList.Exists(delegate(Vehicle v2) { return v2.Key == vv.Key; }); })
                     .OrderBy((Vehicle v3) => { return v3.Name; }));
@@ -775,7 +775,7 @@ namespace SWCharGen
             }
 
             // List for holocron
-            List<Gear> holoList = ((List<Gear>)this.myData.Gear).FindAll(
+            List<Gear> holoList = this.myData.Gear.FindAll(
                     delegate(Gear gg) { return gg.Type.Contains("Holocron"); })
                     .OrderBy((Gear gg) => { return gg.Name; })
                     .ToList();
