@@ -2,7 +2,7 @@ namespace SWCharGen
 {
     partial class frmAddAdversary
     {
-        private void InitializeComponentPart3()
+        private void InitializeAttributesAndSkillsLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAddAdversary));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -2,7 +2,7 @@ namespace SWCharGen
 {
     public partial class frmAddAdversary
     {
-        private void InitializeComponentPart5()
+        private void InitializeArmorButtonsAndFormLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAddAdversary));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -10,7 +10,7 @@ namespace SWCharGen
         /// <summary>
         /// Lays out characteristic and attribute controls; button images load from form resources.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeCharacteristicsAndAttributesLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmAddAdversary));
             this.btnCharCunAdd.PushedDown = false;

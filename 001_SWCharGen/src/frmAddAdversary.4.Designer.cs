@@ -6,7 +6,7 @@ namespace SWCharGen
         /// Lays out the skill and talent lists and the special ability, equipment, custom weapon
         /// and custom item pages.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeSkillsSpecialAndCustomLayout()
         {
             System.Windows.Forms.DataGridViewCellStyle gridCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
             gridCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;

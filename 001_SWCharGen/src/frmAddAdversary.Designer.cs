@@ -1080,10 +1080,10 @@ namespace SWCharGen
             btnCharCunAdd.Image = (System.Drawing.Image)resources.GetObject("btnCharCunAdd.Image");
             btnCharCunAdd.Location = new System.Drawing.Point(174, 256);
             btnCharCunAdd.Name = "btnCharCunAdd";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeCharacteristicsAndAttributesLayout();
+            InitializeAttributesAndSkillsLayout();
+            InitializeSkillsSpecialAndCustomLayout();
+            InitializeArmorButtonsAndFormLayout();
         }
     }
 }
