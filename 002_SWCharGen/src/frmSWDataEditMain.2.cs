@@ -108,15 +108,15 @@ namespace SWCharGen
 
 				if (sfd.ShowDialog(this) == DialogResult.OK)
 				{
-					ZipFile hh = new ZipFile();
-					hh.AddDirectory(rawpath, rawname);
+					ZipFile zip = new ZipFile();
+					zip.AddDirectory(rawpath, rawname);
 					// Both operands are always evaluated; a language file is added only when a
 					// path is still set and the user agreed to include it.
 					if (LangFilename.Length > 0 & AddLang)
 					{
-						hh.AddFile(LangFilename, "Languages");
+						zip.AddFile(LangFilename, "Languages");
 					}
-					hh.Save(sfd.FileName);
+					zip.Save(sfd.FileName);
 					// Opens the saved archive with the shell's handler for .zip files.
 					Process.Start(sfd.FileName);
 				}
