@@ -131,9 +131,9 @@ namespace SWCharGen
 		private void SetDataSetCombo(bool keepEvents = false)
 		{
 			if (!keepEvents){cmbDataSet.SelectedIndexChanged -= new EventHandler(cmbDataSet_SelectedIndexChanged);}
-			List<string> tgwy = AllData.DataSets.OrderBy(ss => ss).ToList();
-			tgwy.Insert(0, tr("Default","<Default>"));
-			cmbDataSet.DataSource = tgwy;
+			List<string> dataSetNames = AllData.DataSets.OrderBy(ss => ss).ToList();
+			dataSetNames.Insert(0, tr("Default","<Default>"));
+			cmbDataSet.DataSource = dataSetNames;
 			// lastDS may point past the end once a set has been removed; fall back to "<Default>".
 			if (cmbDataSet.Items.Count > 0 && cmbDataSet.Items.Count > lastDS)
 			{
