@@ -17,11 +17,11 @@ namespace SWCharGen
             {
             }
 
-            internal bool IsMatch(ZipEntry zz)
+            internal bool IsMatch(ZipEntry entry)
             {
                 // Overwrites m on every call, even on failure, so read m's groups right after a
                 // true result and before testing another entry.
-                return (m = Regex.Match(zz.FileName, pattern)).Success;
+                return (m = Regex.Match(entry.FileName, pattern)).Success;
             }
         }
     }
