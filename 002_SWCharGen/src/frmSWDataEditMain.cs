@@ -430,11 +430,11 @@ namespace SWCharGen
                             }
                             else
                             {
-                                Match m0 = Regex.Match(ze.FileName, @"(?m)(?<=\bDataSet_).*$");
-                                if (!m0.Success)    isDS = false;
+                                Match dataSetMatch = Regex.Match(ze.FileName, @"(?m)(?<=\bDataSet_).*$");
+                                if (!dataSetMatch.Success)    isDS = false;
                                 else
                                 {
-                                    string newds = m0.Value.Split('/')[0];      // added "/" for ZIP directories
+                                    string newds = dataSetMatch.Value.Split('/')[0];      // added "/" for ZIP directories
                                     if (newds.Length == 0)
                                         isDS = false;
                                     else
