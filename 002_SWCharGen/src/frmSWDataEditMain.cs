@@ -565,10 +565,10 @@ namespace SWCharGen
                             try
                             {
                                 var ci = CultureInfo.GetCultureInfo(langid);
-                                string tll = ci.DisplayName;
+                                string languageName = ci.DisplayName;
                                 if (!TranslateClass.CustomExists(langid))
                                 {
-                                    string text = tr("ImportNewLang", "A new custom translation file for the \"{0}\" language was found in the data set.  Would you like to import it now?", tll);
+                                    string text = tr("ImportNewLang", "A new custom translation file for the \"{0}\" language was found in the data set.  Would you like to import it now?", languageName);
                                     string title = tr("ImportNewLangTitle", "New Language Found");
                                     if (MessageBox.Show(this, text, title, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                     {
@@ -579,7 +579,7 @@ namespace SWCharGen
                                 }
                                 else
                                 {
-                                    string text = tr("ImportExistLang", "The data set contains a custom translation file for the \"{0}\" language which already exists.  Do you want to replace the existing translation file with this one?", tll);
+                                    string text = tr("ImportExistLang", "The data set contains a custom translation file for the \"{0}\" language which already exists.  Do you want to replace the existing translation file with this one?", languageName);
                                     string title = tr("ImportExistLangTitle", "Existing Language Found");
                                     if (MessageBox.Show(this, text, title, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                     {
@@ -728,10 +728,10 @@ namespace SWCharGen
                     {
                         return;
                     }
-                    string tll = ci.DisplayName;
+                    string languageName = ci.DisplayName;
                     if (!File.Exists(xfile))
                     {
-                        text = tr("NewNoLang", "This is a language data set, but a custom language file for {0} was not found.  Do you wish to create and edit the translations now? Click Yes to edit or No to continue.", tll);
+                        text = tr("NewNoLang", "This is a language data set, but a custom language file for {0} was not found.  Do you wish to create and edit the translations now? Click Yes to edit or No to continue.", languageName);
                         title = tr("NewNoLangTitle", "Language File Not Found");
                         if (MessageBox.Show(this, text, title, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
