@@ -272,8 +272,8 @@ namespace SWCharGen
                     RewardTitleEnum title = (RewardTitleEnum)cmbRewardTitle.SelectedValue;
                     if (title >= RewardTitleEnum.rteUserTitle1 && txtUserRewardTitle.Text.Length == 0)
                     {
-                        string temp = MySettings.GetEnumDescription(title, true);
-                        string msg = tr("BlankUserTitle", "The title text for reward type '{0}' must not be blank.", temp);
+                        string titleName = MySettings.GetEnumDescription(title, true);
+                        string msg = tr("BlankUserTitle", "The title text for reward type '{0}' must not be blank.", titleName);
                         string caption = tr("BlankUserTitleCaption", "Blank Title Text");
                         MessageBox.Show(this, msg, caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         e.Cancel = true;
