@@ -20,14 +20,14 @@ namespace SWCharGen
 		protected override void OnLoad(EventArgs e)
 		{
 			base.OnLoad(e);
-			((Control)btnTransferCustom).Click += new EventHandler(btnTransferCustom_Click);
-			((Control)btnTransferDesc).Click += new EventHandler(btnTransferDesc_Click);
-			((Control)btnTransferAll).Click += new EventHandler(btnTransferAll_Click);
-			((Control)btnSelectAll).Click += new EventHandler(btnSelectAll_Click);
-			((Control)btnUnselectAll).Click += new EventHandler(btnUnselectAll_Click);
-			((Control)btnUnselectAllTables).Click += new EventHandler(btnUnselectAllTables_Click);
-			((Control)btnClear).Click += new EventHandler(btnClear_Click);
-			((Control)btnFinish).Click += new EventHandler(btnFinish_Click);
+			btnTransferCustom.Click += new EventHandler(btnTransferCustom_Click);
+			btnTransferDesc.Click += new EventHandler(btnTransferDesc_Click);
+			btnTransferAll.Click += new EventHandler(btnTransferAll_Click);
+			btnSelectAll.Click += new EventHandler(btnSelectAll_Click);
+			btnUnselectAll.Click += new EventHandler(btnUnselectAll_Click);
+			btnUnselectAllTables.Click += new EventHandler(btnUnselectAllTables_Click);
+			btnClear.Click += new EventHandler(btnClear_Click);
+			btnFinish.Click += new EventHandler(btnFinish_Click);
 
 			DoSetup(); //this will set up the item combo box
 		}
@@ -51,11 +51,11 @@ namespace SWCharGen
 		}
 		private void btnFinish_Click(object sender, EventArgs e)
 		{
-			((Form)this).Close();
+			Close();
 		}
 		private void btnClear_Click(object sender, EventArgs e)
 		{
-			((TextBoxBase)txtResults).Clear();
+			txtResults.Clear();
 		}
 		private void btnTransferDesc_Click(object sender, EventArgs e)
 		{
@@ -88,7 +88,7 @@ namespace SWCharGen
 		}
 		private void TransferList()
 		{
-			((TextBoxBase)txtResults).Clear();
+			txtResults.Clear();
 			int grandtotal = 0;
 			foreach (MyCollection mc in myColl)
 			{
@@ -128,7 +128,7 @@ namespace SWCharGen
 		}
 		private void TransferDescList()
 		{
-			((TextBoxBase)txtResults).Clear();
+			txtResults.Clear();
 			int grandtotal = 0;
 			foreach (MyCollection mc in myColl)
 			{
@@ -159,7 +159,7 @@ namespace SWCharGen
 		}
 		private void TransferCustList()
 		{
-			((TextBoxBase)txtResults).Clear();
+			txtResults.Clear();
 			int grandtotal = 0;
 			foreach (MyCollection mc in myColl)
 			{
