@@ -101,7 +101,7 @@ namespace SWCharGen
 		void FillWeakCombo(MoralityPair mp)
 		{
 			// Sort list of weak moralities alphabetically by Description.
-			List<Morality> WeakList = ((List<Morality>)myData.Moralities).FindAll((mor) => { return mor.Type == Morality.MoralityType.Weak; })
+			List<Morality> WeakList = myData.Moralities.FindAll((mor) => { return mor.Type == Morality.MoralityType.Weak; })
 										.OrderBy((mor) => { return mor.Description; }).ToList();
 			
 			// Insert a "[None]" entry at the beginning
