@@ -1189,13 +1189,13 @@ namespace SWCharGen
                     var skill = data.Skills.FindByKey(rpos.Weapon.Weap.SkillKey);
                     if (skill != null)
                     {
-                        int desire = 0;
+                        int skillRank = 0;
                         int addlPoints = 0;
                         int abilityRank = 0;
                         var enroleskill = rpos.refEncGroup.refAdv.Skills.FindByKey(rpos.Weapon.Weap.SkillKey);
                         if (enroleskill != null)
                         {
-                            desire = enroleskill.Rank.FinalRank;
+                            skillRank = enroleskill.Rank.FinalRank;
                         }
                         abilityRank = rpos.refEncGroup.refAdv.Characteristics.FindByKey(skill.CharKey).Rank.FinalRank;
                         // For Gunnery, UPGUNN attachments on the vehicle add upgrades, passed to
@@ -1235,7 +1235,7 @@ namespace SWCharGen
                             row += " " + (rpos.EncGroupAdvIndex + 1).ToString();
                         }
                         row += " - " + skill.Name + " (" +
-                            GetSkillDice(abilityRank, desire, enroleskill, addlPoints) +
+                            GetSkillDice(abilityRank, skillRank, enroleskill, addlPoints) +
                             GetUpDownDifficultyDice(enroleskill) +
                             GetIncDecDifficultyDice(enroleskill) +
                             GetBoostDice(enroleskill) +
