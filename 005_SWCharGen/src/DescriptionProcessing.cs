@@ -1327,7 +1327,7 @@ namespace SWCharGen
                         }
                         if (skill != null)
                         {
-                            int desire = 0;
+                            int skillRank = 0;
                             int abilityRank = 0;
                             // Without an assigned encounter group only skill names are listed,
                             // with no dice.
@@ -1336,11 +1336,11 @@ namespace SWCharGen
                                 var enroleskill = rpos.refEncGroup.refAdv.Skills.FindByKey(skk);
                                 if (enroleskill != null)
                                 {
-                                    desire = enroleskill.Rank.FinalRank;
+                                    skillRank = enroleskill.Rank.FinalRank;
                                 }
                                 abilityRank = rpos.refEncGroup.refAdv.Characteristics.FindByKey(skill.CharKey).Rank.FinalRank;
                                 desc2 += skill.Name + " (" +
-                                    GetSkillDice(abilityRank, desire, enroleskill) +
+                                    GetSkillDice(abilityRank, skillRank, enroleskill) +
                                     GetBoostDice(enroleskill) +
                                     GetSetbackDice(enroleskill) +
                                     GetForceDice(enroleskill) +
