@@ -2855,19 +2855,19 @@ namespace SWCharGen
             string desc = ctal.refTalent.Description;
             // Bonus choices are collected from the adversary's talents, from this talent alone
             // when there is no character, or from the character's matching talents.
-            List<CharTalent> chears = null;
+            List<CharTalent> talents = null;
             if (adv != null)
             {
-                chears = adv.AllTalents;
+                talents = adv.AllTalents;
             }
             else if (myChar == null)
             {
-                chears = new List<CharTalent>();
-                chears.Add(ctal);
+                talents = new List<CharTalent>();
+                talents.Add(ctal);
             }
             else
             {
-                chears = myChar.GetActualTalents(ctal);
+                talents = myChar.GetActualTalents(ctal);
             }
 
             if (ctal.refTalent.HasCharacteristicChoice)
@@ -2877,7 +2877,7 @@ namespace SWCharGen
                 // Characteristic bonuses are summed per characteristic across all matching
                 // talents, for example +1 and +1 to Brawn shows "Brawn +2".
                 Dictionary<string, int> dbc = new Dictionary<string, int>();
-                foreach (CharTalent ct in chears)
+                foreach (CharTalent ct in talents)
                 {
                     foreach (BonusChar bc in ct.BonusChars)
                     {
@@ -2912,7 +2912,7 @@ namespace SWCharGen
             if (ctal.refTalent.HasCareerChoice || ctal.refTalent.HasCareerSkills)
             {
                 var bw = new List<string>();
-                foreach (CharTalent ct in chears)
+                foreach (CharTalent ct in talents)
                 {
                     foreach (string skl in ct.NewCareerSkills)
                     {
@@ -2935,7 +2935,7 @@ namespace SWCharGen
             if (ctal.refTalent.HasSkillChoice)
             {
                 var bw = new List<string>();
-                foreach (CharTalent ct in chears)
+                foreach (CharTalent ct in talents)
                 {
                     foreach (string skl in ct.SelectedSkills)
                     {
