@@ -888,16 +888,16 @@ namespace SWCharGen
             }
             // Base mods already represented by a vehicle talent with the same key are left out, so
             // they are not listed twice.
-            var mefts = cv.refVehicle.BaseMods.FindAll(bb => !cv.VehicleTalents.Exists(tt => tt.Key == bb.Key));
+            var baseMods = cv.refVehicle.BaseMods.FindAll(bb => !cv.VehicleTalents.Exists(tt => tt.Key == bb.Key));
             if (skipCraftingMods)
             {
-                mefts = RemoveCraftingMods(mefts);
+                baseMods = RemoveCraftingMods(baseMods);
             }
-            if (mefts.Count > 0)
+            if (baseMods.Count > 0)
             {
                 string stdFea = "[B]" + tr("ItFeat", "Features") + ":[b]";
                 stdFea += "<UL>";
-                foreach (var moodif in mefts)
+                foreach (var moodif in baseMods)
                 {
                     stdFea += "<li>" + GetItemDesc(moodif) + "</li>";
                 }
