@@ -897,9 +897,9 @@ namespace SWCharGen
             {
                 string stdFea = "[B]" + tr("ItFeat", "Features") + ":[b]";
                 stdFea += "<UL>";
-                foreach (var moodif in baseMods)
+                foreach (var mod in baseMods)
                 {
-                    stdFea += "<li>" + GetItemDesc(moodif) + "</li>";
+                    stdFea += "<li>" + GetItemDesc(mod) + "</li>";
                 }
                 stdFea += "</UL>";
                 desc += stdFea; 
@@ -4243,9 +4243,9 @@ namespace SWCharGen
             {
                 string stdFea = "[B]" + tr("ItFeat", "Features") + ":[b]";
                 stdFea += "<UL>";
-                foreach (var moodif in imods)
+                foreach (var mod in imods)
                 {
-                    stdFea += "<li>" + GetItemDesc(moodif) + "</li>";
+                    stdFea += "<li>" + GetItemDesc(mod) + "</li>";
                 }
                 stdFea += "</UL>";
                 desc += stdFea;
