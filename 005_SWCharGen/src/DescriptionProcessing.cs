@@ -1037,7 +1037,7 @@ namespace SWCharGen
                 desc += "; ";
             }
             // Range
-            desc += "[B]" + stdRange + "[b]: " + (cvw.Weap.RangeValue == 0 ? "--" : cvw.Weap.RangeValue.DisplayName()) + "; ";
+            desc += "[B]" + stdRange + "[b]: " + (cvw.Weap.RangeValue == WeaponRange.wrNoRange ? "--" : cvw.Weap.RangeValue.DisplayName()) + "; ";
             // Qualities
             string qual = GetWeaponQualities(cvw);
             if (qual.Length > 0)
