@@ -567,9 +567,9 @@ namespace SWCharGen
 			// Jury-rigged attachments are allowed while fewer are in use than the summed ranks of
 			// jury-rig talents. With 2 ranks and 2 in use, none are offered. Only weapon and armor
 			// attachments count as in use.
-			List<CharTalent> Jryrig = Talents.FindAll(tt => tt.refTalent.JuryRigged);
+			List<CharTalent> juryRigTalents = Talents.FindAll(tt => tt.refTalent.JuryRigged);
 			int avail = 0;
-			foreach (CharTalent ct in Jryrig)
+			foreach (CharTalent ct in juryRigTalents)
 			{
 				avail += ct.Ranks;
 			}
