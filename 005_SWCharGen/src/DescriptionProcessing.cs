@@ -2128,7 +2128,7 @@ namespace SWCharGen
                         desc2 += " - ";
                         Skill weapSkill = myData.Skills.FindByKey(cweap.SkillAfterAttachments);
                         var advSkill = adv.Skills.FindByKey(weapSkill.Key);
-                        int desire = 0;
+                        int skillRank = 0;
                         string abilityKey = weapSkill.CharKey;
                         bool fake = false;
                         // If the adversary lacks the weapon's skill, it is added at rank 0 and
@@ -2143,11 +2143,11 @@ namespace SWCharGen
                         }
                         if (advSkill != null)
                         {
-                            desire = advSkill.Rank.FinalRank;
+                            skillRank = advSkill.Rank.FinalRank;
                             abilityKey = advSkill.CharKey;
                         }
                         var characteristic = adv.Characteristics.FindByKey(abilityKey);
-                        string sc = GetSkillDice(characteristic.Rank.FinalRank, desire, advSkill);
+                        string sc = GetSkillDice(characteristic.Rank.FinalRank, skillRank, advSkill);
                         // Weapon descriptors feed the extra dice: ACCURATE and BOOSTADD add
                         // boosts, SUPERIOR and ADVADD add advantages, and so on. Force dice stay
                         // 0.
@@ -2359,11 +2359,11 @@ namespace SWCharGen
             if (adv != null)
             {
                 var advSkill = adv.Skills.FindByKey(weapSkill.Key);
-                int desire = 0;
+                int skillRank = 0;
                 int abilityRank = 0;
                 if (advSkill != null)
                 {
-                    desire = advSkill.Rank.FinalRank;
+                    skillRank = advSkill.Rank.FinalRank;
                 }
                 CharCharacteristic characteristic = null;
                 if (advSkill == null)
@@ -2376,7 +2376,7 @@ namespace SWCharGen
                 }
                 // When the adversary lacks the skill, the skill's default characteristic is used
                 // with rank 0.
-                string sc = GetSkillDice(characteristic.Rank.FinalRank, desire, advSkill);
+                string sc = GetSkillDice(characteristic.Rank.FinalRank, skillRank, advSkill);
                 sc += GetSpecialDice(advSkill,
                     awep.GetItemDescCount("ACCURATE") + awep.GetItemDescCount("BOOSTADD"),
                     awep.GetItemDescCount("SETBACKADD"),
