@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SWCharGen.Tests
 {
-    /// <summary>The shared dialogs (001), each through its own entry method on the sample data.</summary>
+    /// <summary>The shared dialogs, each through its own entry method on the sample data.</summary>
     public class DialogTests
     {
         [Fact]

@@ -11,7 +11,7 @@ using Xunit;
 namespace SWCharGen.Tests
 {
     /// <summary>
-    /// The data editor (002), driven through its main window on the sample core data and a new
+    /// The data editor, driven through its main window on the sample core data and a new
     /// user data folder, where the custom data goes.
     /// </summary>
     public class EditorTests

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace SWCharGen.Tests
 {
-    /// <summary>The GM tools' tabs (003), driven through the main window on the sample data.</summary>
+    /// <summary>The GM tools' tabs, driven through the main window on the sample data.</summary>
     public class GMToolsTests
     {
         /// <summary>

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace SWCharGen.CharDialogs
 {
     /// <summary>
-    /// Example: the character generator's part for the character dialogs of 001. Loads the sample
+    /// Example: the character generator's part for the character dialogs of SWCharGen. Loads the sample
     /// data and the character file named first on the command line, opens the dialog named second
     /// (print, rewards, weapons, craft, fortification) on it, and saves the character where the
     /// dialog changed it.
