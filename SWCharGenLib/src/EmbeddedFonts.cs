@@ -47,10 +47,7 @@ namespace SWCharGen
 
         private static List<PrivateFontCollection> fontCols = new List<PrivateFontCollection>();
 
-        private static int largestSize = 0;
-        private static IntPtr fontBuffer;
         private static List<MyFontInfo> allMyFonts = null;
-        private static byte[] zeroArray = null;
 
         [DllImport("gdi32.dll")]
         static extern IntPtr AddFontMemResourceEx(byte[] pbFont, int cbFont, IntPtr pdv, out uint pcFonts);
@@ -59,8 +56,8 @@ namespace SWCharGen
         internal static extern bool RemoveFontMemResourceEx(IntPtr fh);
 
         /// <summary>
-        /// Every font is queued first so the largest size is known, then one shared unmanaged
-        /// buffer is allocated and freed once all fonts are added; each font gets its own block.
+        /// Every font is queued first, then each is added in order into an unmanaged block of its
+        /// own, kept for the collection's lifetime.
         /// </summary>
         static EmbeddedFonts()
         {
@@ -91,16 +88,10 @@ namespace SWCharGen
             PrepareFont(Properties.Resources.SWRPGIcons, true, "star wars symbols EOTE EN n");
             PrepareFont(Properties.Resources.Mistral, true, "Mistral");
 
-            // Must follow all PrepareFont calls, because the buffer is sized from the largest font
-            // queued.
-            AllocateFontBuffer();
             foreach (MyFontInfo ffi in allMyFonts)
             {
                 AddFont(ffi.font, ffi.addFont, ffi.fontName);
             }
-            // Also resets largestSize and zeroArray, so preparing and adding more fonts later
-            // would need a new allocation.
-            FreeFontBuffer();
         }
 
         private static void AddToFontCollection(byte[] font)
@@ -125,42 +116,13 @@ namespace SWCharGen
         }
 
         /// <summary>
-        /// Stores a copy of the bytes and tracks the largest font seen; nothing is registered here.
+        /// Stores a copy of the bytes; nothing is registered here.
         /// </summary>
         private static void PrepareFont(byte[] byteArray, bool addFont = false, string fontName = "")
         {
-            if (byteArray.Length > largestSize) largestSize = byteArray.Length;
-
             if (allMyFonts == null) allMyFonts = new List<MyFontInfo>();
 
             allMyFonts.Add(new MyFontInfo(byteArray.ToArray(), addFont, fontName));
-        }
-
-        private static void AllocateFontBuffer()
-        {
-            // Doubling gives headroom; for example a largest font of 300,000 bytes yields a
-            // 600,000 byte buffer.
-            largestSize *= 2;
-            int dataLength = Marshal.SizeOf(typeof(byte)) * largestSize;
-
-            fontBuffer = Marshal.AllocHGlobal(dataLength);
-        }
-
-        private static void FreeFontBuffer()
-        {
-            Marshal.FreeHGlobal(fontBuffer);
-            largestSize = 0;
-            zeroArray = null;
-        }
-
-        /// <summary>
-        /// Zeroes the whole shared buffer before each font is added.
-        /// </summary>
-        private static void InitializeFontBuffer()
-        {
-            if (zeroArray == null)
-                zeroArray = Enumerable.Repeat<byte>(0, largestSize).ToArray();
-            Marshal.Copy(zeroArray, 0, fontBuffer, largestSize);
         }
 
         /// <summary>
@@ -181,7 +143,6 @@ namespace SWCharGen
             try { AddFontMemResourceEx(font, font.Length, IntPtr.Zero, out dummy); } catch (Exception) { }
             try
             {
-                InitializeFontBuffer();
                 //Copy the private font to a unmanaged memory pointer
                 // Each font gets its own block, kept for the collection's lifetime.
                 IntPtr fontPtr = Marshal.AllocHGlobal(font.Length);
