@@ -203,7 +203,7 @@ namespace SWCharGen
             foreach (TalentSkillChar tsc in tal.SkillChars)
             {
                 DataGridViewRow newRow = dvgSkillChar.Rows[dvgSkillChar.Rows.Add()];
-                newRow.Tag = new TalentSkillChar() { SkillKey = tsc.SkillKey, SkillType = tsc.SkillType, CharKey = tsc.CharKey }; ;
+                newRow.Tag = tsc.Clone(); ;
 
                 var skillCell = ((DataGridViewComboBoxCell)newRow.Cells[0]);
                 skillCell.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
