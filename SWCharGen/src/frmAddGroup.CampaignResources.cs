@@ -573,11 +573,13 @@ namespace SWCharGen
 					switch (MyGroup.ResType)
 					{
 						case Group.ResourceType.Holocron:
-							// Clearing and then setting the radio makes CheckedChanged fire even
-							// if it was already checked, so the holocron description is redrawn.
+							// As for the ship below, the combo is set first, so the radio's
+							// handler reads the restored holocron key. Clearing and then setting
+							// the radio makes CheckedChanged fire even if it was already checked,
+							// so the holocron description is redrawn.
+							cmbResFaDHolo.SelectedValue = MyGroup.ResHoloKey;
 							radResFaDHolo.Checked = false;
 							radResFaDHolo.Checked = true;
-							cmbResFaDHolo.SelectedValue = MyGroup.ResHoloKey;
 							break;
 						case Group.ResourceType.Mentor:
 							radResFaDMentor.Checked = true;

@@ -523,6 +523,17 @@ namespace SWCharGen.Tests
                 TestEnv.Answer<frmAddGroup>(() => main.Press("btnGroupModify"), g => g.Press("btnAdd"));
                 var grid = main.Get<DataGridView>("dvgGroup");
                 Assert.Equal("YT1300", TestEnv.Field<GroupListLoader>(main, "GrLoad").FindByKey(grid.SelectedRows[0].Tag as string).ResShipEotEKey);
+                // A holocron, chosen for the third campaign, is kept the same way.
+                TestEnv.Answer<frmAddGroup>(() => main.Press("btnGroupModify"), g =>
+                {
+                    g.Press("btnMainResources");
+                    g.Get<ComboBox>("cmbCampType").SelectedValue = Group.CampaignType.FaD;
+                    g.Get<RadioButton>("radResFaDHolo").Checked = true;
+                    g.Get<ComboBox>("cmbResFaDHolo").SelectedValue = "WHISPERCUBE";
+                    g.Press("btnAdd");
+                });
+                TestEnv.Answer<frmAddGroup>(() => main.Press("btnGroupModify"), g => g.Press("btnAdd"));
+                Assert.Equal("WHISPERCUBE", TestEnv.Field<GroupListLoader>(main, "GrLoad").FindByKey(grid.SelectedRows[0].Tag as string).ResHoloKey);
                 // Other tests count the groups of the shared folder.
                 TestEnv.Reply(() => main.Press("btnGroupRemove"), DialogResult.Yes);
             });
