@@ -374,10 +374,10 @@ namespace SWCharGen {
 			dvgTraining.Rows.Clear();
             foreach(SkillTraining ST in op.StartingSkillTraining) {
 				DataGridViewRow newRow=dvgTraining.Rows[dvgTraining.Rows.Add()];
-				// The row holds the existing option's own SkillTraining objects. Edits made in
-				// this dialog change those objects directly, and GetTraining hands the same
-				// objects to the result.
-				newRow.Tag=ST;
+				// The row holds a copy of the existing option's SkillTraining, so edits made in
+				// this dialog leave the option as it was until GetTraining hands the copies to
+				// the result.
+				newRow.Tag=ST.Clone();
 				if(ST.Requirement.NonCareer) {
 					newRow.Cells[0].Value=SkillTrainingEnum.strNonCareer;
 				} else if(ST.Requirement.Specialization) {

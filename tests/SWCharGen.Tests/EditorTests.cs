@@ -371,6 +371,28 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
+        public void OptionEditCancelledKeepsItsSkillTrainingAndUpdateReturnsTheEdit()
+        {
+            CharData data = TestEnv.Load();
+            Option op = new Option { Name = "City born" };
+            op.StartingSkillTraining.Add(new SkillTraining { SkillCount = 1 });
+            foreach (bool update in new[] { false, true })
+            {
+                using (frmAddOption frm = new frmAddOption())
+                {
+                    Option result = TestEnv.Answer<frmAddOption, Option>(() => frm.GetOption(data, null, op), f =>
+                    {
+                        f.Get<DataGridView>("dvgTraining").Rows[0].Cells[1].Value = 3;
+                        f.Press(update ? "btnAdd" : "btnCancel");
+                    });
+                    Assert.Equal(1, op.StartingSkillTraining.Single().SkillCount);
+                    if (update)
+                        Assert.Equal(3, result.StartingSkillTraining.Single().SkillCount);
+                }
+            }
+        }
+
+        [Fact]
         public void ForcePowerFilterLeavesEmptyCellsWithoutAbility()
         {
             TestEnv.Load();
