@@ -194,9 +194,10 @@ namespace SWCharGen
                     newPropInfo.Parent.Children.Add(newPropInfo);
                 }
 
-                // Nested properties use a "Name." prefix and t as their base type, but they get no
-                // parent.
-                GetProperties(topInfo, prop.PropertyType, props, prop.Name + ".", t);
+                // Nested properties use the whole dotted path as prefix and the top type as their
+                // base type, but they get no parent. A type already on the path is not walked again.
+                if (prop.PropertyType != (baseTypeToUse ?? t) && !props.Exists((pp) => pp.Parent == parentToUse && prefix.StartsWith(pp.PropName + ".") && pp.PropType == prop.PropertyType))
+                    GetProperties(topInfo, prop.PropertyType, props, prefix + prop.Name + ".", baseTypeToUse ?? t);
 
                 //  capture any list<T> types within this type        
                 if (isEnumerable(prop.PropertyType))

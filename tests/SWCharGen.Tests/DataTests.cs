@@ -38,6 +38,18 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
+        public void PropertyThreeLevelsDeepIsNamedByItsPathAndReadFromTheItem()
+        {
+            CharData data = TestEnv.Load();
+            List<PropInfo> props = PropInfo.GetPropInfosFromType(typeof(Weapon));
+            PropInfo info = props.Find(pp => pp.PropName == "Source.SourceName.Length");
+            Assert.Equal("Weapon", info.BaseTypeName);
+            Assert.Equal("Sample Data".Length, info.GetValueFromBaseItem(data.Weapons.FindByKey("COILPISTOL")));
+            // The same names under another path are kept too.
+            Assert.Contains(PropInfo.GetPropInfosFromType(typeof(Specialization)), pp => pp.PropName == "Requirements.Requirement.Career");
+        }
+
+        [Fact]
         public void CustomChangesAreSavedAndReplaceCoreItemsUntilRemoved()
         {
             CharData core = TestEnv.Load();
