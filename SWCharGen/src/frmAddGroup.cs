@@ -783,7 +783,15 @@ namespace SWCharGen
                         character.Recalc(Character.ChangeEnum.Equipment, true);
                         // The member character is saved straight away. Pressing Cancel afterwards
                         // only closes the dialog, so this save is not undone.
-                        character.Save();
+                        try
+                        {
+                            character.Save();
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(tr("CharSaveError", "Error saving character: {0}", ex.Message), tr("CharSaveErrorTitle", "Error Saving Character"),
+                                MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        }
                     }
                 }
                 else if (source.refParent is CharBase && source.ItemsChanged)

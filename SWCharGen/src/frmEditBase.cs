@@ -373,7 +373,15 @@ namespace SWCharGen
                                 true
                         );
 
-                        myChar.Save();
+                        try
+                        {
+                            myChar.Save();
+                        }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(tr("CharSaveError", "Error saving character: {0}", ex.Message), tr("CharSaveErrorTitle", "Error Saving Character"),
+                                MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        }
                     }
                     else if (ts.refParent is CharBase && ts.ItemsChanged)
                     {

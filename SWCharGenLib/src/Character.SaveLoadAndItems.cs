@@ -20,10 +20,9 @@ namespace SWCharGen
             ObOptions = Obligations.Options;
             DutOptions = Duties.Options;
 
-            // Every exception is swallowed, so the caller gets no signal when a save fails.
-            try
+            // An error is passed on to the caller, and the stream is closed either way.
+            using (FileStream fs = new FileStream(filePath, FileMode.Create))
             {
-                FileStream fs = new FileStream(filePath, FileMode.Create);
                 XmlSerializer x = new XmlSerializer(typeof(Character),
                                           new XmlRootAttribute("Character"));
                 x.Serialize(fs, this);
@@ -31,9 +30,6 @@ namespace SWCharGen
                 // Dirty is cleared only after Serialize and Close both succeed; any exception
                 // skips it, so the character stays marked as changed.
                 Dirty = false;// Must be the last thing done
-            }
-            catch
-            {
             }
         }
 

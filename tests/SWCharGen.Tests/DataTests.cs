@@ -169,6 +169,8 @@ namespace SWCharGen.Tests
             Assert.Equal("HUMAN", back.Species.refSpecies.Key);
             // The first upbringing option of the species grants a rank in Awareness (PERC).
             Assert.Equal(1, back.Skills.FindByKey("PERC").Rank.FinalRank);
+            // A save that cannot be written tells the caller.
+            Assert.Throws<DirectoryNotFoundException>(() => ch.Save(Path.Combine(MySettings.DataFolderPath, "NoSuchFolder", "tess.xml")));
         }
 
         [Fact]
