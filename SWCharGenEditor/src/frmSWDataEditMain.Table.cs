@@ -503,17 +503,17 @@ namespace SWCharGen
             else
             {
                 filterTim = new System.Windows.Forms.Timer();
+                filterTim.Tick += (ss, ee) =>
+                    {
+                        // Stopped first so each pause triggers only one filter pass and one
+                        // settings write.
+                        filterTim.Stop();
+                        MySettings.DataEditorNameFilter = txtFilterName.Text;
+                        FilterTable();
+                    };
             }
 
             filterTim.Interval = 500;
-            filterTim.Tick += (ss, ee) =>
-                {
-                    // Stopped first so each pause triggers only one filter pass and one settings
-                    // write.
-                    filterTim.Stop();
-                    MySettings.DataEditorNameFilter = txtFilterName.Text;
-                    FilterTable();
-                };
             filterTim.Start();
         }
 

@@ -393,6 +393,24 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
+        public void NameFilterTypedKeyByKeyFiltersOnceAPause()
+        {
+            TestEnv.Load();
+            WithEditor(main =>
+            {
+                main.Press("btnMainSkills");
+                foreach (string text in new[] { "m", "mo", "mou" })
+                    main.Get<TextBox>("txtFilterName").Text = text;
+                var timer = TestEnv.Field<Timer>(main, "filterTim");
+                timer.Stop();
+                // The timer's Tick handlers, each of which filters the table once.
+                var tick = (EventHandler)typeof(Timer).GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .First(f => f.FieldType == typeof(EventHandler)).GetValue(timer);
+                Assert.Single(tick.GetInvocationList());
+            });
+        }
+
+        [Fact]
         public void ForcePowerFilterLeavesEmptyCellsWithoutAbility()
         {
             TestEnv.Load();
