@@ -130,11 +130,12 @@ namespace SWCharGen
             btnRewardChoice3.Click += btnRewardChoice3_Click;
             cmbRewardOptions.SelectedValueChanged += cmbRewardOptions_SelectedValueChanged;
             btnTalentChoose.Click += btnTalentChoose_Click;
-            cmbMakersMark.SelectedValueChanged += cmbMakersMark_SelectedValueChanged;
 
             // The craft improvement list is filled before UpdateRewardControls, because showing an
             // option may set cmbMakersMark.SelectedIndex to 0, and that needs items in the list.
+            // Its handler is attached after the fill, so the fill stores no improvement.
             FillMakersMark();
+            cmbMakersMark.SelectedValueChanged += cmbMakersMark_SelectedValueChanged;
             UpdateRewardControls();
             CheckButtons();
         }

@@ -312,6 +312,20 @@ namespace SWCharGen.Tests
                 TestEnv.Call(cb, "OnSelectionChangeCommitted", System.EventArgs.Empty);
                 Assert.True(rewards.Get<Panel>("panRewardOptions").Visible);
                 rewards.Get<ComboBox>("cmbRewardOptions").SelectedIndex = 1;
+                // A Rank-titled reward whose option takes a craft improvement: the one picked
+                // stays when the panel is built again, as the generator does.
+                CharData data = TestEnv.Field<CharData>(rewards, "AllData");
+                Character chr = TestEnv.Field<Character>(rewards, "ch");
+                data.Rewards.Add(new Reward { Key = "MARK", Name = "Mark", RewardTitle = RewardTitleEnum.rteMakersMark, OptionChoices = { new OptionChoice { Key = "MARKIMP",
+                    Options = { new Option { Key = "MARKANY", SelectCraftImprovement = true } } } } });
+                rewards.Initailize(data, chr);
+                rewards.Press("btnRewardNew");
+                cb = (ComboBox)grid.EditingControl;
+                cb.SelectedIndex = cb.FindStringExact("Mark");
+                TestEnv.Call(cb, "OnSelectionChangeCommitted", System.EventArgs.Empty);
+                rewards.Get<ComboBox>("cmbMakersMark").SelectedIndex = 1;
+                rewards.Initailize(data, chr);
+                Assert.Equal("IMPLIGHT", chr.Rewards.Single(r => r.RewardKey == "MARK").SelectedOptions.Single().SelectedCraftImprovementKey);
                 f.Close();
             });
             Assert.Equal("RENOWN", ch.Rewards.Single().RewardKey);
