@@ -647,7 +647,12 @@ namespace SWCharGen
             List<CraftTemplate> dispTemplates = new List<CraftTemplate>();
             if (currType == CraftTypeEnum.ctVehicleAssembly)
             {
-                dispTemplates.Add(GetAssemblyTemplate());
+                // No assembly template is listed when none covers the vehicle's silhouette.
+                CraftTemplate assem = GetAssemblyTemplate();
+                if (assem != null)
+                {
+                    dispTemplates.Add(assem);
+                }
             }
             else
             {

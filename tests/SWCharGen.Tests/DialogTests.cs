@@ -138,6 +138,28 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
+        public void VehicleAssemblyStepListsNoTemplateWhereNoneFitsTheSilhouette()
+        {
+            CharData data = TestEnv.Load();
+            var crafter = new Character(data);
+            crafter.NewCharacter();
+            DescriptionProcessing.myChar = crafter;
+            // The sample assembly template covers silhouettes 0 to 3.
+            data.CraftTemplates.Find(t => t.Key == "TMPSPEEDER").VehicleProfile.Silhouette = 5;
+            int rows = -1;
+            using (var frm = new frmCraftItem())
+            {
+                TestEnv.Answer<frmCraftItem, List<CharVehicle>>(() => frm.CreateVehicle(data, crafter), f =>
+                {
+                    f.Get<ComboBox>("cmbItemType").SelectedValue = CraftTypeEnum.ctVehicleAssembly;
+                    rows = f.Get<DataGridView>("dvgItemTemplates").Rows.Count;
+                    TestEnv.Reply(() => f.Close(), DialogResult.Yes);
+                });
+            }
+            Assert.Equal(0, rows);
+        }
+
+        [Fact]
         public void CraftedVehicleLosesTheDefenseItsImprovementTakes()
         {
             // The defense losses are gathered as descriptors, which the sample data does not hold.
