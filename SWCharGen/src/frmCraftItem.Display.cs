@@ -153,11 +153,7 @@ namespace SWCharGen
                     break;
             }
             SetAvailableSymbolControls();
-            // The assembly type keeps the template grid as it is instead of refilling it.
-            if (currType != CraftTypeEnum.ctVehicleAssembly)
-            {
-                FillTemplates();
-            }
+            FillTemplates();
             SetEvents();
             ShowTempInfo();
             CreateCraftedItem();

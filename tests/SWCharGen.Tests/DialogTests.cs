@@ -160,6 +160,34 @@ namespace SWCharGen.Tests
         }
 
         [Fact]
+        public void VehicleAssemblyStepAsksForTheAssemblysSkill()
+        {
+            CharData data = TestEnv.Load();
+            var crafter = new Character(data);
+            crafter.NewCharacter();
+            DescriptionProcessing.myChar = crafter;
+            CraftTemplate frame = data.CraftTemplates.Find(t => t.Key == "TMPSPEEDER");
+            data.CraftTemplates.Find(t => t.Key == "TMPASSEMBLY").TemplateSkill = new SkillChoice { SkillCount = 1, SkillList = { "PILOTSP" } };
+            List<string> offered = null;
+            using (var frm = new frmCraftItem())
+            {
+                TestEnv.Answer<frmCraftItem, List<CharVehicle>>(() => frm.CreateVehicle(data, crafter), f =>
+                {
+                    // The frame asks for a skill too, not chosen yet.
+                    frame.TemplateSkill = new SkillChoice { SkillCount = 1, SkillList = { "MECH" } };
+                    TestEnv.Answer<frmChooseSkill>(() => f.Get<ComboBox>("cmbItemType").SelectedValue = CraftTypeEnum.ctVehicleAssembly, s =>
+                    {
+                        offered = TestEnv.Field<SkillChoice>(s, "SkillChoice").SkillList;
+                        TestEnv.Call(s, "dvgNonCareer_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+                        s.Press("btnChoose");
+                    });
+                    TestEnv.Reply(() => f.Close(), DialogResult.Yes);
+                });
+            }
+            Assert.Equal(new[] { "PILOTSP" }, offered);
+        }
+
+        [Fact]
         public void CraftedVehicleLosesTheDefenseItsImprovementTakes()
         {
             // The defense losses are gathered as descriptors, which the sample data does not hold.
