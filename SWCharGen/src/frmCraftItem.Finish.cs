@@ -34,8 +34,12 @@ namespace SWCharGen
                
             }
 
-            OK = true;
-            LeavePage(0);
+            // A page that refuses to be left keeps the dialog open, as Next does.
+            OK = LeavePage(0);
+            if (!OK)
+            {
+                return;
+            }
             
 
 

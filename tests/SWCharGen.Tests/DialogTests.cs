@@ -130,8 +130,19 @@ namespace SWCharGen.Tests
             using (var frm = new frmCraftItem())
             {
                 var items = TestEnv.Answer<frmCraftItem, List<CharModdableItem>>(() => frm.CreateItem(data, crafter), f =>
+                {
+                    // A template skill not chosen yet is asked for at Finish (after the summary
+                    // question), and the dialog stays open.
+                    data.CraftTemplates.Find(t => t.Key == "TMPVEST").TemplateSkill = new SkillChoice { SkillCount = 1, SkillList = { "MECH" } };
+                    TestEnv.Reply(() => f.Press("btnFinish"), DialogResult.No, 2);
+                    TestEnv.Answer<frmChooseSkill>(() => TestEnv.Call(f, "btnTempChooseSkill_Click", null, System.EventArgs.Empty), s =>
+                    {
+                        TestEnv.Call(s, "dvgNonCareer_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+                        s.Press("btnChoose");
+                    });
                     // No summary sheet is printed.
-                    TestEnv.Reply(() => f.Press("btnFinish"), DialogResult.No));
+                    TestEnv.Reply(() => f.Press("btnFinish"), DialogResult.No);
+                });
                 Assert.Equal("Crafted Vest", items.Single().Name);
             }
             Assert.Contains(crafter.Schematics, s => s.TemplateKey == "TMPVEST");
